@@ -1,0 +1,311 @@
+public partial class CoroutineHost : UnityEngine.MonoBehaviour
+{
+    internal sealed partial class EmptyRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    {
+        internal sealed partial class WinLineEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+        {
+            /// <summary>
+            /// Indexed by symbol 1..8; index 0 is never read, because an all-wild line pays a flat
+            /// 2000 in PayAllWild. Four reels pay this twice, and a fifth reel adds FiveReelPay.
+            /// For example, symbol 1 on all five reels pays 300 + 300 + 400 = 1000.
+            /// </summary>
+            private static readonly int[] ThreeReelPay = { 0, 300, 225, 150, 75, 36, 30, 30, 30 };
+            private static readonly int[] FiveReelPay = { 0, 400, 300, 200, 100, 48, 40, 40, 40 };
+            /// <summary>
+            /// These entries equal the totals of the non-wild path. FourWildLeadPay[5] = 72 = 2 ×
+            /// 36, and adding FiveReelPay[5] gives 120 = FiveWildLeadPay[5]. Keep the four tables
+            /// consistent when editing any of them.
+            /// </summary>
+            private static readonly int[] FourWildLeadPay = { 0, 600, 450, 300, 150, 72, 60, 60, 60 };
+            private static readonly int[] FiveWildLeadPay = { 0, 1000, 750, 500, 250, 120, 100, 100, 100 };
+
+            /// <summary>
+            /// Each call runs one step: state 0 scores the line, state 2 resumes after the
+            /// help-mode wait, and state 1 ends the routine.
+            /// </summary>
+            public override bool MoveNext()
+            {
+                switch (_state)
+                {
+                    case 1:
+                        return false;
+
+                    case 2:
+                        // In help mode the line is never scored and no hand-over happens; only the
+                        // pause routine starts.
+                        can.StartCoroutine_Auto(can.pause_line01());
+                        return Finish();
+                }
+                can.sidepay = 1;
+                // Reset before any Pay* call, because every payout adds to it and Finish tests it.
+                SlotMachine5.newwin = 0;
+                can.initscript.lineside = 1;
+                if (SlotMachine5.helpaktiv != 0)
+                    return Yield(2, new UnityEngine.WaitForSeconds(0.1f));
+
+                // Sentinel value: every Pay* method overwrites it, so it is still 2000 after the
+                // loops only when line 1 did not win.
+                can.initscript.linecheck = 2000;
+                for (int symbol = 1; symbol <= 8; symbol++)
+                {
+                    // Patterns run from "all three show the symbol" down to "only reel 3 shows it"; the rest are wilds.
+                    for (int pattern = 7; pattern >= 1; pattern--)
+                    {
+                        // Bit 4 selects reel 1, bit 2 reel 2 and bit 1 reel 3. A clear bit
+                        // requires a wild (0) on that reel. Pattern 0 is left out because all-wild
+                        // leads are scored below.
+                        bool first = (pattern & 4) != 0;
+                        bool second = (pattern & 2) != 0;
+                        bool third = (pattern & 1) != 0;
+                        // Each reel holds one value and symbol is never 0, so at most one symbol
+                        // and pattern can match. These checks are also mutually exclusive with the
+                        // wild-lead cases, so a spin pays through exactly one path.
+                        if (ReelShows(1, first ? symbol : 0) && ReelShows(2, second ? symbol : 0) && ReelShows(3, third ? symbol : 0))
+                            PayThreeReels(symbol, first, second, third);
+                    }
+                    if (ReelShows(1, 0) && ReelShows(2, 0) && ReelShows(3, 0) && ReelShows(4, symbol))
+                        PayFourWildLead(symbol);
+                    if (ReelShows(1, 0) && ReelShows(2, 0) && ReelShows(3, 0) && ReelShows(4, 0) && ReelShows(5, symbol))
+                        PayFiveWildLead(symbol);
+                }
+                if (ReelShows(1, 0) && ReelShows(2, 0) && ReelShows(3, 0) && ReelShows(4, 0) && ReelShows(5, 0))
+                    PayAllWild();
+
+                // Hand-over to the next check happens only when there is no win on this line.
+                if (can.initscript.linecheck == 2000)
+                {
+                    if (SlotMachine5.paysides == 1)
+                    {
+                        // With fewer than 23 lines the scatter check runs next; otherwise
+                        // checkline23 runs. When paysides is not 1, checkline22rtl runs instead.
+                        if (SlotMachine5.nrwlines < 23)
+                            can.scatter.StartCoroutine_Auto(can.scatter.checkscatter());
+                        else
+                            can.checkline23scr.StartCoroutine_Auto(can.checkline23scr.checkline23());
+                    }
+                    else
+                        can.StartCoroutine_Auto(can.checkline22rtl());
+                }
+                return Finish();
+            }
+
+            private bool Finish()
+            {
+                // Win presentation starts only for a positive total. The total was reset at the
+                // start of the step, so it covers this line only.
+                if (SlotMachine5.newwin > 0)
+                    can.winpres();
+                // Moves to state 1, so the next MoveNext returns false.
+                return YieldDefault(1);
+            }
+
+            /// <summary>
+            /// Value 0 means wild. Each reel is read from a fixed row field, which gives the
+            /// payline its shape. Any reel number other than 1–4 reads reel 5.
+            /// </summary>
+            private bool ReelShows(int reel, int value)
+            {
+                switch (reel)
+                {
+                    case 1:
+                        return can.walze1scr.valw1p2 == value;
+                    case 2:
+                        return can.walze2scr.valw2p1 == value;
+                    case 3:
+                        return can.walze3scr.valw3p3 == value;
+                    case 4:
+                        return can.walze4scr.valw4p1 == value;
+                    default:
+                        return can.walze5scr.valw5p2 == value;
+                }
+            }
+
+            /// <summary>
+            /// Any value outside 0–7 falls through to the symbol 8 material; the same holds in
+            /// SymbolSound.
+            /// </summary>
+            private UnityEngine.Material SymbolMaterial(int symbol)
+            {
+                switch (symbol)
+                {
+                    case 0:
+                        return can.initscript.symb0spriteMaterial;
+                    case 1:
+                        return can.initscript.symb1spriteMaterial;
+                    case 2:
+                        return can.initscript.symb2spriteMaterial;
+                    case 3:
+                        return can.initscript.symb3spriteMaterial;
+                    case 4:
+                        return can.initscript.symb4spriteMaterial;
+                    case 5:
+                        return can.initscript.symb5spriteMaterial;
+                    case 6:
+                        return can.initscript.symb6spriteMaterial;
+                    case 7:
+                        return can.initscript.symb7spriteMaterial;
+                    default:
+                        return can.initscript.symb8spriteMaterial;
+                }
+            }
+
+            private UnityEngine.AudioClip SymbolSound(int symbol)
+            {
+                switch (symbol)
+                {
+                    case 0:
+                        return can.initscript.symb0snd;
+                    case 1:
+                        return can.initscript.symb1snd;
+                    case 2:
+                        return can.initscript.symb2snd;
+                    case 3:
+                        return can.initscript.symb3snd;
+                    case 4:
+                        return can.initscript.symb4snd;
+                    case 5:
+                        return can.initscript.symb5snd;
+                    case 6:
+                        return can.initscript.symb6snd;
+                    case 7:
+                        return can.initscript.symb7snd;
+                    default:
+                        return can.initscript.symb8snd;
+                }
+            }
+
+            private void PlaySymbolSound(int symbol)
+            {
+                // PlayClipAtPoint plays from a fixed world position at the global volume.
+                UnityEngine.AudioSource.PlayClipAtPoint(SymbolSound(symbol), new UnityEngine.Vector3(250f, 0f, 220f), SlotMachine5.volume);
+            }
+
+            private void PayThreeReels(int symbol, bool first, bool second, bool third)
+            {
+                UnityEngine.Material material = SymbolMaterial(symbol);
+                can.StartCoroutine_Auto(can.blinkwl01p1());
+                can.initscript.linecheck = 2;
+                // Reels whose pattern bit is clear are drawn with the wild sprite rather than the
+                // paid symbol.
+                can.symb1.renderer.material = first ? material : can.initscript.symbwildspriteMaterial;
+                can.symb2.renderer.material = second ? material : can.initscript.symbwildspriteMaterial;
+                can.symb3.renderer.material = third ? material : can.initscript.symbwildspriteMaterial;
+                can.initscript.wline1 = 1;
+                SlotMachine5.newwin += ThreeReelPay[symbol];
+                can.StartCoroutine_Auto(can.Aniw1p1());
+                can.StartCoroutine_Auto(can.Aniw2p1());
+                can.StartCoroutine_Auto(can.Aniw3p1());
+                can.dumminfo.renderer.material = material;
+                can.Line1Part1.renderer.material = can.line1normMaterial;
+                can.Line1Part2.renderer.material = can.line1normMaterial;
+                can.Line1Part3.renderer.material = can.line1normMaterial;
+                PlaySymbolSound(symbol);
+                // A wild on reel 4 also continues the line. Reel 5 is checked only when reel 4
+                // continued, so a gap at reel 4 ends the line.
+                if (ReelShows(4, 0) || ReelShows(4, symbol))
+                {
+                    can.StartCoroutine_Auto(can.Aniw4p1());
+                    can.Line1Part4.renderer.material = can.line1normMaterial;
+                    SlotMachine5.newwin += ThreeReelPay[symbol];
+                    can.symb4.renderer.material = ReelShows(4, 0) ? can.initscript.symbwildspriteMaterial : material;
+                    ExtendToReel5(symbol);
+                }
+                else
+                {
+                    // The unpaid segments get the other line material so that only the winning
+                    // stretch looks active.
+                    can.Line1Part4.renderer.material = can.line1inMaterial;
+                    can.Line1Part5.renderer.material = can.line1inMaterial;
+                }
+            }
+
+            private void ExtendToReel5(int symbol)
+            {
+                if (ReelShows(5, 0) || ReelShows(5, symbol))
+                {
+                    can.StartCoroutine_Auto(can.Aniw5p1());
+                    can.Line1Part5.renderer.material = can.line1normMaterial;
+                    SlotMachine5.newwin += FiveReelPay[symbol];
+                    can.symb5.renderer.material = ReelShows(5, 0) ? can.initscript.symbwildspriteMaterial : SymbolMaterial(symbol);
+                }
+                else
+                    can.Line1Part5.renderer.material = can.line1inMaterial;
+            }
+
+            private void PayFourWildLead(int symbol)
+            {
+                can.StartCoroutine_Auto(can.blinkwl01p1());
+                // Any value other than 2000 suppresses the hand-over in MoveNext.
+                can.initscript.linecheck = 201;
+                can.symb1.renderer.material = can.initscript.symbwildspriteMaterial;
+                can.symb2.renderer.material = can.initscript.symbwildspriteMaterial;
+                can.symb3.renderer.material = can.initscript.symbwildspriteMaterial;
+                can.symb4.renderer.material = SymbolMaterial(symbol);
+                can.initscript.wline1 = 1;
+                SlotMachine5.newwin += FourWildLeadPay[symbol];
+                can.StartCoroutine_Auto(can.Aniw1p1());
+                can.StartCoroutine_Auto(can.Aniw2p1());
+                can.StartCoroutine_Auto(can.Aniw3p1());
+                can.StartCoroutine_Auto(can.Aniw4p1());
+                can.dumminfo.renderer.material = SymbolMaterial(symbol);
+                can.Line1Part1.renderer.material = can.line1normMaterial;
+                can.Line1Part2.renderer.material = can.line1normMaterial;
+                can.Line1Part3.renderer.material = can.line1normMaterial;
+                can.Line1Part4.renderer.material = can.line1normMaterial;
+                PlaySymbolSound(symbol);
+                ExtendToReel5(symbol);
+            }
+
+            private void PayFiveWildLead(int symbol)
+            {
+                can.StartCoroutine_Auto(can.blinkwl01p1());
+                can.StartCoroutine_Auto(can.Aniw1p1());
+                can.StartCoroutine_Auto(can.Aniw2p1());
+                can.StartCoroutine_Auto(can.Aniw3p1());
+                can.StartCoroutine_Auto(can.Aniw4p1());
+                can.StartCoroutine_Auto(can.Aniw5p1());
+                can.dumminfo.renderer.material = SymbolMaterial(symbol);
+                can.Line1Part1.renderer.material = can.line1normMaterial;
+                can.Line1Part2.renderer.material = can.line1normMaterial;
+                can.Line1Part3.renderer.material = can.line1normMaterial;
+                can.Line1Part4.renderer.material = can.line1normMaterial;
+                can.Line1Part5.renderer.material = can.line1normMaterial;
+                can.initscript.linecheck = 201;
+                can.symb1.renderer.material = can.initscript.symbwildspriteMaterial;
+                can.symb2.renderer.material = can.initscript.symbwildspriteMaterial;
+                can.symb3.renderer.material = can.initscript.symbwildspriteMaterial;
+                can.symb4.renderer.material = can.initscript.symbwildspriteMaterial;
+                can.symb5.renderer.material = SymbolMaterial(symbol);
+                PlaySymbolSound(symbol);
+                can.initscript.wline1 = 1;
+                SlotMachine5.newwin += FiveWildLeadPay[symbol];
+            }
+
+            private void PayAllWild()
+            {
+                can.StartCoroutine_Auto(can.blinkwl01p1());
+                // Symbol 0 assets are used throughout because every reel shows the wild.
+                can.initscript.linecheck = 2;
+                can.symb1.renderer.material = can.initscript.symb0spriteMaterial;
+                can.symb2.renderer.material = can.initscript.symb0spriteMaterial;
+                can.symb3.renderer.material = can.initscript.symb0spriteMaterial;
+                can.symb4.renderer.material = can.initscript.symb0spriteMaterial;
+                can.symb5.renderer.material = can.initscript.symb0spriteMaterial;
+                can.initscript.wline1 = 1;
+                SlotMachine5.newwin += 2000;
+                can.StartCoroutine_Auto(can.Aniw1p1());
+                can.StartCoroutine_Auto(can.Aniw2p1());
+                can.StartCoroutine_Auto(can.Aniw3p1());
+                can.StartCoroutine_Auto(can.Aniw4p1());
+                can.StartCoroutine_Auto(can.Aniw5p1());
+                can.dumminfo.renderer.material = can.initscript.symb0spriteMaterial;
+                can.Line1Part1.renderer.material = can.line1normMaterial;
+                can.Line1Part2.renderer.material = can.line1normMaterial;
+                can.Line1Part3.renderer.material = can.line1normMaterial;
+                can.Line1Part4.renderer.material = can.line1normMaterial;
+                can.Line1Part5.renderer.material = can.line1normMaterial;
+                PlaySymbolSound(0);
+            }
+        }
+    }
+}
