@@ -19,7 +19,7 @@ public Rect playagainbuttRect;
 public int buttwide; 
 public int buttheight; 
   
-IEnumerator buttcome() 
+public IEnumerator buttcome() 
 { 
 // Screens under 500 pixels tall use the small skin.
 if (Screen.height < 500) bg1Skin = bg1Skinsmall; 

@@ -46,7 +46,7 @@ guipickscreen () {
     leavRect = new Rect(Screen.width - Screen.width / 2 - 150, helppos, leavxwide, leavywide);
 }
 
-IEnumerator buttcome() 
+public IEnumerator buttcome() 
 { 
 // helpaktiv stays 1 while the Main button moves, which blocks it from being pressed until the
 // slide ends.
@@ -64,7 +64,7 @@ yield return null;
 } 
 
 
-IEnumerator buttgo() 
+public IEnumerator buttgo() 
 { 
 SlotMachine5.helpaktiv = 1; 
 while(playbutty > 0)
