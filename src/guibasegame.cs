@@ -350,8 +350,7 @@ public class guibasegame : MonoBehaviour{
 		yesbuttposy = yesbuttposy + againywide/2/15;
 		nobuttposx = nobuttposx + panbuttwide/2 +5;
 		
-		// The leave-dialog sizes also grow here, and line 348 reads leavywide to place the YES and
-		// No buttons of this dialog.
+		// The leave-dialog sizes also grow here.
 		leavxwide = leavxwide + 20;
 		leavywide = leavywide +8;
 
@@ -367,7 +366,7 @@ public class guibasegame : MonoBehaviour{
 			panbuttwide = buttwide;
 			panbuttheight = buttheight;
 			nobuttposx = panbuttwide/2 +10;
-			yesbuttposy = leavywide / 2;
+			yesbuttposy = againywide / 2;
 			yesbuttposx = (int) (panbuttwide*1.5f+10);
 			yesbuttRect = new Rect(againxwide-yesbuttposx,againywide-yesbuttposy,buttwide,buttheight);
 			nobuttRect = new Rect(againxwide-againxwide+nobuttposx,againywide-yesbuttposy,buttwide,buttheight);

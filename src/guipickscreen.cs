@@ -37,7 +37,7 @@ public int panbuttheight;
 public int panbuttwide; 
 
 
-guipickscreen () {
+public guipickscreen () {
     buttony = 51;
     helppos = -2000;
     nobuttRect = new Rect(0, 0, 0, 0);
