@@ -1,0 +1,190 @@
+// Jobs 4 and 5 of PLAN.md (base game, inventory), played through the scene the player builds.
+using System;
+using System.IO;
+using Player;
+using UnityEngine;
+using Xunit;
+
+/// <summary>What the base-game and feature tests do as the player: enter a quick game, run a spin
+/// whose reels stop on a given layout, wait for the game.</summary>
+static class Slot
+{
+    public static Host Quick(int seed = 7)
+    {
+        Host host = Host.Start(new Settings { Prefs = Path.GetTempFileName(), Seed = seed });
+        host.Wait(8);
+        Assert.StartsWith("clicked", host.Run("click Quick"));
+        host.Wait(4);
+        if (host.Run("show").Contains("button \"Later\"")) host.Run("click Later");
+        Until(host, () => SlotMachine5.helpaktiv == 0 && host.Run("show").Contains("button \"Play!\""), 10);
+        return host;
+    }
+
+    public static void Until(Host host, Func<bool> done, float seconds)
+    {
+        for (float t = 0; !done(); t += 0.1f)
+        {
+            Assert.True(t < seconds, "still waiting after " + seconds + " s:\n" + host.Run("show"));
+            host.Wait(0.1f);
+        }
+    }
+
+    /// <summary>Lets the spin run and, once reel 5 has drawn its last visible symbol, puts the
+    /// rows (top, middle, bottom; reels 1 to 5) on the reels before the paylines read them.</summary>
+    public static void StopOn(Host host, int[,] rows)
+    {
+        walze5 last = host.Get<walze5>();
+        Until(host, () => last.stepsr5 > 0 && last.stepsr5 < 45, 10);
+        Until(host, () => last.stepsr5 >= 45, 5);
+        MonoBehaviour[] reels = { host.Get<walze1>(), host.Get<walze2>(), host.Get<walze3>(), host.Get<walze4>(), last };
+        for (int reel = 1; reel <= 5; reel++)
+            for (int row = 1; row <= 3; row++)
+                reels[reel - 1].GetType().GetField("valw" + reel + "p" + row).SetValue(reels[reel - 1], rows[row - 1, reel - 1]);
+    }
+
+    public static string Info(Host host) { return host.Get<SlotMachine5>().GuiInfoline.text; }
+}
+
+public class BaseGameTests
+{
+    // Middle row (line 1) pays three 3s; top row (line 2) has no win; two scatters on the bottom row.
+    static readonly int[,] lineOneWins = { { 5, 6, 7, 8, 1 }, { 3, 3, 3, 4, 2 }, { 0, 7, 0, 1, 4 } };
+    static readonly int[,] noWin = { { 5, 6, 7, 8, 1 }, { 4, 2, 5, 3, 6 }, { 8, 7, 6, 1, 4 } };
+
+    [Fact]
+    public void PlayTakesTheBetScoresTheActiveLinesAndEndsTheSpin()
+    {
+        Host host = Slot.Quick();
+        Assert.StartsWith("clicked", host.Run("click + 2"));
+        Assert.Equal(2, SlotMachine5.nrwlines);
+        Assert.Equal(2, SlotMachine5.totbet);
+
+        host.Run("click Play!");
+        host.Run("click Play!");
+        Slot.StopOn(host, lineOneWins);
+        Slot.Until(host, () => host.Get<SlotMachine5>().gamerun == 0, 20);
+
+        Assert.Equal(100 - 2 + 150, SlotMachine5.credit);
+        Assert.Equal(14, SlotMachine5.gamesleft);
+        Assert.Equal("Push Button Play!", Slot.Info(host));
+        Assert.Equal(2, SlotMachine5.level);
+    }
+
+    [Fact]
+    public void PlayWithCreditBelowTheTotalBetIsRefused()
+    {
+        Host host = Slot.Quick();
+        host.Run("click + 2");
+        SlotMachine5.credit = 1;
+
+        host.Run("click Play!");
+        host.Wait(5);
+
+        Assert.Equal("Not enough Credit!!!", Slot.Info(host));
+        Assert.Equal(0, host.Get<walze1>().stepsr1);
+        Assert.Equal(1, SlotMachine5.credit);
+        Assert.Equal(15, SlotMachine5.gamesleft);
+    }
+
+    [Fact]
+    public void LinesAndBetsBeyondTheUnlockedItemsAreRefused()
+    {
+        Host host = Slot.Quick();
+        host.Run("click + 2");
+        host.Run("click + 2");
+        host.Run("click + 2");
+        Assert.Equal(3, SlotMachine5.nrwlines);
+        Assert.Equal("Item not available!", Slot.Info(host));
+
+        host.Run("click + 1");
+        Assert.Equal(1, SlotMachine5.Bet);
+        host.Run("toggle 2Ways");
+        host.Wait(0.1f);
+        Assert.Equal(1, SlotMachine5.paysides);
+        Assert.Equal(3, SlotMachine5.totbet);
+    }
+
+    [Fact]
+    public void OutOfCreditShowsAgainAndYesRestartsWithHundred()
+    {
+        Host host = Slot.Quick();
+        string firstYes = null;
+        for (int round = 0; round < 2; round++)
+        {
+            SlotMachine5.credit = 1;
+            host.Run("click Play!");
+            Slot.StopOn(host, noWin);
+            Slot.Until(host, () => host.Run("show").Contains("button \"YES\""), 20);
+            host.Wait(1);
+            Assert.Equal(0, SlotMachine5.credit);
+            string yes = Array.Find(host.Run("show").Split('\n'), l => l.StartsWith("button \"YES\""));
+            if (firstYes == null) firstYes = yes;
+            // The panel puts its buttons from its own size every time it opens.
+            Assert.Equal(firstYes, yes);
+
+            host.Run("click YES");
+            host.Wait(1);
+            if (host.Run("show").Contains("button \"Later\"")) host.Run("click Later");
+            Assert.Equal(100, SlotMachine5.credit);
+            Assert.Equal(15, SlotMachine5.gamesleft);
+            Slot.Until(host, () => SlotMachine5.helpaktiv == 0, 5);
+        }
+    }
+
+    [Fact]
+    public void LastGameWithAQualifyingCreditGoesToTheHighScoreEntry()
+    {
+        Host host = Slot.Quick();
+        SlotMachine5.gamesleft = 1;
+        host.Run("click Play!");
+        Slot.StopOn(host, noWin);
+        Slot.Until(host, () => SlotMachine5.gamesleft == 0, 20);
+        host.Wait(3);
+        Assert.DoesNotContain("button \"Play!\"", host.Run("show"));
+        Assert.True(host.Get<SlotMachine5>().hscam.enabled);
+    }
+
+    [Fact]
+    public void MainAsksToLeaveNoReturnsAndYesGoesToTheMenu()
+    {
+        Host host = Slot.Quick();
+        host.Run("click Main");
+        host.Wait(1);
+        host.Run("click No");
+        host.Wait(1);
+        Assert.Contains("button \"Play!\"", host.Run("show"));
+        Assert.Equal(0, SlotMachine5.helpaktiv);
+
+        host.Run("click Main");
+        host.Wait(1);
+        host.Run("click YES");
+        Slot.Until(host, () => host.Run("show").Contains("button \"Quick\""), 15);
+        Assert.Equal(1, SlotMachine5.level);
+    }
+
+    [Fact]
+    public void InventoryShowsTheNextUnlockAndACreditThresholdUnlocksIt()
+    {
+        Host host = Slot.Quick();
+        host.Run("click Invent.");
+        host.Wait(2);
+        string shown = host.Run("show");
+        Assert.Contains("label \"Lines 4-5\"", shown);
+        Assert.Contains("label \"at 1000 Credits\"", shown);
+        host.Run("click Back");
+        host.Wait(2);
+        Assert.DoesNotContain("label \"Lines 4-5\"", host.Run("show"));
+
+        SlotMachine5.credit = 1001;
+        host.Run("click Play!");
+        Slot.StopOn(host, noWin);
+        Slot.Until(host, () => host.Get<SlotMachine5>().gamerun == 0, 20);
+        Assert.Equal(1, SlotMachine5.quickinvl3tol5val);
+        Assert.Equal("Bet 2 at 5000 Credits", host.Get<SlotMachine5>().BanItemtext.text);
+
+        host.Run("click + 2");
+        host.Run("click + 2");
+        host.Run("click + 2");
+        Assert.Equal(4, SlotMachine5.nrwlines);
+    }
+}

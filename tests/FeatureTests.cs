@@ -1,0 +1,69 @@
+// Job 6 of PLAN.md (scatter, pick screen, free games), played through the scene the player builds.
+using Player;
+using UnityEngine;
+using Xunit;
+
+public class FeatureTests
+{
+    // Three scatters on the diagonal; the middle row (line 1) pays nothing.
+    static readonly int[,] threeScatters = { { 0, 6, 7, 8, 1 }, { 4, 0, 5, 3, 6 }, { 8, 7, 0, 1, 4 } };
+
+    static Host ToPickScreen()
+    {
+        Host host = Slot.Quick();
+        host.Run("click Play!");
+        Slot.StopOn(host, threeScatters);
+        Slot.Until(host, () => SlotMachine5.level == 3 && SlotMachine5.helpaktiv == 0 && host.Run("show").Contains("button \"Main\""), 15);
+        return host;
+    }
+
+    [Fact]
+    public void ThreeScattersPayThenPickScreenAndFreeGamesLeadBackToTheBaseGame()
+    {
+        Host host = ToPickScreen();
+        Assert.Equal(100 + 600, SlotMachine5.credit);
+        Assert.Equal(14, SlotMachine5.gamesleft);
+        pickscreen pick = host.Get<pickscreen>();
+        Assert.Equal(3, pick.spins);
+
+        int won = 0;
+        for (int spin = 1; spin <= 3; spin++)
+        {
+            Slot.Until(host, () => !pick.playcycle, 5);
+            host.Run("touch startbutton.ButtonObject");
+            Assert.True(pick.playspin);
+            host.Wait(2);
+            host.Run("touch startbutton.ButtonObject");
+            Assert.False(pick.playspin);
+            Slot.Until(host, () => pick.textspeech.text.StartsWith("You win"), 5);
+            int field = (int)typeof(pickscreen).GetField("valpos" + pick.poslight).GetValue(pick);
+            Assert.Equal("You win " + field + " Freegames!", pick.textspeech.text);
+            won += field;
+            Assert.Equal(won, pick.freegamestart);
+        }
+
+        Slot.Until(host, () => SlotMachine5.level == 4 && SlotMachine5.helpaktiv == 0 && host.Run("show").Contains("button \"Play!\""), 10);
+        Assert.Equal(won, SlotMachine5.freegames);
+        host.Run("click Play!");
+        Slot.Until(host, () => SlotMachine5.level == 2 && SlotMachine5.helpaktiv == 0 && host.Run("show").Contains("button \"Play!\""), 900);
+        Assert.Equal(0, SlotMachine5.freegames);
+        Assert.Equal(14, SlotMachine5.gamesleft);
+    }
+
+    [Fact]
+    public void PickScreenMainAsksToLeaveNoStaysYesGoesToTheMenu()
+    {
+        Host host = ToPickScreen();
+        host.Run("click Main");
+        host.Wait(1);
+        host.Run("click No");
+        Slot.Until(host, () => SlotMachine5.helpaktiv == 0 && host.Run("show").Contains("button \"Main\""), 5);
+        Assert.Equal(3, SlotMachine5.level);
+
+        host.Run("click Main");
+        host.Wait(1);
+        host.Run("click YES");
+        Slot.Until(host, () => host.Run("show").Contains("button \"Quick\""), 15);
+        Assert.Equal(1, SlotMachine5.level);
+    }
+}
