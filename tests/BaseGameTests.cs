@@ -43,6 +43,20 @@ static class Slot
     }
 
     public static string Info(Host host) { return host.Get<SlotMachine5>().GuiInfoline.text; }
+
+    /// <summary>Main, then the leave panel's answer.</summary>
+    public static void Leave(Host host, string answer)
+    {
+        host.Run("click Main");
+        host.Wait(1);
+        Assert.StartsWith("clicked", host.Run("click " + answer));
+    }
+
+    public static void ToMenu(Host host)
+    {
+        Until(host, () => host.Run("show").Contains("button \"Quick\""), 15);
+        Assert.Equal(1, SlotMachine5.level);
+    }
 }
 
 public class BaseGameTests
@@ -148,18 +162,13 @@ public class BaseGameTests
     public void MainAsksToLeaveNoReturnsAndYesGoesToTheMenu()
     {
         Host host = Slot.Quick();
-        host.Run("click Main");
-        host.Wait(1);
-        host.Run("click No");
+        Slot.Leave(host, "No");
         host.Wait(1);
         Assert.Contains("button \"Play!\"", host.Run("show"));
         Assert.Equal(0, SlotMachine5.helpaktiv);
 
-        host.Run("click Main");
-        host.Wait(1);
-        host.Run("click YES");
-        Slot.Until(host, () => host.Run("show").Contains("button \"Quick\""), 15);
-        Assert.Equal(1, SlotMachine5.level);
+        Slot.Leave(host, "YES");
+        Slot.ToMenu(host);
     }
 
     [Fact]

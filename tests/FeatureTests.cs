@@ -54,16 +54,11 @@ public class FeatureTests
     public void PickScreenMainAsksToLeaveNoStaysYesGoesToTheMenu()
     {
         Host host = ToPickScreen();
-        host.Run("click Main");
-        host.Wait(1);
-        host.Run("click No");
+        Slot.Leave(host, "No");
         Slot.Until(host, () => SlotMachine5.helpaktiv == 0 && host.Run("show").Contains("button \"Main\""), 5);
         Assert.Equal(3, SlotMachine5.level);
 
-        host.Run("click Main");
-        host.Wait(1);
-        host.Run("click YES");
-        Slot.Until(host, () => host.Run("show").Contains("button \"Quick\""), 15);
-        Assert.Equal(1, SlotMachine5.level);
+        Slot.Leave(host, "YES");
+        Slot.ToMenu(host);
     }
 }
