@@ -9,11 +9,13 @@ using Xunit;
 /// whose reels stop on a given layout, wait for the game.</summary>
 static class Slot
 {
-    public static Host Quick(int seed = 7)
+    public static Host Quick() { return Enter("Quick"); }
+
+    public static Host Enter(string mode)
     {
-        Host host = Host.Start(new Settings { Prefs = Path.GetTempFileName(), Seed = seed });
+        Host host = Host.Start(new Settings { Prefs = Path.GetTempFileName(), Seed = 7 });
         host.Wait(8);
-        Assert.StartsWith("clicked", host.Run("click Quick"));
+        Assert.StartsWith("clicked", host.Run("click " + mode));
         host.Wait(4);
         if (host.Run("show").Contains("button \"Later\"")) host.Run("click Later");
         Until(host, () => SlotMachine5.helpaktiv == 0 && host.Run("show").Contains("button \"Play!\""), 10);

@@ -61,4 +61,22 @@ public class FeatureTests
         Slot.Leave(host, "YES");
         Slot.ToMenu(host);
     }
+
+    [Fact]
+    public void MagicPickSwapsTheTwoTouchedSymbolsBeforeTheLinesPay()
+    {
+        Host host = Slot.Enter("Magic");
+        host.Run("click Play!");
+        Slot.StopOn(host, new[,] { { 5, 6, 7, 8, 1 }, { 3, 3, 5, 3, 7 }, { 8, 7, 6, 1, 4 } });
+        Slot.Until(host, () => Slot.Info(host) == "Pick 1st Symbol!", 10);
+
+        host.Run("touch SymbolPicker32.symbolpick");
+        Assert.Equal("Pick Symbol to swap!", Slot.Info(host));
+        host.Run("touch SymbolPicker42.symbolpick");
+        Assert.Equal(3, host.Get<walze3>().valw3p2);
+        Assert.Equal(5, host.Get<walze4>().valw4p2);
+
+        Slot.Until(host, () => host.Get<SlotMachine5>().gamerun == 0 && Slot.Info(host) == "Push Button Play!", 30);
+        Assert.Equal(100 - 1 + 150, SlotMachine5.credit);
+    }
 }
