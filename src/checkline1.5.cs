@@ -352,6 +352,9 @@ public partial class checkline1 : MonoBehaviour
 			public IdleLineEnumerator(checkline1  self_) {
 				Owner = self_;
 			}
+			public override bool MoveNext() {
+				return false;
+			}
 		}
 	}
 }

@@ -565,6 +565,11 @@ public partial class checkline2 : MonoBehaviour
             {
                 this.Owner = self_;
             }
+            
+            public override bool MoveNext()
+            {
+                return false;
+            }
         }
     }
 }

@@ -90,34 +90,6 @@ public partial class checkline3 : MonoBehaviour {
 	yield return new WaitForSeconds(0.04f);	
 	}
 
-    IEnumerator blinkwl01p2 () {
-   		GameObject wl03;
-   		wl03 = GameObject.Find("wl03");
-   		wl03.renderer.material = wl03normMaterial;
-		yield return new WaitForSeconds(0.25f);
-    	 StartCoroutine(blinkwl01p1());
-    }
-    
-    IEnumerator blinkwl01p1 () {
-    	if (aniline == 1) {
-   			GameObject wl03;
-   			wl03 = GameObject.Find("wl03");
-   			wl03.renderer.material = wl03lightMaterial;
-   			yield return new WaitForSeconds(0.25f);
-    	 	StartCoroutine(blinkwl01p2());
-    	 }
-    }
-
-    IEnumerator pause_line01 () {
-	yield return new WaitForSeconds(0.1f);
-	StartCoroutine(blinkwl01p2());
-    }
-
-    IEnumerator pause_line01rtl () {
-	yield return new WaitForSeconds(0.1f);
-	StartCoroutine(blinkwl01p2());
-    }
-   
     IEnumerator checklinewin () {
     sidepay = 1;
     SlotMachine5.newwin=0;

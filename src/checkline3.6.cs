@@ -9,10 +9,10 @@ public partial class checkline3 : MonoBehaviour
 	IEnumerator checkline3p1 ()
 	{
 		sidepay=1;
-		init.newwin=0;
+		SlotMachine5.newwin=0;
 		initscript.lineside=1;
 
-		if (init.helpaktiv==0)
+		if (SlotMachine5.helpaktiv==0)
 		{
 			initscript.linecheck=2000;
 
@@ -51,12 +51,12 @@ public partial class checkline3 : MonoBehaviour
 			// this line paid. Only then does the check move on.
 			if ( initscript.linecheck==2000 )
 			{
-				if ( init.paysides==1 )
+				if ( SlotMachine5.paysides==1 )
 				{
 					
 					// With fewer than four lines in play, the next step is the scatter check
 					// rather than line 4.
-					if (init.nrwlines<4)
+					if (SlotMachine5.nrwlines<4)
 					{
 						scatter.StartCoroutine_Auto(scatter.checkscatter());
 					}
@@ -84,7 +84,7 @@ public partial class checkline3 : MonoBehaviour
 
 		// This runs after the next check has already been started, so that check begins before the
 		// win is presented.
-		if(init.newwin>0)
+		if(SlotMachine5.newwin>0)
 			winpres();
 	}
 
@@ -134,7 +134,7 @@ public partial class checkline3 : MonoBehaviour
 		symb2.renderer.material = reel2==0 ? wildMaterial : symbolMaterial;
 		symb3.renderer.material = reel3==0 ? wildMaterial : symbolMaterial;
 		initscript.wline1=1;
-		init.newwin+=line1ThreeWins[symbol];
+		SlotMachine5.newwin+=line1ThreeWins[symbol];
 		StartCoroutine(Aniw1p1());
 		StartCoroutine(Aniw2p1());
 		StartCoroutine(Aniw3p1());
@@ -142,7 +142,7 @@ public partial class checkline3 : MonoBehaviour
 		Line1Point1.renderer.material=line1normMaterial;
 		Line1Point2.renderer.material=line1normMaterial;
 		Line1Point3.renderer.material=line1normMaterial;
-		AudioSource.PlayClipAtPoint(line1SymbolSound(symbol), new Vector3(250f, 0f, 220f), init.volume);
+		AudioSource.PlayClipAtPoint(line1SymbolSound(symbol), new Vector3(250f, 0f, 220f), SlotMachine5.volume);
 
 		if (reel4==0 || reel4==symbol)
 		{
@@ -150,7 +150,7 @@ public partial class checkline3 : MonoBehaviour
 			Line1Point4.renderer.material=line1normMaterial;
 			// Reel 4 adds the three-win amount a second time. For symbol 1 that gives 300+300=600,
 			// and a fifth match adds 400 for 1000.
-			init.newwin+=line1ThreeWins[symbol];
+			SlotMachine5.newwin+=line1ThreeWins[symbol];
 			symb4.renderer.material = reel4==0 ? wildMaterial : symbolMaterial;
 			payLine1Reel5(symbol, reel5);
 		}
@@ -178,7 +178,7 @@ public partial class checkline3 : MonoBehaviour
 		initscript.wline1=1;
 		// This is twice the three-win amount, matching a three-wins-plus-reel-4 line from the
 		// branch above. For symbol 5 that is 2*36=72.
-		init.newwin+=2*line1ThreeWins[symbol];
+		SlotMachine5.newwin+=2*line1ThreeWins[symbol];
 		StartCoroutine(Aniw1p1());
 		StartCoroutine(Aniw2p1());
 		StartCoroutine(Aniw3p1());
@@ -188,7 +188,7 @@ public partial class checkline3 : MonoBehaviour
 		Line1Point2.renderer.material=line1normMaterial;
 		Line1Point3.renderer.material=line1normMaterial;
 		Line1Point4.renderer.material=line1normMaterial;
-		AudioSource.PlayClipAtPoint(line1SymbolSound(symbol), new Vector3(250f, 0f, 220f), init.volume);
+		AudioSource.PlayClipAtPoint(line1SymbolSound(symbol), new Vector3(250f, 0f, 220f), SlotMachine5.volume);
 
 		payLine1Reel5(symbol, reel5);
 	}
@@ -219,11 +219,11 @@ public partial class checkline3 : MonoBehaviour
 		symb3.renderer.material=wildMaterial;
 		symb4.renderer.material=wildMaterial;
 		symb5.renderer.material=symbolMaterial;
-		AudioSource.PlayClipAtPoint(line1SymbolSound(symbol), new Vector3(250f, 0f, 220f), init.volume);
+		AudioSource.PlayClipAtPoint(line1SymbolSound(symbol), new Vector3(250f, 0f, 220f), SlotMachine5.volume);
 		initscript.wline1=1;
 		// This matches a full five-symbol line from the other branches. For symbol 8 that is
 		// 2*30+40=100.
-		init.newwin+=2*line1ThreeWins[symbol]+line1FiveExtras[symbol];
+		SlotMachine5.newwin+=2*line1ThreeWins[symbol]+line1FiveExtras[symbol];
 	}
 
 	void payLine1Reel5 (int symbol, int reel5)
@@ -232,7 +232,7 @@ public partial class checkline3 : MonoBehaviour
 		{
 			StartCoroutine(Aniw5p1());
 			Line1Point5.renderer.material=line1normMaterial;
-			init.newwin+=line1FiveExtras[symbol];
+			SlotMachine5.newwin+=line1FiveExtras[symbol];
 			// The wild material is shown where reel 5 held the wild, so the animation shows what
 			// actually landed.
 			symb5.renderer.material = reel5==0 ? initscript.symbwildspriteMaterial : line1SymbolMaterial(symbol);
@@ -252,7 +252,7 @@ public partial class checkline3 : MonoBehaviour
 		symb4.renderer.material=initscript.symb0spriteMaterial;
 		symb5.renderer.material=initscript.symb0spriteMaterial;
 		initscript.wline1=1;
-		init.newwin+=2000;
+		SlotMachine5.newwin+=2000;
 		StartCoroutine(Aniw1p1());
 		StartCoroutine(Aniw2p1());
 		StartCoroutine(Aniw3p1());
@@ -264,6 +264,6 @@ public partial class checkline3 : MonoBehaviour
 		Line1Point3.renderer.material=line1normMaterial;
 		Line1Point4.renderer.material=line1normMaterial;
 		Line1Point5.renderer.material=line1normMaterial;
-		AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(250f, 0f, 220f), init.volume);
+		AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(250f, 0f, 220f), SlotMachine5.volume);
 	}
 }

@@ -2,8 +2,22 @@ public partial class checkline3 : UnityEngine.MonoBehaviour
 {
     internal sealed partial class LineCheckGenerator2 : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
+        internal checkline3 Owner;
+        public LineCheckGenerator2(checkline3 self_)
+        {
+            Owner = self_;
+        }
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
+        {
+            return new LineCheckEnumerator(Owner);
+        }
         internal sealed partial class LineCheckEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
+            internal checkline3 Owner;
+            public LineCheckEnumerator(checkline3 self_)
+            {
+                Owner = self_;
+            }
             /// <summary>
             /// Each table is indexed by symbol 0..8; entry 0 is never read because five wilds pay
             /// JackpotWin instead.

@@ -3,7 +3,7 @@ using System.Collections;
 
 public partial class checkline4 : MonoBehaviour {
 	// Use this for initialization
-    public override void  Main (){
+    public virtual void  Main (){
         
         // The line segments start in their default material so that no stale highlight shows
         // before the first check.
@@ -406,6 +406,9 @@ public partial class checkline4 : MonoBehaviour {
             internal checkline4 owner;
             public LineCheckEnumerator (checkline4 self_) {
                 this.owner = self_;
+            }
+            public override bool MoveNext () {
+                return false;
             }
         }
     }

@@ -8,7 +8,7 @@ public partial class checkline4 : MonoBehaviour {
 	/// and then reel 1 only while each next reel matches or is wild. Its only outputs are newwin,
 	/// linecheck, wline1 and the line and symbol materials.
 	/// </summary>
-	IEnumerator  checklineCharacter (){
+	IEnumerator  checkline04rtl (){
 	// The body is written against owner rather than this. Both name the same component, so every
 	// field read and every coroutine started belongs to this instance.
 	checkline4 owner = this;

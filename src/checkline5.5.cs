@@ -6,7 +6,7 @@ public partial class checkline5 : MonoBehaviour {
 
 // CHECK LiNE 5
 
-	public override void  Main (){
+	public virtual void  Main (){
 		// Resets all five line-5 lamp points to the default material.
 		Line1Point5.renderer.material = line1defMaterial;
 		Line1Point4.renderer.material = line1defMaterial;

@@ -5,10 +5,11 @@ using UnityScript.Lang;
 
 public partial class checkline5 : MonoBehaviour
 {
-    internal sealed partial class LineCheckGenerator : GenericGenerator<WaitForSeconds>
+    internal sealed partial class SlotLineGenerator : GenericGenerator<WaitForSeconds>
     {
-        internal sealed partial class LineCheckEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class SlotLineEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
+            internal checkline5 Owner { get { return lineScript; } }
             /// <summary>
             /// Runs one payline check per call. The first call resets the win counters. It then
             /// either matches the line at once or, while help mode is on, waits 0.1 s and resumes

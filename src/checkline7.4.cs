@@ -1,4 +1,3 @@
-[System.Serializable]
 public partial class checkline7 : UnityEngine.MonoBehaviour
 {
 /// <summary>

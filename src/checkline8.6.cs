@@ -5,6 +5,7 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 	{
 		internal sealed partial class IdleEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
+			private checkline8 cza { get { return Owner; } }
 			// Payout per symbol 1..8 for the first three reels (also paid again for the fourth) and for the fifth reel.
 			private static readonly int[] pay3 = { 300, 225, 150, 75, 36, 30, 30, 30 };
 			private static readonly int[] pay5 = { 400, 300, 200, 100, 48, 40, 40, 40 };

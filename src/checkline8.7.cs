@@ -4,8 +4,19 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 {
 	internal sealed partial class LineCheckGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
+		internal checkline8 owner;
+		public LineCheckGenerator(checkline8 self_) {
+			owner = self_;
+		}
+		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() {
+			return new LineCheckEnumerator(owner);
+		}
 		internal sealed partial class LineCheckEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 {
+	internal checkline8 owner;
+	public LineCheckEnumerator(checkline8 self_) {
+		owner = self_;
+	}
 	// Payouts indexed by symbol number (1..8); index 0 is unused.
 	private static readonly int[] ThreeReelWin = { 0, 300, 225, 150, 75, 36, 30, 30, 30 };
 	/// <summary>

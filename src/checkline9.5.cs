@@ -7,7 +7,7 @@ using UnityScript.Lang;
 
 public partial class checkline9 : MonoBehaviour
 {
-	public override void Main()
+	public virtual void Main()
 	{
 		// Restores all five line segments to the default material.
 		Line1Segment5.renderer.material = line1defMaterial;
@@ -526,6 +526,11 @@ public partial class checkline9 : MonoBehaviour
 			public IdleLineEnumerator(checkline9 self_)
 			{
 				Owner = self_;
+			}
+
+			public override bool MoveNext()
+			{
+				return false;
 			}
 		}
 	}
