@@ -1828,13 +1828,15 @@ public partial class checkline4 : MonoBehaviour {
 				}
 				
 			}
-			// A wild on reel 5 and symbol 5 on reels 4 and 3. Base 36.
-			if (owner.walze5scr.valw5p1==0 && owner.walze4scr.valw4p1==5 && owner.walze3scr.valw3p2==5) {
+			// A wild on reel 5, symbol 5 on reel 4, and symbol 5 or a wild on reel 3. Base 36.
+			if (owner.walze5scr.valw5p1==0 && owner.walze4scr.valw4p1==5 && (owner.walze3scr.valw3p2==5 || owner.walze3scr.valw3p2==0)) {
 				owner.StartCoroutine(owner.blinkwl01p1());
 				owner.initscript.linecheck=2;
 				owner.symb5.renderer.material=owner.initscript.symbwildspriteMaterial;
 				owner.symb4.renderer.material=owner.initscript.symb5spriteMaterial;
 				owner.symb3.renderer.material=owner.initscript.symb5spriteMaterial;
+				if(owner.walze3scr.valw3p2==0)
+				owner.symb3.renderer.material=owner.initscript.symbwildspriteMaterial;
 				owner.initscript.wline1=1;
 				SlotMachine5.newwin+=36;
 				owner.StartCoroutine(owner.Aniw5p1());
@@ -3198,22 +3200,14 @@ public partial class checkline4 : MonoBehaviour {
 			}
 
 		}
-		// The 0.1 s wait comes before linecheck is read again. Anything elsewhere that changes
-		// linecheck during the wait changes which branch runs below. The sound and every
-		// Aniw/blink coroutine were started above and keep running through the wait.
+		else {
+		// With help open, nothing is checked: after 0.1 s pause_line01rtl tries this line again.
 		yield return new WaitForSeconds (0.1f);
-
-		// Any winning block set linecheck to 2 or 201. Only those values send the flow on to
-		// pause_line01rtl. linecheck stays 2000 when no block matched, and also when helpaktiv was
-		// not 0 and the checks were skipped.
-		if (owner.initscript.linecheck!=2000){
 			owner.StartCoroutine(owner.pause_line01rtl());}
 				
 			
 		
-	// This is a second test, not an else. StartCoroutine runs pause_line01rtl up to its first
-	// yield before this line is reached, so the value that coroutine leaves in linecheck decides
-	// this test too.
+	// linecheck still 2000: no block matched, so checksymb0l4rtl tries the wilds and hands on.
 	if (owner.initscript.linecheck==2000)
 			owner.checksymb0l4rtl();			
 
