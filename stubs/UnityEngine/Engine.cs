@@ -1,8 +1,9 @@
 // Stand-in for the Unity engine's object model: objects, components, coroutines and the frame loop
-// that the host (player/) drives on a simulated clock.
+// (Start, Update, coroutines, OnGUI) that the host (player/) drives on a simulated clock.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -16,6 +17,8 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
+        // Parts every scene object of the game has (mesh renderer, collider, audio, particles).
+        static readonly Type[] parts = { typeof(Renderer), typeof(Collider), typeof(AudioSource), typeof(ParticleEmitter) };
 
         public GameObject() : this("New Game Object") { }
         public GameObject(string name)
@@ -37,7 +40,7 @@ namespace UnityEngine
 
         public Component AddComponent(Type type)
         {
-            Component c = (Component)Activator.CreateInstance(type);
+            Component c = (Component)Activator.CreateInstance(type, true);
             c.owner = this;
             components.Add(c);
             return c;
@@ -45,7 +48,9 @@ namespace UnityEngine
 
         public Component GetComponent(Type type)
         {
-            return components.Find(c => type.IsInstanceOfType(c));
+            Component found = components.Find(c => type.IsInstanceOfType(c));
+            if (found == null && Array.IndexOf(parts, type) >= 0) found = AddComponent(type);
+            return found;
         }
 
         public T GetComponent<T>() where T : Component
@@ -53,17 +58,12 @@ namespace UnityEngine
             return (T)GetComponent(typeof(T));
         }
 
-        Component Part(Type type)
-        {
-            return GetComponent(type) ?? AddComponent(type);
-        }
-
         public GameObject gameObject { get { return this; } }
         public Transform transform { get { return GetComponent<Transform>(); } }
-        public Renderer renderer { get { return (Renderer)Part(typeof(Renderer)); } }
-        public Collider collider { get { return (Collider)Part(typeof(Collider)); } }
-        public AudioSource audio { get { return (AudioSource)Part(typeof(AudioSource)); } }
-        public ParticleEmitter particleEmitter { get { return (ParticleEmitter)Part(typeof(ParticleEmitter)); } }
+        public Renderer renderer { get { return GetComponent<Renderer>(); } }
+        public Collider collider { get { return GetComponent<Collider>(); } }
+        public AudioSource audio { get { return GetComponent<AudioSource>(); } }
+        public ParticleEmitter particleEmitter { get { return GetComponent<ParticleEmitter>(); } }
     }
 
     public class Component : Object
@@ -91,10 +91,8 @@ namespace UnityEngine
         internal IEnumerator routine;
         internal bool done;
         internal Coroutine waitingFor;
-        internal IEnumerator waitingForEnumerator;
-        internal float wakeAt;
+        internal double wakeAt;
         internal int wakeFrame;
-        internal WWW waitingForWww;
         internal MonoBehaviour owner;
     }
 
@@ -130,11 +128,18 @@ namespace UnityEngine
     public class Renderer : Component
     {
         Material current;
+        bool own;
         public bool enabled = true;
+        // As in Unity: reading gives this renderer's own copy of the material set last, made at the
+        // first read, so changing its colour or offsets leaves the assigned material untouched.
         public Material material
         {
-            get { if (current == null) current = new Material(); return current; }
-            set { current = value; }
+            get
+            {
+                if (!own) { current = current == null ? new Material() : new Material(current); own = true; }
+                return current;
+            }
+            set { current = value; own = false; }
         }
     }
 
@@ -172,7 +177,17 @@ namespace UnityEngine
 
     public class Camera : Behaviour
     {
-        public static Camera main { get { return Engine.mainCamera; } }
+        // The first enabled camera of the scene.
+        public static Camera main
+        {
+            get
+            {
+                foreach (GameObject o in Engine.objects)
+                    foreach (Component c in o.components)
+                        if (c is Camera cam && cam.enabled) return cam;
+                return null;
+            }
+        }
 
         public Ray ScreenPointToRay(Vector3 position) { return new Ray(position); }
     }
@@ -184,7 +199,11 @@ namespace UnityEngine
         public Vector2 mainTextureOffset;
         public Vector2 mainTextureScale = new Vector2(1, 1);
         public Material() { name = "Material"; }
-        public Material(Material source) { name = source.name; color = source.color; mainTexture = source.mainTexture; }
+        public Material(Material source)
+        {
+            name = source.name; color = source.color; mainTexture = source.mainTexture;
+            mainTextureOffset = source.mainTextureOffset; mainTextureScale = source.mainTextureScale;
+        }
         public void SetTextureOffset(string property, Vector2 offset) { mainTextureOffset = offset; }
         public void SetTextureScale(string property, Vector2 scale) { mainTextureScale = scale; }
     }
@@ -212,9 +231,13 @@ namespace UnityEngine
     {
         internal static readonly List<GameObject> objects = new List<GameObject>();
         internal static readonly List<Coroutine> running = new List<Coroutine>();
-        internal static Camera mainCamera;
         static readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
+        static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
+        // Scaled game time, kept in double so that many small steps add up exactly enough.
+        static double clock;
         public static int frameCount;
+        /// <summary>What scripts threw (as Unity's console would log it), oldest first.</summary>
+        public static readonly List<string> errors = new List<string>();
 
         public static IEnumerable<GameObject> Objects { get { return objects; } }
 
@@ -224,7 +247,22 @@ namespace UnityEngine
             objects.Clear();
             running.Clear();
             started.Clear();
-            mainCamera = null;
+        }
+
+        /// <summary>Puts the whole stand-in back as at the start of the program.</summary>
+        public static void Reset(int screenWidth, int screenHeight, string prefsFile, int? seed)
+        {
+            Clear();
+            clock = 0; frameCount = 0; errors.Clear();
+            Time.time = 0; Time.deltaTime = 0; Time.timeScale = 1;
+            Screen.width = screenWidth; Screen.height = screenHeight;
+            PlayerPrefs.Open(prefsFile);
+            Random.Seed(seed ?? Environment.TickCount);
+            Application.loadedLevelName = ""; Application.levelToLoad = null; Application.quitRequested = false;
+            Input.pointedObject = null; Input.mouseDown = false; Input.mousePosition = default(Vector3);
+            GUI.click = null; GUI.clickText = null; GUI.typed = null; GUI.skin = null; GUI.color = Color.white; GUI.drawn.Clear();
+            AudioSource.played.Clear(); AudioListener.volume = 1;
+            TapForTap.interstitialsShown = 0; IABAndroid.purchaseRequests = 0;
         }
 
         public static IEnumerable<MonoBehaviour> Behaviours()
@@ -234,6 +272,7 @@ namespace UnityEngine
                     if (c is MonoBehaviour m) yield return m;
         }
 
+        // StartCoroutine: runs the routine to its first yield at once.
         internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine)
         {
             Coroutine co = new Coroutine { routine = routine, owner = owner };
@@ -242,48 +281,78 @@ namespace UnityEngine
             return co;
         }
 
-        // Runs a coroutine to its next yield and records what it waits for.
+        // Runs a coroutine to its next yield and records what it waits for; a coroutine that ends
+        // wakes those that wait for it in the same frame.
         static void Step(Coroutine co)
         {
-            co.waitingFor = null; co.waitingForWww = null; co.waitingForEnumerator = null;
-            if (!co.routine.MoveNext()) { co.done = true; return; }
+            co.waitingFor = null;
+            bool more;
+            try { more = co.routine.MoveNext(); }
+            catch (Exception e) { Log(co.owner, co.routine.GetType().Name, e); more = false; }
+            if (!more)
+            {
+                co.done = true;
+                foreach (Coroutine w in running.ToArray())
+                    if (w.waitingFor == co && !w.done) Step(w);
+                return;
+            }
             object y = co.routine.Current;
-            if (y is WaitForSeconds w) co.wakeAt = Time.time + w.seconds;
+            co.wakeAt = clock;
+            co.wakeFrame = frameCount + 1;
+            if (y is WaitForSeconds w1) { co.wakeAt = clock + w1.seconds; co.wakeFrame = 0; }
             else if (y is Coroutine c) co.waitingFor = c;
-            else if (y is WWW www) co.waitingForWww = www;
             else if (y is IEnumerator e) co.waitingFor = Start(co.owner, e);
-            else co.wakeFrame = frameCount + 1;
-            if (!(y is WaitForSeconds)) co.wakeAt = Time.time;
+            // A WWW is done once made (the stand-in fetches at once): it resumes next frame.
         }
 
         static bool Ready(Coroutine co)
         {
             if (co.waitingFor != null) return co.waitingFor.done;
-            if (co.waitingForWww != null) return co.waitingForWww.isDone;
-            return Time.time >= co.wakeAt && frameCount >= co.wakeFrame;
+            return clock + 1e-6 >= co.wakeAt && frameCount >= co.wakeFrame;
         }
 
-        /// <summary>One frame: Start for new behaviours, Update, then the coroutines that are due.</summary>
+        /// <summary>One frame: Start for new behaviours, OnMouseDown on a touched object, Update, the
+        /// coroutines that are due, then one OnGUI pass. The click, typed text and mouse-down of this frame end with it.</summary>
         public static void Frame(float seconds)
         {
             frameCount++;
             Time.deltaTime = seconds * Time.timeScale;
-            Time.time += Time.deltaTime;
+            clock += Time.deltaTime;
+            Time.time = (float)clock;
             foreach (MonoBehaviour m in Behaviours())
                 if (started.Add(m)) Invoke(m, "Start");
+            GameObject touched = Input.pointedObject;
+            if (Input.mouseDown && touched != null && touched.collider.enabled)
+                foreach (Component c in touched.components.ToArray())
+                    if (c is MonoBehaviour m) Invoke(m, "OnMouseDown");
             foreach (MonoBehaviour m in Behaviours())
                 if (m.enabled) Invoke(m, "Update");
             foreach (Coroutine co in running.ToArray())
                 if (!co.done && Ready(co)) Step(co);
             running.RemoveAll(c => c.done);
+            GUI.BeginPass();
+            foreach (MonoBehaviour m in Behaviours())
+                if (m.enabled) Invoke(m, "OnGUI");
+            GUI.click = null; GUI.clickText = null; GUI.typed = null; Input.mouseDown = false;
         }
 
+        /// <summary>Calls a script's message method (Start, Update, OnGUI, OnMouseDown) if it has one;
+        /// one that returns an IEnumerator runs as a coroutine.</summary>
         public static void Invoke(MonoBehaviour m, string method)
         {
-            var mi = m.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            var key = (m.GetType(), method);
+            if (!methods.TryGetValue(key, out MethodInfo mi))
+                methods[key] = mi = m.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
             if (mi == null) return;
-            object r = mi.Invoke(m, null);
-            if (r is IEnumerator e) Start(m, e);
+            object r;
+            try { r = mi.Invoke(m, null); }
+            catch (TargetInvocationException e) { Log(m, method, e.InnerException); return; }
+            if (r is IEnumerator e2) Start(m, e2);
+        }
+
+        static void Log(MonoBehaviour m, string where, Exception e)
+        {
+            errors.Add(m.GetType().Name + "." + where + ": " + e.GetType().Name + ": " + e.Message);
         }
     }
 }

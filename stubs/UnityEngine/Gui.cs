@@ -1,5 +1,8 @@
 // Stand-in for Unity's immediate-mode GUI: each OnGUI pass records the controls it draws (kind,
-// text, screen rect), and GUI.Button is true in the pass of a click whose point lies in its rect.
+// text, screen rect, the part of it that shows), and GUI.Button is true in the pass of a click whose
+// point lies in the part that shows, as Unity hit-tests: GUILayout areas offset and clip what is
+// drawn in them, and the first control hit takes the click.
+using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -12,7 +15,11 @@ namespace UnityEngine
     {
         public string kind;
         public string text;
+        /// <summary>Where the control is on the screen (y from the top).</summary>
         public Rect rect;
+        /// <summary>The part of rect inside the open areas and the screen; empty when nothing shows.</summary>
+        public Rect visible;
+        public bool onScreen { get { return visible.width > 0 && visible.height > 0; } }
         public override string ToString() { return kind + " \"" + text + "\""; }
     }
 
@@ -22,37 +29,62 @@ namespace UnityEngine
         public static Color color = Color.white;
         /// <summary>The controls drawn in the last pass.</summary>
         public static List<GuiControl> drawn = new List<GuiControl>();
-        internal static readonly Stack<Vector2> areas = new Stack<Vector2>();
-        /// <summary>The screen point clicked in this pass, if any (set by the host).</summary>
+        // The open GUILayout areas, innermost on top: where each starts on the screen and the part of
+        // the screen it shows.
+        internal static readonly Stack<(Vector2 origin, Rect clip)> areas = new Stack<(Vector2, Rect)>();
+        /// <summary>The screen point clicked in this pass, if any (set by the host, taken by the first
+        /// button or toggle under it that shows clickText, when that is set: the control the player
+        /// aims at, not one hidden under it).</summary>
         public static Vector2? click;
+        public static string clickText;
         /// <summary>Text typed into the text field in this pass (set by the host).</summary>
         public static string typed;
 
-        static Rect Screen(Rect r)
+        internal static void BeginPass()
         {
-            foreach (Vector2 o in areas) { r.x += o.x; r.y += o.y; }
-            return r;
+            drawn.Clear();
+            areas.Clear();
         }
 
-        static Rect Record(string kind, string text, Rect r)
+        static GuiControl Record(string kind, string text, Rect r)
         {
-            Rect s = Screen(r);
-            drawn.Add(new GuiControl { kind = kind, text = text, rect = s });
-            return s;
+            Rect clip = new Rect(0, 0, Screen.width, Screen.height);
+            if (areas.Count > 0)
+            {
+                var area = areas.Peek();
+                r.x += area.origin.x; r.y += area.origin.y;
+                clip = area.clip;
+            }
+            GuiControl c = new GuiControl { kind = kind, text = text, rect = r, visible = Intersect(r, clip) };
+            drawn.Add(c);
+            return c;
+        }
+
+        internal static Rect Intersect(Rect a, Rect b)
+        {
+            float x = Math.Max(a.x, b.x), y = Math.Max(a.y, b.y);
+            float w = Math.Min(a.x + a.width, b.x + b.width) - x, h = Math.Min(a.y + a.height, b.y + b.height) - y;
+            return w > 0 && h > 0 ? new Rect(x, y, w, h) : new Rect(x, y, 0, 0);
+        }
+
+        static bool Hit(GuiControl c)
+        {
+            if (!click.HasValue || !c.onScreen || !c.visible.Contains(click.Value)) return false;
+            if (clickText != null && clickText != c.text) return false;
+            click = null;
+            return true;
         }
 
         public static bool Button(Rect position, string text)
         {
-            Rect s = Record("button", text, position);
-            return click.HasValue && s.Contains(click.Value);
+            return Hit(Record("button", text, position));
         }
 
         public static void Label(Rect position, string text) { Record("label", text, position); }
 
         public static bool Toggle(Rect position, bool value, string text)
         {
-            Rect s = Record("toggle", text, position);
-            return click.HasValue && s.Contains(click.Value) ? !value : value;
+            return Hit(Record("toggle", text, position)) ? !value : value;
         }
 
         public static string TextField(Rect position, string text, int maxLength)
@@ -75,7 +107,19 @@ namespace UnityEngine
 
     public static class GUILayout
     {
-        public static void BeginArea(Rect screenRect) { GUI.areas.Push(new Vector2(screenRect.x, screenRect.y)); }
-        public static void EndArea() { GUI.areas.Pop(); }
+        // An area inside another is placed and clipped within it.
+        public static void BeginArea(Rect screenRect)
+        {
+            Rect clip = new Rect(0, 0, Screen.width, Screen.height);
+            if (GUI.areas.Count > 0)
+            {
+                var outer = GUI.areas.Peek();
+                screenRect.x += outer.origin.x; screenRect.y += outer.origin.y;
+                clip = outer.clip;
+            }
+            GUI.areas.Push((new Vector2(screenRect.x, screenRect.y), GUI.Intersect(screenRect, clip)));
+        }
+
+        public static void EndArea() { if (GUI.areas.Count > 0) GUI.areas.Pop(); }
     }
 }

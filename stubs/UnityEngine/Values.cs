@@ -59,7 +59,7 @@ namespace UnityEngine
         {
             hitInfo = default(RaycastHit);
             GameObject target = Input.pointedObject;
-            if (target == null) return false;
+            if (target == null || !target.collider.enabled) return false;
             hitInfo.collider = target.collider;
             return true;
         }
@@ -67,7 +67,9 @@ namespace UnityEngine
 
     public static class Input
     {
+        /// <summary>The object the pointer is on (set by the host's touch and hover).</summary>
         public static GameObject pointedObject;
+        /// <summary>True in the frame of a touch only.</summary>
         public static bool mouseDown;
         public static Vector3 mousePosition;
         public static bool GetMouseButtonDown(int button) { return button == 0 && mouseDown; }
@@ -135,28 +137,20 @@ namespace UnityEngine
         }
     }
 
+    // An HTTP GET made at once: the request is done (text or error) when the object is made, so a
+    // coroutine that yields it goes on in the next frame on the simulated clock.
     public class WWW
     {
         static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
-        readonly System.Threading.Tasks.Task task;
         public string text = "";
         public string error;
-        public bool isDone { get { return task.IsCompleted; } }
 
         public WWW(string url)
         {
-            task = client.GetStringAsync(url).ContinueWith(t =>
-            {
-                if (t.IsFaulted || t.IsCanceled) error = t.Exception == null ? "timed out" : t.Exception.GetBaseException().Message;
-                else text = t.Result;
-            });
+            try { text = client.GetStringAsync(url).GetAwaiter().GetResult(); }
+            catch (Exception e) { error = e.Message; }
         }
 
         public static string EscapeURL(string s) { return Uri.EscapeDataString(s ?? ""); }
-    }
-
-    public static class Mathf
-    {
-        public static float Abs(float f) { return Math.Abs(f); }
     }
 }
