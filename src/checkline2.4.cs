@@ -23,7 +23,7 @@ public partial class checkline2 : MonoBehaviour {
       SlotMachine5.newwin = 0;
       initscript.lineside = 2;
       // 2000 is a sentinel. Every win block overwrites it with 2 or 201, so it is still 2000 at
-      // the end only when no block matched, or when the help path was taken.
+      // the end only when no block matched.
       initscript.linecheck = 2000;
       // The whole evaluation runs only while helpaktiv is 0. This branch has no yield, so once the
       // coroutine is started, every match, sound, checksymb0l2rtl and winpres all run inside the
@@ -2467,16 +2467,13 @@ public partial class checkline2 : MonoBehaviour {
       // Help path: no reel values are read and nothing is paid. WaitForSeconds runs on scaled
       // time, so this wait does not end while Time.timeScale is 0.
       yield return new WaitForSeconds(0.1f);
-      // pause_line01rtl is started, not waited for. This routine carries straight on to the
-      // linecheck and newwin checks below in the same step.
+      // pause_line01rtl checks this line again once help is closed, and hands on from there.
       StartCoroutine(pause_line01rtl());
+      yield break;
       }			
-      // Runs on both paths. On the evaluation path it fires only when no block matched. On the
-      // help path linecheck still holds 2000 after the wait unless other code wrote it in the
-      // meantime, so checksymb0l2rtl is called there as well.
+      // Fires only when no block matched.
       if(initscript.linecheck == 2000) checksymb0l2rtl();
-      // Skipped when nothing paid. On the help path newwin is still the 0 set at the top unless
-      // something else changed it during the wait.
+      // Skipped when nothing paid.
       if(SlotMachine5.newwin > 0) winpres();
   }
 

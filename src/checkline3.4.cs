@@ -3626,13 +3626,11 @@ public partial class checkline3 : MonoBehaviour
         }
         else
         {
-            // This is the only yield in the method. linecheck was set to 2000 above and nothing in
-            // this branch changes it, so checksymb0l3rtl still runs after the wait. newwin stays 0
-            // here, so winpres does not run.
+            // This is the only wait in the method. pause_line01rtl checks this line again once help
+            // is closed, and hands on from there.
             yield return new WaitForSeconds(0.1f);
-            // pause_line01rtl is started as a separate coroutine and is not yielded on. The two
-            // tests below run straight after this line, without waiting for it.
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
 
 

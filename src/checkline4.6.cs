@@ -3203,7 +3203,8 @@ public partial class checkline4 : MonoBehaviour {
 		else {
 		// With help open, nothing is checked: after 0.1 s pause_line01rtl tries this line again.
 		yield return new WaitForSeconds (0.1f);
-			owner.StartCoroutine(owner.pause_line01rtl());}
+			owner.StartCoroutine(owner.pause_line01rtl());
+			yield break;}
 				
 			
 		
@@ -3212,7 +3213,7 @@ public partial class checkline4 : MonoBehaviour {
 			owner.checksymb0l4rtl();			
 
     // newwin was zeroed at the top, so it holds only what this line's checks added. winpres
-    // therefore runs only for a win found on this pass. With helpaktiv not 0 it is always skipped.
+    // therefore runs only for a win found on this pass.
     if (SlotMachine5.newwin>0)
 	owner.winpres();
 

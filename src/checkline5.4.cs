@@ -3135,9 +3135,9 @@ public partial class checkline5 : MonoBehaviour {
 	// This is the only yield in the method, so only the help path resumes on a later frame.
 	// pause_line01rtl is started but not waited for.
 	yield return new WaitForSeconds(0.1f);
-	// pause_line01rtl is started after the wait. This method does not wait for it, and goes
-	// straight on to the linecheck and newwin tests.
+	// pause_line01rtl is started after the wait; it checks this line again once help is closed.
 	StartCoroutine(pause_line01rtl());
+	yield break;
 	}
 	// linecheck is still 2000 only if no block above replaced it, which every paying block does.
 	// In that case checksymb0l5rtl runs.

@@ -3154,13 +3154,12 @@ public partial class checkline6 : MonoBehaviour
             // Started as its own coroutine, so this method does not wait for it to finish. It goes
             // straight on to the two final tests.
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
-        // Both paths reach this test. On the helpaktiv path no win block has run, so linecheck
-        // still holds 2000. That means checksymb0l6rtl is also called there, after the 0.1 s wait
-        // and after pause_line01rtl has been started.
+        // Reached only when the line was checked; linecheck still 2000 means no block matched.
         if (initscript.linecheck == 2000) checksymb0l6rtl();
-        // winpres runs only when this line paid something. newwin stays 0 when no block matched
-        // and on the helpaktiv path, because it was cleared at the top. Example: (2,2,0,3,2)
+        // winpres runs only when this line paid something. newwin stays 0 when no block matched,
+        // because it was cleared at the top. Example: (2,2,0,3,2)
         // leaves 225 here.
         if (SlotMachine5.newwin > 0) winpres();
     }

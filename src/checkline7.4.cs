@@ -22,7 +22,7 @@ initscript.lineside = 2;
 // with no hit would never reach that call.
 initscript.linecheck = 2000;
 // When helpaktiv is not 0 nothing is scored. The else branch waits, starts pause_line01rtl and
-// falls through to the end checks with linecheck still 2000 and newwin still 0.
+// ends; the check started from there hands on.
 if(SlotMachine5.helpaktiv == 0)
 {
 // At most one block in this method can match a spin. Each symbol's seven three-value patterns need
@@ -4113,13 +4113,13 @@ UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb0snd, new UnityEngine.Vec
 // run.
 yield return new UnityEngine.WaitForSeconds(0.1f);
 StartCoroutine(pause_line01rtl());
+yield break;
 }
 
-// Reached on a spin with no hit and also after the helpaktiv wait, because neither path overwrites
-// the 2000 set at the start.
+// Reached on a spin with no hit, which leaves the 2000 set at the start.
 if(initscript.linecheck == 2000)checksymb0l7rtl();
-// winpres runs only when some block credited a pay. With no hit, or when helpaktiv was not 0,
-// newwin is still the 0 set at the start.
+// winpres runs only when some block credited a pay. With no hit newwin is still the 0 set at the
+// start.
 if(SlotMachine5.newwin > 0)winpres();
 }
 

@@ -2694,9 +2694,8 @@ public partial class checkline8 : MonoBehaviour {
 			}
 		} else {
 			// Help is active, so nothing is scored. After a 0.1 second wait, pause_line01rtl is
-			// started. Execution then reaches the two tests below with linecheck at 2000 and
-			// newwin at 0 as set on entry, unless the wait or that coroutine changed them.
-			yield return new WaitForSeconds(0.1f); StartCoroutine(pause_line01rtl()); 
+			// started; it checks this line again once help is closed, and hands on from there.
+			yield return new WaitForSeconds(0.1f); StartCoroutine(pause_line01rtl()); yield break;
 		}
 		// Runs only when no block above fired, since every block overwrites the 2000 set on entry.
 		if (initscript.linecheck == 2000) checksymb0l8rtl();

@@ -2604,17 +2604,14 @@ public partial class checkline9 : MonoBehaviour {
 		   // not resume. Because this path yields, the caller carries on before the checks at the
 		   // end have run.
 		   yield return new WaitForSeconds(0.1f);
-		   // The pause routine is started, not awaited, so the two checks below run in the same
-		   // step, right after the 0.1 second wait.
+		   // The pause routine checks this line again once help is closed, and hands on from there.
 		   StartCoroutine (pause_line01rtl());
+		   yield break;
 		 }         
         
-		// Reached with the sentinel intact when no block matched. In the help branch this method
-		// never touches linecheck, so the call runs there as well, unless other code changed
-		// linecheck during the wait.
+		// Reached with the sentinel intact when no block matched.
 		if(initscript.linecheck == 2000)checksymb0l9rtl ();
-        // newwin is static and shared. In the help branch nothing here adds to it after the reset
-        // at the top, so it can only be positive if other code raised it during the wait.
+        // newwin is static and shared; it is positive here only when a block above paid.
         if (SlotMachine5.newwin > 0) winpres();
     }
 
