@@ -54,11 +54,28 @@ public class Lines1to9Tests
         Assert.True(failures.Count == 0, string.Join("\n", failures));
     }
 
+    // With 2 ways, a line's right-to-left check starts after its left-to-right win has shown; if
+    // help is open then, that check waits for help to close and the spin still ends once.
+    [Fact]
+    public void HelpOpenAfterALinesWinDelaysTheChainAndTheSpinEndsOnce()
+    {
+        var failures = new List<string>();
+        for (int i = 0; i < 18; i += 2)
+        {
+            var c = Cases[i];
+            string result = Spin(c.layout, c.end, out int won, help: true);
+            if (result != SpinEnd + ", games left 14" || won != c.pay * 3)
+                failures.Add(c.what + " with help: info \"" + result + "\", won " + won + ", expected " + c.pay * 3);
+        }
+        Assert.True(failures.Count == 0, string.Join("\n", failures));
+    }
+
     // Enters the slot as a player does (Quick; the demo panel's "Later"), sets bet 3, 9 lines and
-    // 2 ways, then starts the line checks on the given reels the way walze5 does after a spin;
+    // 2 ways, then starts the line checks on the given reels the way walze5 does after a spin (with
+    // help: opens help 0.5 s later, while the first win shows, and leaves it 2 s after that);
     // returns the info line once it shows end (or after 60 s), with the games left once the spin
     // has ended, and what the spin won, counting back the total bet that the spin's end takes.
-    static string Spin(string layout, string end, out int won)
+    static string Spin(string layout, string end, out int won, bool help = false)
     {
         Host host = Game.Start();
         host.Wait(6);
@@ -83,6 +100,13 @@ public class Lines1to9Tests
         slot.GuiInfoline.text = "";
         checkline1 line1 = host.Get<checkline1>();
         line1.StartCoroutine(line1.checkline01());
+        if (help)
+        {
+            host.Wait(0.5f);
+            host.Run("click Help");
+            host.Wait(2);
+            host.Run("click Leave");
+        }
         for (int frame = 0; frame < 3000 && slot.GuiInfoline.text != end; frame++) host.Wait(0.02f);
         string info = slot.GuiInfoline.text;
         if (end == SpinEnd) host.Wait(2);
