@@ -12,7 +12,7 @@ public partial class CoroutineRunner : MonoBehaviour {
 	/// coroutine is started. Because this is an iterator, nothing in the body runs until it is
 	/// passed to StartCoroutine.
 	/// </summary>
-	public override IEnumerator checkline12(){
+	public virtual IEnumerator checkline12(){
 		// Set on every entry, before the helpaktiv test, so the value also holds when the check is
 		// paused.
 		sidepay = 1;

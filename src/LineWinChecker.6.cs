@@ -5,8 +5,13 @@ public partial class LineWinChecker : MonoBehaviour
 {
 	internal sealed partial class LineWinSequence : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
+		internal LineWinChecker owner;
+		public LineWinSequence(LineWinChecker self_) { owner = self_; }
+		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() { return new LineWinEnumerator(owner); }
 		internal sealed partial class LineWinEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
+			internal LineWinChecker owner;
+			public LineWinEnumerator(LineWinChecker self_) { owner = self_; }
 			// Indexed by symbol number 1..8.
 			private static readonly int[] ThreeReelPay = { 0, 300, 225, 150, 75, 36, 30, 30, 30 };
 			/// <summary>

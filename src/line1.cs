@@ -9,7 +9,7 @@ public partial class CoroutineRunner : MonoBehaviour {
 /// Puts all five line-one marker segments back to the default material so no lit segment is left
 /// over from an earlier win.
 /// </summary>
-public override void Main(){ Line1Pay5.renderer.material  =  line1defMaterial;
+public virtual void Main(){ Line1Pay5.renderer.material  =  line1defMaterial;
  Line1Pay4.renderer.material  =  line1defMaterial;
  Line1Pay3.renderer.material  =  line1defMaterial;
  Line1Pay2.renderer.material  =  line1defMaterial;
@@ -409,6 +409,8 @@ internal sealed partial class EmptySequenceGenerator : GenericGenerator<WaitForS
         internal CoroutineRunner Owner;
 
         public EmptySequenceIterator(CoroutineRunner self_) { Owner = self_; }
+
+        public override bool MoveNext() { return false; }
     }
 }
 }
