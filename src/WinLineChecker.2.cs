@@ -15,11 +15,11 @@ public partial class WinLineChecker : MonoBehaviour {
 	/// </summary>
 	public virtual IEnumerator checkline13()
 	{
-		this.sidepay = (float)1;
+		this.sidepay = 1;
 		// Resetting newwin here makes the test at the end see only what this line added. On the
 		// help path it stays 0, so winpres is not called from that path.
-		SlotMachine5.newwin = (float)0;
-		initscript.lineside = (float)1;
+		SlotMachine5.newwin = 0;
+		initscript.lineside = 1;
 		// The whole evaluation runs only when helpaktiv is 0. Any other value skips every match
 		// test and leaves all materials as they were. It then hands over to pause_line01 after a
 		// short wait.
@@ -29,7 +29,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			// so the test after the last block reads 2000 only when nothing on this line paid. A
 			// block that left linecheck alone would both pay and let the chain move on to the next
 			// check.
-			initscript.linecheck = (float)2000;
+			initscript.linecheck = 2000;
 			// Symbol 1, no wilds on reels 1 to 3: 1,1,1 pays 300. If reel 4 is 1 or wild it adds
 			// 300, for 600. If reel 5 is then 1 or wild it adds 400, for 1000. Example: 1,1,1,0,5
 			// pays 600 and dims only segment 5. The reel values are floats compared with ==. That
@@ -40,17 +40,17 @@ public partial class WinLineChecker : MonoBehaviour {
 				StartCoroutine(this.blinkwl01p1());
 				// 2 marks a win on this line. It also keeps the end of this method from starting
 				// the next check.
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				// Reels 1 to 3 get the material of what they actually show. A wild in the pattern
 				// gets the wild material and the others get symbol 1's.
 				this.symb1.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 				// wline1 is set to 1 in every matching block and nowhere else in this method.
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// The three-reel amount is added first. Reels 4 and 5 add to it only inside the
 				// nested tests below, so newwin ends as this line's total.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+				SlotMachine5.newwin = SlotMachine5.newwin + 300;
 				// Reels 1 to 3 animate on every win. Reels 4 and 5 start their own animation only
 				// when they join the run.
 				StartCoroutine(this.Aniw1p1());
@@ -73,7 +73,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+					SlotMachine5.newwin = SlotMachine5.newwin + 300;
 					// Inside the enclosing test exactly one of these two conditions holds, so
 					// symb4 always gets a material here.
 					if (walze4scr.valw4p2 == (float)0)
@@ -92,7 +92,7 @@ public partial class WinLineChecker : MonoBehaviour {
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// The fifth reel adds more than the fourth: 300 + 300 + 400 = 1000 for a
 						// full run of symbol 1.
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)400;
+						SlotMachine5.newwin = SlotMachine5.newwin + 400;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -123,12 +123,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)1 && walze2scr.valw2p2 == (float)1 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 300;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -141,7 +141,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+					SlotMachine5.newwin = SlotMachine5.newwin + 300;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -154,7 +154,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)400;
+						SlotMachine5.newwin = SlotMachine5.newwin + 400;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -180,12 +180,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)1 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)1)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 300;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -198,7 +198,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+					SlotMachine5.newwin = SlotMachine5.newwin + 300;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -211,7 +211,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)400;
+						SlotMachine5.newwin = SlotMachine5.newwin + 400;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -237,12 +237,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)1 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 300;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -255,7 +255,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+					SlotMachine5.newwin = SlotMachine5.newwin + 300;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -268,7 +268,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)400;
+						SlotMachine5.newwin = SlotMachine5.newwin + 400;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -294,12 +294,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)1 && walze3scr.valw3p1 == (float)1)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 300;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -312,7 +312,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+					SlotMachine5.newwin = SlotMachine5.newwin + 300;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -325,7 +325,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)400;
+						SlotMachine5.newwin = SlotMachine5.newwin + 400;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -351,12 +351,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)1 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 300;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -369,7 +369,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+					SlotMachine5.newwin = SlotMachine5.newwin + 300;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -382,7 +382,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)400;
+						SlotMachine5.newwin = SlotMachine5.newwin + 400;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -408,12 +408,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)1)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 300;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -426,7 +426,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+					SlotMachine5.newwin = SlotMachine5.newwin + 300;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -439,7 +439,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)400;
+						SlotMachine5.newwin = SlotMachine5.newwin + 400;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -468,14 +468,14 @@ public partial class WinLineChecker : MonoBehaviour {
 				StartCoroutine(this.blinkwl01p1());
 				// 201 instead of 2 is set only in blocks whose run begins with three or four
 				// wilds. Like 2, it keeps the chain at the end from moving on.
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// 600 = 300 for three plus 300 for the fourth reel, the same total as 1,1,1,1.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)600;
+				SlotMachine5.newwin = SlotMachine5.newwin + 600;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -492,7 +492,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)400;
+					SlotMachine5.newwin = SlotMachine5.newwin + 400;
 					if (walze5scr.valw5p3 == (float)0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -525,16 +525,16 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 				// 201 again, because this run starts with wilds.
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// 1000 = 300 + 300 + 400, added once after all materials are set.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)1000;
+				SlotMachine5.newwin = SlotMachine5.newwin + 1000;
 			}
 			// Symbol 2 has the same nine shapes as symbol 1 with lower amounts. Three pay 225,
 			// reel 4 adds 225 (450), and reel 5 adds 300 (750). Example: 2,2,2,8,2 pays 225,
@@ -542,12 +542,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)2 && walze2scr.valw2p2 == (float)2 && walze3scr.valw3p1 == (float)2)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 225;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -562,7 +562,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+					SlotMachine5.newwin = SlotMachine5.newwin + 225;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -576,7 +576,7 @@ public partial class WinLineChecker : MonoBehaviour {
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 225 + 225 + 300 = 750 for five.
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+						SlotMachine5.newwin = SlotMachine5.newwin + 300;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -601,12 +601,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)2 && walze2scr.valw2p2 == (float)2 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 225;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -619,7 +619,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+					SlotMachine5.newwin = SlotMachine5.newwin + 225;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -632,7 +632,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+						SlotMachine5.newwin = SlotMachine5.newwin + 300;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -657,12 +657,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)2 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)2)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 225;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -675,7 +675,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+					SlotMachine5.newwin = SlotMachine5.newwin + 225;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -688,7 +688,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+						SlotMachine5.newwin = SlotMachine5.newwin + 300;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -713,12 +713,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)2 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 225;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -731,7 +731,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+					SlotMachine5.newwin = SlotMachine5.newwin + 225;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -744,7 +744,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+						SlotMachine5.newwin = SlotMachine5.newwin + 300;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -769,12 +769,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)2 && walze3scr.valw3p1 == (float)2)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 225;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -787,7 +787,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+					SlotMachine5.newwin = SlotMachine5.newwin + 225;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -800,7 +800,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+						SlotMachine5.newwin = SlotMachine5.newwin + 300;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -825,12 +825,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)2 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 225;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -843,7 +843,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+					SlotMachine5.newwin = SlotMachine5.newwin + 225;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -856,7 +856,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+						SlotMachine5.newwin = SlotMachine5.newwin + 300;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -881,12 +881,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)2)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 225;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -899,7 +899,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)225;
+					SlotMachine5.newwin = SlotMachine5.newwin + 225;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -912,7 +912,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+						SlotMachine5.newwin = SlotMachine5.newwin + 300;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -939,14 +939,14 @@ public partial class WinLineChecker : MonoBehaviour {
 			{
 				StartCoroutine(this.blinkwl01p1());
 				// Set to 201 because the run begins with wilds.
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// 450 matches 225 + 225 from the three-reel shapes.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)450;
+				SlotMachine5.newwin = SlotMachine5.newwin + 450;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -962,7 +962,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 					// 450 + 300 = 750, the same as a full run of 2s.
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+					SlotMachine5.newwin = SlotMachine5.newwin + 300;
 					if (walze5scr.valw5p3 == (float)0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -992,28 +992,28 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// 750 = 225 + 225 + 300.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)750;
+				SlotMachine5.newwin = SlotMachine5.newwin + 750;
 			}
 			// Symbol 3: three pay 150, reel 4 adds 150 (300), and reel 5 adds 200 (500). Example:
 			// 3,0,3,3,6 pays 300, with segment 5 dimmed.
 			if (walze1scr.valw1p3 == (float)3 && walze2scr.valw2p2 == (float)3 && walze3scr.valw3p1 == (float)3)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 150;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1027,7 +1027,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+					SlotMachine5.newwin = SlotMachine5.newwin + 150;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1041,7 +1041,7 @@ public partial class WinLineChecker : MonoBehaviour {
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 150 + 150 + 200 = 500.
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)200;
+						SlotMachine5.newwin = SlotMachine5.newwin + 200;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1066,12 +1066,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)3 && walze2scr.valw2p2 == (float)3 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 150;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1084,7 +1084,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+					SlotMachine5.newwin = SlotMachine5.newwin + 150;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1097,7 +1097,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)200;
+						SlotMachine5.newwin = SlotMachine5.newwin + 200;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1122,12 +1122,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)3 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)3)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 150;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1140,7 +1140,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+					SlotMachine5.newwin = SlotMachine5.newwin + 150;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1153,7 +1153,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)200;
+						SlotMachine5.newwin = SlotMachine5.newwin + 200;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1178,12 +1178,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)3 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 150;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1196,7 +1196,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+					SlotMachine5.newwin = SlotMachine5.newwin + 150;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1209,7 +1209,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)200;
+						SlotMachine5.newwin = SlotMachine5.newwin + 200;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1234,12 +1234,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)3 && walze3scr.valw3p1 == (float)3)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 150;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1252,7 +1252,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+					SlotMachine5.newwin = SlotMachine5.newwin + 150;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1265,7 +1265,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)200;
+						SlotMachine5.newwin = SlotMachine5.newwin + 200;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1290,12 +1290,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)3 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 150;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1308,7 +1308,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+					SlotMachine5.newwin = SlotMachine5.newwin + 150;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1321,7 +1321,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)200;
+						SlotMachine5.newwin = SlotMachine5.newwin + 200;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1346,12 +1346,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)3)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 150;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1364,7 +1364,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+					SlotMachine5.newwin = SlotMachine5.newwin + 150;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1377,7 +1377,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)200;
+						SlotMachine5.newwin = SlotMachine5.newwin + 200;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1402,14 +1402,14 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)3)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// 300 = 150 + 150.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)300;
+				SlotMachine5.newwin = SlotMachine5.newwin + 300;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1424,7 +1424,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)200;
+					SlotMachine5.newwin = SlotMachine5.newwin + 200;
 					if (walze5scr.valw5p3 == (float)0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1454,28 +1454,28 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// 500 = 150 + 150 + 200.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)500;
+				SlotMachine5.newwin = SlotMachine5.newwin + 500;
 			}
 			// Symbol 4: three pay 75, reel 4 adds 75 (150), and reel 5 adds 100 (250). Example:
 			// 4,4,4,4,0 pays 250.
 			if (walze1scr.valw1p3 == (float)4 && walze2scr.valw2p2 == (float)4 && walze3scr.valw3p1 == (float)4)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 75;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1489,7 +1489,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+					SlotMachine5.newwin = SlotMachine5.newwin + 75;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1503,7 +1503,7 @@ public partial class WinLineChecker : MonoBehaviour {
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 75 + 75 + 100 = 250.
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)100;
+						SlotMachine5.newwin = SlotMachine5.newwin + 100;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1528,12 +1528,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)4 && walze2scr.valw2p2 == (float)4 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 75;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1546,7 +1546,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+					SlotMachine5.newwin = SlotMachine5.newwin + 75;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1559,7 +1559,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)100;
+						SlotMachine5.newwin = SlotMachine5.newwin + 100;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1584,12 +1584,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)4 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)4)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 75;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1602,7 +1602,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+					SlotMachine5.newwin = SlotMachine5.newwin + 75;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1615,7 +1615,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)100;
+						SlotMachine5.newwin = SlotMachine5.newwin + 100;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1640,12 +1640,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)4 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 75;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1658,7 +1658,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+					SlotMachine5.newwin = SlotMachine5.newwin + 75;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1671,7 +1671,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)100;
+						SlotMachine5.newwin = SlotMachine5.newwin + 100;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1696,12 +1696,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)4 && walze3scr.valw3p1 == (float)4)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 75;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1714,7 +1714,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+					SlotMachine5.newwin = SlotMachine5.newwin + 75;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1727,7 +1727,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)100;
+						SlotMachine5.newwin = SlotMachine5.newwin + 100;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1752,12 +1752,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)4 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 75;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1770,7 +1770,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+					SlotMachine5.newwin = SlotMachine5.newwin + 75;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1783,7 +1783,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)100;
+						SlotMachine5.newwin = SlotMachine5.newwin + 100;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1808,12 +1808,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)4)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 75;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1826,7 +1826,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)75;
+					SlotMachine5.newwin = SlotMachine5.newwin + 75;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1839,7 +1839,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)100;
+						SlotMachine5.newwin = SlotMachine5.newwin + 100;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1864,14 +1864,14 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)4)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// 150 = 75 + 75.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)150;
+				SlotMachine5.newwin = SlotMachine5.newwin + 150;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1886,7 +1886,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)100;
+					SlotMachine5.newwin = SlotMachine5.newwin + 100;
 					if (walze5scr.valw5p3 == (float)0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1916,28 +1916,28 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// 250 = 75 + 75 + 100.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)250;
+				SlotMachine5.newwin = SlotMachine5.newwin + 250;
 			}
 			// Symbol 5: three pay 36, reel 4 adds 36 (72), and reel 5 adds 48 (120). Example:
 			// 5,5,0,1,5 pays 36, because reel 4 breaks the run.
 			if (walze1scr.valw1p3 == (float)5 && walze2scr.valw2p2 == (float)5 && walze3scr.valw3p1 == (float)5)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 36;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -1951,7 +1951,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+					SlotMachine5.newwin = SlotMachine5.newwin + 36;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1965,7 +1965,7 @@ public partial class WinLineChecker : MonoBehaviour {
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 36 + 36 + 48 = 120.
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)48;
+						SlotMachine5.newwin = SlotMachine5.newwin + 48;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -1990,12 +1990,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)5 && walze2scr.valw2p2 == (float)5 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 36;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2008,7 +2008,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+					SlotMachine5.newwin = SlotMachine5.newwin + 36;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2021,7 +2021,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)48;
+						SlotMachine5.newwin = SlotMachine5.newwin + 48;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2046,12 +2046,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)5 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)5)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 36;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2064,7 +2064,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+					SlotMachine5.newwin = SlotMachine5.newwin + 36;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2077,7 +2077,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)48;
+						SlotMachine5.newwin = SlotMachine5.newwin + 48;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2102,12 +2102,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)5 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 36;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2120,7 +2120,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+					SlotMachine5.newwin = SlotMachine5.newwin + 36;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2133,7 +2133,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)48;
+						SlotMachine5.newwin = SlotMachine5.newwin + 48;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2158,12 +2158,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)5 && walze3scr.valw3p1 == (float)5)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 36;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2176,7 +2176,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+					SlotMachine5.newwin = SlotMachine5.newwin + 36;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2189,7 +2189,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)48;
+						SlotMachine5.newwin = SlotMachine5.newwin + 48;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2214,12 +2214,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)5 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 36;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2232,7 +2232,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+					SlotMachine5.newwin = SlotMachine5.newwin + 36;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2245,7 +2245,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)48;
+						SlotMachine5.newwin = SlotMachine5.newwin + 48;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2270,12 +2270,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)5)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 36;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2288,7 +2288,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)36;
+					SlotMachine5.newwin = SlotMachine5.newwin + 36;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2301,7 +2301,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)48;
+						SlotMachine5.newwin = SlotMachine5.newwin + 48;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2326,14 +2326,14 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)5)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// 72 = 36 + 36.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)72;
+				SlotMachine5.newwin = SlotMachine5.newwin + 72;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2348,7 +2348,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)48;
+					SlotMachine5.newwin = SlotMachine5.newwin + 48;
 					if (walze5scr.valw5p3 == (float)0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2378,28 +2378,28 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// 120 = 36 + 36 + 48.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)120;
+				SlotMachine5.newwin = SlotMachine5.newwin + 120;
 			}
 			// Symbol 6: three pay 30, reel 4 adds 30 (60), and reel 5 adds 40 (100). Symbols 7 and
 			// 8 use the same amounts.
 			if (walze1scr.valw1p3 == (float)6 && walze2scr.valw2p2 == (float)6 && walze3scr.valw3p1 == (float)6)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2413,7 +2413,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2427,7 +2427,7 @@ public partial class WinLineChecker : MonoBehaviour {
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 30 + 30 + 40 = 100.
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2452,12 +2452,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)6 && walze2scr.valw2p2 == (float)6 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2470,7 +2470,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2483,7 +2483,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2508,12 +2508,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)6 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)6)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2526,7 +2526,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2539,7 +2539,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2564,12 +2564,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)6 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2582,7 +2582,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2595,7 +2595,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2620,12 +2620,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)6 && walze3scr.valw3p1 == (float)6)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2638,7 +2638,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2651,7 +2651,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2676,12 +2676,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)6 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2694,7 +2694,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2707,7 +2707,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2732,12 +2732,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)6)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2750,7 +2750,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2763,7 +2763,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2788,13 +2788,13 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)6)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)60;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 60;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2809,7 +2809,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+					SlotMachine5.newwin = SlotMachine5.newwin + 40;
 					if (walze5scr.valw5p3 == (float)0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2839,27 +2839,27 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)100;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 100;
 			}
 			// Symbol 7: 30 for three, 60 for four, 100 for five, the same as symbol 6. Example:
 			// 0,7,7,0,7 pays 100.
 			if (walze1scr.valw1p3 == (float)7 && walze2scr.valw2p2 == (float)7 && walze3scr.valw3p1 == (float)7)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2873,7 +2873,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2887,7 +2887,7 @@ public partial class WinLineChecker : MonoBehaviour {
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 30 + 30 + 40 = 100.
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2912,12 +2912,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)7 && walze2scr.valw2p2 == (float)7 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2930,7 +2930,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2943,7 +2943,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2968,12 +2968,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)7 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)7)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -2986,7 +2986,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -2999,7 +2999,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3024,12 +3024,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)7 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3042,7 +3042,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3055,7 +3055,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3080,12 +3080,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)7 && walze3scr.valw3p1 == (float)7)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3098,7 +3098,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3111,7 +3111,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3136,12 +3136,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)7 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3154,7 +3154,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3167,7 +3167,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3192,12 +3192,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)7)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3210,7 +3210,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3223,7 +3223,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3248,13 +3248,13 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)7)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)60;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 60;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3269,7 +3269,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+					SlotMachine5.newwin = SlotMachine5.newwin + 40;
 					if (walze5scr.valw5p3 == (float)0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3299,26 +3299,26 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)100;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 100;
 			}
 			// Symbol 8: 30 for three, 60 for four, 100 for five, the same as symbols 6 and 7.
 			if (walze1scr.valw1p3 == (float)8 && walze2scr.valw2p2 == (float)8 && walze3scr.valw3p1 == (float)8)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3332,7 +3332,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3346,7 +3346,7 @@ public partial class WinLineChecker : MonoBehaviour {
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 30 + 30 + 40 = 100.
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3371,12 +3371,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)8 && walze2scr.valw2p2 == (float)8 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3389,7 +3389,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3402,7 +3402,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3427,12 +3427,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)8 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)8)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3445,7 +3445,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3458,7 +3458,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3483,12 +3483,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)8 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3501,7 +3501,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3514,7 +3514,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3539,12 +3539,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)8 && walze3scr.valw3p1 == (float)8)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3557,7 +3557,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3570,7 +3570,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3595,12 +3595,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)8 && walze3scr.valw3p1 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3613,7 +3613,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3626,7 +3626,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3651,12 +3651,12 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)8)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 30;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3669,7 +3669,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)30;
+					SlotMachine5.newwin = SlotMachine5.newwin + 30;
 					if (walze4scr.valw4p2 == (float)0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3682,7 +3682,7 @@ public partial class WinLineChecker : MonoBehaviour {
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-						SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+						SlotMachine5.newwin = SlotMachine5.newwin + 40;
 						if (walze5scr.valw5p3 == (float)0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3707,13 +3707,13 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)8)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)60;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 60;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
@@ -3728,7 +3728,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-					SlotMachine5.newwin = SlotMachine5.newwin + (float)40;
+					SlotMachine5.newwin = SlotMachine5.newwin + 40;
 					if (walze5scr.valw5p3 == (float)0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
@@ -3758,15 +3758,15 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-				initscript.linecheck = (float)201;
+				initscript.linecheck = 201;
 				this.symb1.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				initscript.wline1 = (float)1;
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)100;
+				initscript.wline1 = 1;
+				SlotMachine5.newwin = SlotMachine5.newwin + 100;
 			}
 			// Five wilds. This is the only block an all-wild line can reach, because every other
 			// wild-led block needs a symbol from 1 to 8 on reel 4 or 5. It pays 2000, the highest
@@ -3775,16 +3775,16 @@ public partial class WinLineChecker : MonoBehaviour {
 			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)0 && walze5scr.valw5p3 == (float)0)
 			{
 				StartCoroutine(this.blinkwl01p1());
-				initscript.linecheck = (float)2;
+				initscript.linecheck = 2;
 				this.symb1.GetComponent<Renderer>().material = initscript.symb0spriteMaterial;
 				this.symb2.GetComponent<Renderer>().material = initscript.symb0spriteMaterial;
 				this.symb3.GetComponent<Renderer>().material = initscript.symb0spriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symb0spriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb0spriteMaterial;
-				initscript.wline1 = (float)1;
+				initscript.wline1 = 1;
 				// 2000 is added as one sum. No reel 4 or reel 5 tests follow, since the whole line
 				// is already matched.
-				SlotMachine5.newwin = SlotMachine5.newwin + (float)2000;
+				SlotMachine5.newwin = SlotMachine5.newwin + 2000;
 				StartCoroutine(this.Aniw1p1());
 				StartCoroutine(this.Aniw2p1());
 				StartCoroutine(this.Aniw3p1());
