@@ -3265,24 +3265,22 @@ public partial class DelayedActions : MonoBehaviour
 				// With paysides 1 only this left-to-right pass is scored for this line, and the
 				// next step depends on nrwlines.
 				if (SlotMachine5.paysides == 1) {
-					// The two tests split at 15: below 15 the scatter check comes next. At 15 or
-					// more, checkline15 starts only when maxgames is 40, and otherwise neither
-					// coroutine starts from here.
+					// The two tests split at 15: below 15 the scatter check comes next, at 15 or
+					// more checkline15.
 					if (SlotMachine5.nrwlines < 15) {
 						// This coroutine runs on the scatter component, not on this one. It stops
 						// if that object is disabled or destroyed, regardless of what happens to
 						// this script.
 						scatter.StartCoroutine_Auto(scatter.checkscatter());
 					}
-					if (SlotMachine5.nrwlines > 14 && initscript.maxgames == 40) {
+					if (SlotMachine5.nrwlines > 14) {
 						// Started on checkline15scr, so its lifetime is tied to that object rather
 						// than to this one.
 						checkline15scr.StartCoroutine_Auto(checkline15scr.checkline15());
 					}
 				}
-				// With paysides 0 the same line is next scored right to left by checkline14rtl. A
-				// paysides value other than 0 or 1 starts nothing here on a losing line.
-				if (SlotMachine5.paysides == 0) {
+				// With two pay sides the same line is next scored right to left by checkline14rtl.
+				if (SlotMachine5.paysides > 1) {
 					StartCoroutine_Auto(checkline14rtl());
 				}
 			}

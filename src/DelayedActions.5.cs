@@ -9,7 +9,7 @@ public partial class DelayedActions : UnityEngine.MonoBehaviour
     /// Puts all five segments of line 1 back to the default material, so no lit or "in" state from
     /// an earlier spin is left showing.
     /// </summary>
-    public override void Main()
+    public virtual void Main()
     {
         this.Line1Part5.renderer.material = this.line1defMaterial;
         this.Line1Part4.renderer.material = this.line1defMaterial;
