@@ -4271,6 +4271,70 @@ public partial class WinLineChecker3 : UnityEngine.MonoBehaviour
 		
 
 
+        // Wilds on reels 1 and 2. Symbol 8 on reel 3 fixes the symbol.
+        if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p3 == 8)
+        {
+            StartCoroutine(blinkwl01p1());
+
+            initscript.linecheck = 2;
+            symb1.renderer.material = initscript.symbwildspriteMaterial;
+            symb2.renderer.material = initscript.symbwildspriteMaterial;
+            symb3.renderer.material = initscript.symb8spriteMaterial;
+
+            initscript.wline1 = 1;
+            SlotMachine5.newwin += 30;
+            
+            StartCoroutine(Aniw1p1());
+            StartCoroutine(Aniw2p1());
+            StartCoroutine(Aniw3p1());
+            
+            dumminfo.renderer.material = initscript.symb8spriteMaterial;
+            
+            Line1Pay1.renderer.material = line1normMaterial;
+            
+            Line1Pay2.renderer.material = line1normMaterial;
+            
+            Line1Pay3.renderer.material = line1normMaterial;
+            
+            AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
+
+        if ((walze4scr.valw4p2 == 0) || (walze4scr.valw4p2 == 8))
+        {
+            StartCoroutine(Aniw4p1());
+
+            Line1Pay4.renderer.material = line1normMaterial;
+
+            SlotMachine5.newwin += 30;
+
+            if (walze4scr.valw4p2 == 0) symb4.renderer.material = initscript.symbwildspriteMaterial;
+            if (walze4scr.valw4p2 == 8) symb4.renderer.material = initscript.symb8spriteMaterial;
+
+        if ((walze5scr.valw5p3 == 0) || (walze5scr.valw5p3 == 8))
+        {
+            StartCoroutine(Aniw5p1());
+
+            Line1Pay5.renderer.material = line1normMaterial;
+
+            SlotMachine5.newwin += 40;
+
+            if (walze5scr.valw5p3 == 0) symb5.renderer.material = initscript.symbwildspriteMaterial;
+            if (walze5scr.valw5p3 == 8) symb5.renderer.material = initscript.symb8spriteMaterial;
+        }
+        else
+        {
+            Line1Pay5.renderer.material = line1inMaterial;
+        }
+
+        }
+        else
+        {
+            Line1Pay4.renderer.material = line1inMaterial;
+            Line1Pay5.renderer.material = line1inMaterial;
+        }
+
+        }
+
+
         // Reels 1 to 3 are wild and reel 4 decides symbol 8. This pays 60 at once, then 40 more if
         // reel 5 matches, for 100.
         if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p3 == 0 && walze4scr.valw4p2 == 8)
