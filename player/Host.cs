@@ -17,7 +17,7 @@ namespace Player
     public sealed class Settings
     {
         public int Width = 800, Height = 480;
-        public string Prefs = "playerprefs.txt";
+        public string Prefs = "player.prefs";
         public int? Seed;
         public string ScoreServer = "http://127.0.0.1:5055";
 
@@ -65,7 +65,7 @@ namespace Player
             Host host = new Host(settings);
             Engine.Reset(settings.Width, settings.Height, settings.Prefs, settings.Seed);
             host.ResetStatics();
-            host.Build("gameflat");
+            host.Build();
             return host;
         }
 
@@ -88,12 +88,12 @@ namespace Player
             }
         }
 
-        // The scene: one object per script class, named after it; null public fields of Unity types
-        // filled; URLs pointed at the score server setting.
-        void Build(string level)
+        // The scene "gameflat": one object per script class, named after it; null public fields of
+        // Unity types filled; URLs pointed at the score server setting. Every level the game loads
+        // ("gameflat", "mainmenue", "wof") is this one scene, built anew.
+        void Build()
         {
             Engine.Clear();
-            Application.loadedLevelName = level;
             Application.levelToLoad = null;
             var scripts = new Dictionary<Type, MonoBehaviour>();
             foreach (Type t in game.GetTypes().Where(t => t.IsSubclassOf(typeof(MonoBehaviour)) && !t.IsAbstract && !t.ContainsGenericParameters).OrderBy(t => t.Name, StringComparer.Ordinal))
@@ -151,7 +151,7 @@ namespace Player
         void Frame()
         {
             Engine.Frame(FrameStep);
-            if (Application.levelToLoad != null) Build(Application.levelToLoad);
+            if (Application.levelToLoad != null) Build();
             if (Application.quitRequested) End();
         }
 

@@ -15,7 +15,7 @@ static class Game
     /// <summary>A path for a prefs file that does not exist yet.</summary>
     public static string NewPrefs()
     {
-        return Path.Combine(Path.GetTempPath(), "slot-prefs-" + Guid.NewGuid().ToString("N") + ".txt");
+        return Path.Combine(Path.GetTempPath(), "slot-prefs-" + Guid.NewGuid().ToString("N") + ".prefs");
     }
 
     /// <summary>Starts the scene; prefs: the prefs file (a new empty one if none is given);

@@ -195,13 +195,12 @@ namespace UnityEngine
     public class Material : Object
     {
         public Color color = Color.white;
-        public Texture mainTexture;
         public Vector2 mainTextureOffset;
         public Vector2 mainTextureScale = new Vector2(1, 1);
         public Material() { name = "Material"; }
         public Material(Material source)
         {
-            name = source.name; color = source.color; mainTexture = source.mainTexture;
+            name = source.name; color = source.color;
             mainTextureOffset = source.mainTextureOffset; mainTextureScale = source.mainTextureScale;
         }
         public void SetTextureOffset(string property, Vector2 offset) { mainTextureOffset = offset; }
@@ -222,8 +221,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float timeScale = 1;
-        public static float time;
-        public static float deltaTime;
     }
 
     /// <summary>The frame loop: the host calls Frame() once a frame on a simulated clock.</summary>
@@ -254,13 +251,13 @@ namespace UnityEngine
         {
             Clear();
             clock = 0; frameCount = 0; errors.Clear();
-            Time.time = 0; Time.deltaTime = 0; Time.timeScale = 1;
+            Time.timeScale = 1;
             Screen.width = screenWidth; Screen.height = screenHeight;
             PlayerPrefs.Open(prefsFile);
             Random.Seed(seed ?? Environment.TickCount);
-            Application.loadedLevelName = ""; Application.levelToLoad = null; Application.quitRequested = false;
+            Application.levelToLoad = null; Application.quitRequested = false;
             Input.pointedObject = null; Input.mouseDown = false; Input.mousePosition = default(Vector3);
-            GUI.click = null; GUI.clickText = null; GUI.typed = null; GUI.skin = null; GUI.color = Color.white; GUI.drawn.Clear();
+            GUI.click = null; GUI.clickText = null; GUI.typed = null; GUI.skin = null; GUI.drawn.Clear();
             AudioSource.played.Clear(); AudioListener.volume = 1;
             TapForTap.interstitialsShown = 0; IABAndroid.purchaseRequests = 0;
         }
@@ -316,9 +313,7 @@ namespace UnityEngine
         public static void Frame(float seconds)
         {
             frameCount++;
-            Time.deltaTime = seconds * Time.timeScale;
-            clock += Time.deltaTime;
-            Time.time = (float)clock;
+            clock += seconds * Time.timeScale;
             foreach (MonoBehaviour m in Behaviours())
                 if (started.Add(m)) Invoke(m, "Start");
             GameObject touched = Input.pointedObject;

@@ -26,7 +26,6 @@ namespace UnityEngine
     public static class GUI
     {
         public static GUISkin skin;
-        public static Color color = Color.white;
         /// <summary>The controls drawn in the last pass.</summary>
         public static List<GuiControl> drawn = new List<GuiControl>();
         // The open GUILayout areas, innermost on top: where each starts on the screen and the part of

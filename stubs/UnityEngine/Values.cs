@@ -17,7 +17,6 @@ namespace UnityEngine
     {
         public float x, y, z;
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-        public Vector3(float x, float y) : this(x, y, 0) { }
         public static implicit operator Vector3(Vector2 v) { return new Vector3(v.x, v.y, 0); }
     }
 
@@ -25,7 +24,6 @@ namespace UnityEngine
     {
         public float r, g, b, a;
         public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
-        public Color(float r, float g, float b) : this(r, g, b, 1) { }
         public static Color white { get { return new Color(1, 1, 1, 1); } }
     }
 
@@ -86,12 +84,10 @@ namespace UnityEngine
         static System.Random rng = new System.Random();
         public static void Seed(int seed) { rng = new System.Random(seed); }
         public static int Range(int min, int max) { return max <= min ? min : rng.Next(min, max); }
-        public static float Range(float min, float max) { return min + (float)rng.NextDouble() * (max - min); }
     }
 
     public static class Application
     {
-        public static string loadedLevelName = "";
         public static string levelToLoad;
         public static bool quitRequested;
         public static void LoadLevel(string name) { levelToLoad = name; }
@@ -101,7 +97,7 @@ namespace UnityEngine
     public static class PlayerPrefs
     {
         static Dictionary<string, string> values;
-        public static string path = "playerprefs.txt";
+        public static string path = "player.prefs";
 
         static Dictionary<string, string> Values
         {
@@ -123,11 +119,9 @@ namespace UnityEngine
         public static void Open(string file) { path = file; values = null; }
 
         public static bool HasKey(string key) { return Values.ContainsKey(key); }
-        public static int GetInt(string key) { return GetInt(key, 0); }
-        public static int GetInt(string key, int fallback) { string v; return Values.TryGetValue(key, out v) && int.TryParse(v, out int i) ? i : fallback; }
+        public static int GetInt(string key) { string v; return Values.TryGetValue(key, out v) && int.TryParse(v, out int i) ? i : 0; }
         public static void SetInt(string key, int value) { Values[key] = value.ToString(); }
-        public static string GetString(string key) { return GetString(key, ""); }
-        public static string GetString(string key, string fallback) { string v; return Values.TryGetValue(key, out v) ? v : fallback; }
+        public static string GetString(string key) { string v; return Values.TryGetValue(key, out v) ? v : ""; }
         public static void SetString(string key, string value) { Values[key] = (value ?? "").Replace("\n", " "); }
         public static void Save()
         {
