@@ -194,6 +194,8 @@ namespace Player
 
         static string Where(Rect r) { return string.Format(CultureInfo.InvariantCulture, "({0},{1} {2}x{3})", r.x, r.y, r.width, r.height); }
 
+        // show: the controls of the last OnGUI pass that show on the screen, the texts that show
+        // (renderer on, not faded out), and the game's credit, bet, lines and level.
         string Show()
         {
             StringBuilder s = new StringBuilder();
@@ -202,7 +204,9 @@ namespace Player
             foreach (GameObject o in Engine.Objects)
             {
                 TextMesh t = o.GetComponent<TextMesh>();
-                if (t != null && !string.IsNullOrEmpty(t.text)) s.AppendLine("text " + o.name + " \"" + Flat(t.text) + "\"");
+                if (t == null || string.IsNullOrEmpty(t.text)) continue;
+                Material m = o.renderer.sharedMaterial;
+                if (o.renderer.enabled && (m == null || m.color.a > 0)) s.AppendLine("text " + o.name + " \"" + Flat(t.text) + "\"");
             }
             Type slot = game.GetType("SlotMachine5");
             object Stat(string field) { return slot.GetField(field).GetValue(null); }

@@ -141,6 +141,8 @@ namespace UnityEngine
             }
             set { current = value; own = false; }
         }
+        // The material as it is, without making a copy (the host reads it to tell what shows).
+        public Material sharedMaterial { get { return current; } }
     }
 
     public class Collider : Component
