@@ -17,7 +17,6 @@ namespace UnityEngine
     {
         public float x, y, z;
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-        public Vector3(float x, float y) : this(x, y, 0) { }
         public static implicit operator Vector3(Vector2 v) { return new Vector3(v.x, v.y, 0); }
     }
 
@@ -25,7 +24,6 @@ namespace UnityEngine
     {
         public float r, g, b, a;
         public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
-        public Color(float r, float g, float b) : this(r, g, b, 1) { }
         public static Color white { get { return new Color(1, 1, 1, 1); } }
     }
 
@@ -59,7 +57,7 @@ namespace UnityEngine
         {
             hitInfo = default(RaycastHit);
             GameObject target = Input.pointedObject;
-            if (target == null) return false;
+            if (target == null || !target.collider.enabled) return false;
             hitInfo.collider = target.collider;
             return true;
         }
@@ -67,7 +65,9 @@ namespace UnityEngine
 
     public static class Input
     {
+        /// <summary>The object the pointer is on (set by the host's touch and hover).</summary>
         public static GameObject pointedObject;
+        /// <summary>True in the frame of a touch only.</summary>
         public static bool mouseDown;
         public static Vector3 mousePosition;
         public static bool GetMouseButtonDown(int button) { return button == 0 && mouseDown; }
@@ -84,12 +84,10 @@ namespace UnityEngine
         static System.Random rng = new System.Random();
         public static void Seed(int seed) { rng = new System.Random(seed); }
         public static int Range(int min, int max) { return max <= min ? min : rng.Next(min, max); }
-        public static float Range(float min, float max) { return min + (float)rng.NextDouble() * (max - min); }
     }
 
     public static class Application
     {
-        public static string loadedLevelName = "";
         public static string levelToLoad;
         public static bool quitRequested;
         public static void LoadLevel(string name) { levelToLoad = name; }
@@ -99,7 +97,7 @@ namespace UnityEngine
     public static class PlayerPrefs
     {
         static Dictionary<string, string> values;
-        public static string path = "playerprefs.txt";
+        public static string path = "player.prefs";
 
         static Dictionary<string, string> Values
         {
@@ -121,11 +119,9 @@ namespace UnityEngine
         public static void Open(string file) { path = file; values = null; }
 
         public static bool HasKey(string key) { return Values.ContainsKey(key); }
-        public static int GetInt(string key) { return GetInt(key, 0); }
-        public static int GetInt(string key, int fallback) { string v; return Values.TryGetValue(key, out v) && int.TryParse(v, out int i) ? i : fallback; }
+        public static int GetInt(string key) { string v; return Values.TryGetValue(key, out v) && int.TryParse(v, out int i) ? i : 0; }
         public static void SetInt(string key, int value) { Values[key] = value.ToString(); }
-        public static string GetString(string key) { return GetString(key, ""); }
-        public static string GetString(string key, string fallback) { string v; return Values.TryGetValue(key, out v) ? v : fallback; }
+        public static string GetString(string key) { string v; return Values.TryGetValue(key, out v) ? v : ""; }
         public static void SetString(string key, string value) { Values[key] = (value ?? "").Replace("\n", " "); }
         public static void Save()
         {
@@ -135,28 +131,20 @@ namespace UnityEngine
         }
     }
 
+    // An HTTP GET made at once: the request is done (text or error) when the object is made, so a
+    // coroutine that yields it goes on in the next frame on the simulated clock.
     public class WWW
     {
         static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
-        readonly System.Threading.Tasks.Task task;
         public string text = "";
         public string error;
-        public bool isDone { get { return task.IsCompleted; } }
 
         public WWW(string url)
         {
-            task = client.GetStringAsync(url).ContinueWith(t =>
-            {
-                if (t.IsFaulted || t.IsCanceled) error = t.Exception == null ? "timed out" : t.Exception.GetBaseException().Message;
-                else text = t.Result;
-            });
+            try { text = client.GetStringAsync(url).GetAwaiter().GetResult(); }
+            catch (Exception e) { error = e.Message; }
         }
 
         public static string EscapeURL(string s) { return Uri.EscapeDataString(s ?? ""); }
-    }
-
-    public static class Mathf
-    {
-        public static float Abs(float f) { return Math.Abs(f); }
     }
 }
