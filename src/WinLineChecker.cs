@@ -133,8 +133,6 @@ public partial class WinLineChecker : MonoBehaviour
 		float movex = 0.2f;
 		this.symb3.renderer.material.SetTextureOffset("_MainTex", offset);
 		this.symb3.renderer.material.SetTextureScale("_MainTex", size);
-		SlotMachine5.newwin *= SlotMachine5.Bet;
-		SlotMachine5.credit += SlotMachine5.newwin;
 		while (steps < 24)
 		{
 			posx += movex;

@@ -1,0 +1,90 @@
+// Paylines 10 to 17: after a spin the chain of line checks scores each line, credits its win as
+// pay x Bet and hands on, until the scatter check ends the spin.
+using System.Collections.Generic;
+using Player;
+using UnityEngine;
+using Xunit;
+
+public class Lines10to17Tests
+{
+    // Pays for three, four, five of a kind, symbols 1..8.
+    static readonly int[,] Pays = { { 300, 600, 1000 }, { 225, 450, 750 }, { 150, 300, 500 }, { 75, 150, 250 },
+                                    { 36, 72, 120 }, { 30, 60, 100 }, { 30, 60, 100 }, { 30, 60, 100 } };
+
+    // Reels as rows top|middle|bottom, one digit per reel 1..5 (0 = wild/scatter). On each layout
+    // only the named line wins, in the named direction: symbol, count of a kind.
+    static readonly (int line, bool rtl, string reels, int symbol, int count)[] Wins =
+    {
+        (10, false, "51122|18685|22736", 1, 3), (10, true, "33222|66682|22582", 2, 3),
+        (11, false, "15857|31863|23335", 3, 5), (11, true, "34778|53874|34446", 4, 4),
+        (12, false, "54326|35458|35513", 5, 4), (12, true, "73566|87268|88623", 6, 3),
+        (13, false, "26783|17681|72563", 7, 3), (13, true, "18822|78887|12788", 8, 4),
+        (14, false, "17141|51516|57316", 1, 5), (14, true, "82242|53221|28645", 2, 3),
+        (15, false, "83434|33324|86247", 3, 4), (15, true, "24543|53434|42783", 4, 4),
+        (16, false, "43776|54562|65668", 5, 3), (16, true, "17652|24626|57363", 6, 3),
+        (17, false, "52425|27177|73747", 7, 5), (17, true, "35134|58488|15818", 8, 4),
+    };
+
+    const int Bet = 2, Credit = 100;
+
+    [Fact]
+    public void EachLinePaysItsTableTimesBetAndTheSpinEndsAtTheScatterCheck()
+    {
+        Host host = Game.Start();
+        host.Wait(5);
+        host.Run("click Quick");
+        host.Wait(10);
+        host.Run("click Later");
+        host.Wait(1);
+
+        foreach (var win in Wins)
+        {
+            int paysides = win.rtl ? 2 : 1;
+            List<string> shown = Spin(host, win.reels, paysides, "Push Button Play!");
+            int pay = Pays[win.symbol - 1, win.count - 3] * Bet;
+            Assert.Contains("Line " + win.line + " wins from " + (win.rtl ? "right to left " : "left to right ") + pay, shown);
+            Assert.Equal(Credit + pay - 17 * Bet * paysides, SlotMachine5.credit);
+        }
+
+        // No line wins either way: nothing is paid, the bet is taken and the spin ends.
+        Spin(host, "35151|31174|23746", 2, "Push Button Play!");
+        Assert.Equal(Credit - 17 * Bet * 2, SlotMachine5.credit);
+
+        // Three wilds open line 11 and symbol 8 follows: four of a kind 8 (60) and the three wilds
+        // alone (600); line 16 shares the two first wilds: wild, wild, 5 (36). The three wilds are
+        // also three scatters, which the scatter check pays (600, not times Bet).
+        List<string> seen = Spin(host, "56372|08511|30087", 1, "3 x Scatter = 600");
+        Assert.Contains("Line 16 wins from left to right " + 36 * Bet, seen);
+        Assert.Equal(Credit + (60 + 600 + 36) * Bet + 600, SlotMachine5.credit);
+    }
+
+    // Sets the reels and the bet, starts line 10's check as the chain from line 9 does, and runs
+    // frames until the info line shows the end text; returns the info texts seen on the way.
+    static List<string> Spin(Host host, string reels, int paysides, string end)
+    {
+        SlotMachine5 slot = host.Get<SlotMachine5>();
+        SlotMachine5.Bet = Bet;
+        SlotMachine5.nrwlines = 17;
+        SlotMachine5.paysides = paysides;
+        SlotMachine5.totbet = SlotMachine5.nrwlines * SlotMachine5.Bet * SlotMachine5.paysides;
+        SlotMachine5.credit = Credit;
+        SlotMachine5.gamesleft = 15;
+        MonoBehaviour[] walze = { host.Get<walze1>(), host.Get<walze2>(), host.Get<walze3>(), host.Get<walze4>(), host.Get<walze5>() };
+        string[] rows = reels.Split('|');
+        for (int row = 0; row < 3; row++)
+            for (int reel = 0; reel < 5; reel++)
+                walze[reel].GetType().GetField("valw" + (reel + 1) + "p" + (row + 1)).SetValue(walze[reel], rows[row][reel] - '0');
+        slot.GuiInfoline.text = "";
+
+        CoroutineHost3 line10 = host.Get<CoroutineHost3>();
+        line10.StartCoroutine(line10.checkline10());
+        List<string> seen = new List<string>();
+        for (int i = 0; i < 400 && slot.GuiInfoline.text != end; i++)
+        {
+            if (!seen.Contains(slot.GuiInfoline.text)) seen.Add(slot.GuiInfoline.text);
+            host.Wait(0.1f);
+        }
+        Assert.Equal(end, slot.GuiInfoline.text);
+        return seen;
+    }
+}
