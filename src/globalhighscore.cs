@@ -44,7 +44,7 @@ public class globalhighscore : MonoBehaviour
 	public int buttheight;
 	private string  secretKey = "YOUR_SECRET_KEY";
 	public string addScoreUrl = "http://scores.example/scores/submitScoreck.php?";  //mit ? am Schluss!!! change directory to yours
-	public string highscoreUrl = "http://scores.example/scores/sendckscore?"; //mit ? am Schluss!!! change directory to yours
+	public string highscoreUrl = "http://scores.example/scores/sendckscore.php?"; //mit ? am Schluss!!! change directory to yours
 		
 	public md5hash Md5;
 	
