@@ -5,7 +5,7 @@ using System.Collections;
 /// bottom edge and fades the volume back in.
 /// </summary>
 public class guihicas : MonoBehaviour { 
-public int playbutty = 70; 
+public int playbutty; 
 public GUISkin bg1Skin; 
 public GUISkin bg1Skinsmall; 
 public SlotMachine5 initscript; 

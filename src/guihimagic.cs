@@ -4,7 +4,7 @@ using System.Collections;
 /// Same end-of-round screen as guihicas, but Play Again restarts gamemode 2.
 /// </summary>
 public class guihimagic : MonoBehaviour { 
-public int playbutty = 70; 
+public int playbutty; 
 public GUISkin bg1Skin; 
 public GUISkin bg1Skinsmall; 
 public SlotMachine5 initscript; 
