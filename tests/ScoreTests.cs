@@ -63,6 +63,24 @@ public class ScoreTests
     }
 
     [Fact]
+    public void CasinoGameOverEntersTheBestCreditOfTheGameAndAgainStartsAnew()
+    {
+        Host host = StartLastGame("Casino");
+        SlotMachine5.caspos1val = 900; SlotMachine5.caspos2val = 500; SlotMachine5.caspos2name = "Bo";
+        SlotMachine5.cashighscore = 600;
+        SlotMachine5.credit = 1;
+        host.Run("click Play!");
+        host.Wait(8);
+        Assert.Equal(0, SlotMachine5.credit);
+        Assert.Equal(new[] { "Zed", "600", "Bo", "500" }, new[] { Text(host, "highcasino.caspos2name"), Text(host, "highcasino.caspos2val"),
+            Text(host, "highcasino.caspos3name"), Text(host, "highcasino.caspos3val") });
+        Assert.Contains("clicked", host.Run("click Again"));
+        host.Wait(5);
+        Assert.Equal((1, 100, 100), (SlotMachine5.gamemode, SlotMachine5.credit, SlotMachine5.cashighscore));
+        Assert.Contains("button \"Play!\"", host.Run("show"));
+    }
+
+    [Fact]
     public void WorldGameOverPostsTheScoreAndShowsTopFiveAndRank()
     {
         using (ScoreServer server = new ScoreServer(ScoreServer.FreePort()))
