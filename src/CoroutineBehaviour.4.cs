@@ -8,7 +8,7 @@ public partial class CoroutineBehaviour : MonoBehaviour {
 	/// <summary>
 	/// Put all five segments of line 1 back to their default material before any win is shown.
 	/// </summary>
-	public override void Main() {
+	public virtual void Main() {
 		Line1Point5.renderer.material = line1defMaterial;
 		Line1Point4.renderer.material = line1defMaterial;
 		Line1Point3.renderer.material = line1defMaterial;
@@ -481,6 +481,9 @@ public partial class CoroutineBehaviour : MonoBehaviour {
 
 			public LineIdleEnumerator(CoroutineBehaviour self_) {
 				Owner = self_;
+			}
+			public override bool MoveNext() {
+				return false;
 			}
 		}
 	}

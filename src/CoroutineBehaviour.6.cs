@@ -32,6 +32,10 @@ public partial class CoroutineBehaviour : MonoBehaviour {
 			{
 				this.Owner = self_;
 			}
+			public override bool MoveNext()
+			{
+				return false;
+			}
 		}
 	}
 }

@@ -6,18 +6,6 @@ using UnityEngine;
 
 public partial class CoroutineHost : MonoBehaviour
 {
-	public Material line1defMaterial;
-
-	public GameObject Line1Part1;
-
-	public GameObject Line1Part2;
-
-	public GameObject Line1Part3;
-
-	public GameObject Line1Part4;
-
-	public GameObject Line1Part5;
-
 	public virtual void Main()
 	{
 		// Puts every line-1 segment back to the default material, so no highlight from an earlier
@@ -537,11 +525,11 @@ public partial class CoroutineHost : MonoBehaviour
 		[Serializable]
 		internal sealed partial class WinLineEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal CoroutineHost Controller;
+			internal CoroutineHost can;
 
 			public WinLineEnumerator(CoroutineHost self_)
 			{
-				Controller = self_;
+				can = self_;
 			}
 		}
 	}

@@ -28,10 +28,10 @@ public partial class CoroutineHost : MonoBehaviour
 		[System.Serializable]
 		internal sealed partial class WaitForSecondsEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal CoroutineHost Owner;
+			internal CoroutineHost cap;
 
 			public WaitForSecondsEnumerator (CoroutineHost self_) {
-				Owner = self_;
+				cap = self_;
 			}
 		}
 	}

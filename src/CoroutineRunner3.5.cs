@@ -12,114 +12,6 @@ public partial class CoroutineRunner3 : MonoBehaviour
         Line1Cell1.renderer.material = line1defMaterial;
     }
 
-    public IEnumerator blinkwl01p2()
-    {
-        aniline = 1;
-        int col = 5;
-        int row = 5;
-        int ix = 0;
-        float xpos = 0;
-        // Starting at y 0.8 shows the top row first; frames then move right and down row by row.
-        float ypos = 0.8f;
-        Vector2 offset = new Vector2(xpos, ypos);
-        // The sheet is a 5 by 5 grid, so each frame covers a fifth of the texture in both
-        // directions.
-        Vector2 size = new Vector2(1.0f / col, 1.0f / row);
-        float xdist = 0.2f;
-        float ydist = 0.2f;
-        symb3.renderer.material.SetTextureOffset("_MainTex", offset);
-        symb3.renderer.material.SetTextureScale("_MainTex", size);
-        // The first frame plus 24 steps shows all 25 cells of the 5 by 5 sheet.
-        while (ix < 24)
-        {
-            xpos += xdist;
-            // When x passes the last column at 0.8, it wraps to column 0 and moves one row down.
-            // For example, after 0.2, 0.4, 0.6 and 0.8 the next step restarts at x 0 and y 0.6.
-            if (xpos > 0.8f)
-            {
-                xpos = 0;
-                ypos -= 0.2f;
-            }
-            offset = new Vector2(xpos, ypos);
-            symb3.renderer.material.SetTextureOffset("_MainTex", offset);
-            symb3.renderer.material.SetTextureScale("_MainTex", size);
-            ix++;
-            if (ix == 24)
-            {
-                // Clearing aniline stops blinkwl01p3 from starting another blink cycle.
-                aniline = 0;
-                Line1Cell5.renderer.material = line1defMaterial;
-                Line1Cell4.renderer.material = line1defMaterial;
-                Line1Cell3.renderer.material = line1defMaterial;
-                Line1Cell2.renderer.material = line1defMaterial;
-                Line1Cell1.renderer.material = line1defMaterial;
-                dumminfo.renderer.material = line1defMaterial;
-
-                // A linecheck of 2 means this line paid, so the next line or scatter check is
-                // started from here. The 2000 case is handled directly in play_line01.
-                if (initscript.linecheck == 2)
-                {
-                    if (SlotMachine5.paysides == 1)
-                    {
-                        if (SlotMachine5.nrwlines > 23)
-                        {
-                            yield return new WaitForSeconds(0.1f);
-                            checkline24scr.StartCoroutine(checkline24scr.checkline24());
-                        }
-                        else
-                        {
-                            scatter.StartCoroutine(scatter.checkscatter());
-                        }
-                    }
-                    else
-                    {
-                        // With both pay sides, a lineside of 1 runs the right-to-left check of
-                        // this line before moving on.
-                        if (initscript.lineside == 1)
-                        {
-                            yield return new WaitForSeconds(0.1f);
-                            StartCoroutine(checkline23rtl());
-                        }
-                        else
-                        {
-                            if (SlotMachine5.nrwlines > 23)
-                            {
-                                yield return new WaitForSeconds(0.1f);
-                                checkline24scr.StartCoroutine(checkline24scr.checkline24());
-                            }
-                            else
-                            {
-                                scatter.StartCoroutine(scatter.checkscatter());
-                            }
-                        }
-                    }
-                }
-                else
-                {
-                    if (initscript.lineside == 1)
-                    {
-                        yield return new WaitForSeconds(0.1f);
-                        StartCoroutine(checksymb0l23());
-                    }
-                    if (initscript.lineside == 2)
-                    {
-                        yield return new WaitForSeconds(0.1f);
-                        checksymb0l23rtl();
-                    }
-                }
-            }
-            yield return new WaitForSeconds(0.04f);
-        }
-    }
-
-    public IEnumerator blinkwl01p1()
-    {
-        GameObject wl23b = GameObject.Find("wl23");
-        wl23b.renderer.material = wl23normMaterial;
-        yield return new WaitForSeconds(0.25f);
-        StartCoroutine(blinkwl01p2());
-    }
-
     public IEnumerator blinkwl01p3()
     {
         // The blink only goes on while the sprite animation is running; each cycle switches
@@ -133,18 +25,6 @@ public partial class CoroutineRunner3 : MonoBehaviour
         }
     }
 
-    public IEnumerator pause_line01()
-    {
-        yield return new WaitForSeconds(0.1f);
-        StartCoroutine(pause_line01());
-    }
-
-    public IEnumerator pause_line01rtl()
-    {
-        yield return new WaitForSeconds(0.1f);
-        StartCoroutine(pause_line01rtl());
-    }
-
     public IEnumerator play_line01()
     {
         sidepay = 1;
@@ -153,7 +33,7 @@ public partial class CoroutineRunner3 : MonoBehaviour
         // the symbol check below sets it to 2.
         initscript.linecheck = 2000; // Wert 2000 ist er wenn es erst später zum Abgleich kommt
         // Prüfen ob alle Walzen prim liegen, dann Jackpot-Aniamtionen starten
-        if (walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p3 == 0)
+        if (walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0)
         {
             StartCoroutine(blinkwl01p1());
             initscript.linecheck = 2;

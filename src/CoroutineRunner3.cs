@@ -336,8 +336,8 @@ public partial class CoroutineRunner3 : MonoBehaviour {
 	                 // to Aniw3p1.
 	                 initscript.linecheck = 2000;
 
-	// Pays only when reel 1 position 2 and reels 2 and 3 position 3 all show symbol 0.
-	if(walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p3 == 0){
+	// Pays only when reel 1 position 2, reel 2 position 3 and reel 3 position 1 all show symbol 0.
+	if(walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p1 == 0){
 																										    
 					StartCoroutine(blinkwl01p1());
 

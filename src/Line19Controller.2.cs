@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-[Serializable]
 public partial class Line19Controller : MonoBehaviour
 {
     /// <summary>

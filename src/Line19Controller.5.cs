@@ -534,6 +534,10 @@ public partial class Line19Controller : MonoBehaviour
             {
                 Owner = self_;
             }
+            public override bool MoveNext()
+            {
+                return false;
+            }
         }
     }
 }

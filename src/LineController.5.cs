@@ -339,6 +339,7 @@ public partial class LineController : MonoBehaviour {
 		internal sealed partial class IdleEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator {
 			internal LineController IdleBehaviour;
 			public IdleEnumerator(LineController self_) => IdleBehaviour = self_;
+			public override bool MoveNext() => false;
 		}
 	}
 }

@@ -27,6 +27,9 @@ public partial class WinLineChecker4 : MonoBehaviour{
             public DelayGeneratorEnumerator (WinLineChecker4 self_) {
                 this.Owner = self_;
             }
+            public override bool MoveNext () {
+                return false;
+            }
         }
     }
 }
