@@ -5,10 +5,25 @@ using UnityEngine;
 
 public partial class transition : MonoBehaviour
 {
-    internal sealed partial class CoroutineSource : GenericGenerator<WaitForSeconds>
+    internal sealed partial class IdleGenerator : GenericGenerator<WaitForSeconds>
     {
-        internal sealed partial class CoroutineSourceEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class IdleEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
+            internal float Alpha;
+            internal Color BlendColor;
+            internal float Delay;
+            internal float ElapsedTime;
+            internal Vector2 EndPosition;
+            internal float FadeStep;
+            internal float FadeValue;
+            internal int Frame;
+            internal int FrameIndex;
+            internal int LogoAlpha;
+            internal Color LogoColor;
+            internal int LoopIndex;
+            internal int NextState;
+            internal Vector2 StartPosition;
+
             public override bool MoveNext()
             {
                 switch (_state)
