@@ -24,7 +24,7 @@ public class HelpPanel : MonoBehaviour
     public Rect exithelpbuttRect = new Rect(Screen.width - 1000, 1000, 200, 200);
     public int helpbuttoutposx = 1000;
     public int helpbuttoutposy = 1000;
-    public Rect helpbuttoutRect = new Rect(300, 300, 600, 600);
+    public Rect helpbuttoutRect = new Rect(1000, 1000, 600, 600);
     public Rect help1buttRect = new Rect(100, 1000, 300, 300);
     public int help1buttposx;
     public int help1buttposy;

@@ -82,7 +82,7 @@ public partial class transition : MonoBehaviour
 	public virtual void tohscasino()
 	{
 		hicasset.hscasinocheck();
-		himagicset.scoreblink = true;
+		hicasset.scoreblink = true;
 		StartCoroutine(TransitionToHiscorePart1());
 	}
 
