@@ -8,17 +8,18 @@ using Xunit;
 
 public class MenuTests
 {
-    // A fresh start on its own prefs file (lines "key<TAB>value"); waits until the menu is in.
-    static Host StartAtMenu(string prefsFile, int seed = 1)
+    // A fresh start (on its own prefs file unless one is given), waited until the menu is in.
+    static Host StartAtMenu(string prefs = null, int seed = Game.Seed)
     {
-        Host host = Host.Start(new Settings { Prefs = prefsFile, Seed = seed });
+        Host host = Host.Start(new Settings { Prefs = prefs ?? Game.NewPrefs(), Seed = seed });
         host.Wait(4);
         return host;
     }
 
+    // A prefs file holding these lines ("key<TAB>value").
     static string Prefs(params string[] lines)
     {
-        string file = Path.GetTempFileName();
+        string file = Game.NewPrefs();
         File.WriteAllLines(file, lines);
         return file;
     }
@@ -26,8 +27,8 @@ public class MenuTests
     [Fact]
     public void SplashFadesIntoMenu_NameIsSavedOnExit_NoReturns_YesQuits()
     {
-        string file = Prefs();
-        Host host = Host.Start(new Settings { Prefs = file, Seed = 1 });
+        string file = Game.NewPrefs();
+        Host host = Game.Start(file);
         while (!host.Run("show").Contains("button \"Quick\"")) host.Wait(0.02f);
         host.Run("click Quick");                 // the menu is still sliding in
         Assert.Equal(1, SlotMachine5.level);
@@ -52,7 +53,7 @@ public class MenuTests
     [InlineData("World", 4)]
     public void EachStartPlaysItsModeWith100Credit_AfterAnAdOrTheDemoPanel(string button, int mode)
     {
-        Host host = StartAtMenu(Prefs());
+        Host host = StartAtMenu();
         host.Run("click " + button);
         host.Wait(0.1f);
         bool demo = host.Run("show").Contains("button \"Later\"");
@@ -71,7 +72,7 @@ public class MenuTests
     {
         Host host;
         int seed = 1;
-        do { host = StartAtMenu(Prefs(), seed++); host.Run("click Quick"); host.Wait(0.5f); }
+        do { host = StartAtMenu(null, seed++); host.Run("click Quick"); host.Wait(0.5f); }
         while (TapForTap.interstitialsShown > 0);
         host.Run("click " + button);
         host.Wait(0.5f);
@@ -100,7 +101,7 @@ public class MenuTests
     [Fact]
     public void OptionsDifficultyIsSavedAndReadBackAtNextStart()
     {
-        string file = Prefs();
+        string file = Game.NewPrefs();
         Host host = StartAtMenu(file);
         host.Run("click Options");
         host.Run("click Quick");                 // the menu is sliding out
@@ -122,7 +123,7 @@ public class MenuTests
     [Fact]
     public void HelpShowsThreePagesAndLeaveReturnsToMenu()
     {
-        Host host = StartAtMenu(Prefs());
+        Host host = StartAtMenu();
         HelpPanel help = host.Get<HelpPanel>();
         // The menu's Help is the last one drawn (the slot's panel, drawn first, has one too).
         host.Run("click Help " + Regex.Matches(host.Run("show"), "button \"Help\"").Count);
