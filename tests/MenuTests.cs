@@ -132,6 +132,8 @@ public class MenuTests
         Assert.Equal(0, host.Get<options>().optionsxwide);
         host.Run("click 2/3");
         Assert.Same(help.bghelp2, help.bghelpdefault);
+        host.Wait(0.02f);
+        Assert.DoesNotContain("button \"2/3\"", host.Run("show"));   // the page shown has no button
         host.Run("click 3/3");
         Assert.Same(help.bghelp3, help.bghelpdefault);
         host.Run("click 1/3");
@@ -140,5 +142,16 @@ public class MenuTests
         host.Wait(2);
         Assert.Contains("button \"Quick\"", host.Run("show"));
         Assert.Equal(0, SlotMachine5.helpaktiv);
+    }
+
+    // Main or Again on a table stops its blinking; the next casino entry must blink the casino table.
+    [Fact]
+    public void CasinoHighScoreEntryBlinksTheCasinoTable()
+    {
+        Host host = StartAtMenu();
+        highcasino table = host.Get<highcasino>();
+        table.scoreblink = false;
+        host.Get<transition>().tohscasino();
+        Assert.True(table.scoreblink);
     }
 }
