@@ -29,7 +29,7 @@ public class MenuTests
     {
         string file = Game.NewPrefs();
         Host host = Game.Start(file);
-        while (!host.Run("show").Contains("button \"Quick\"")) host.Wait(0.02f);
+        for (int frame = 0; frame < 300 && !host.Run("show").Contains("button \"Quick\""); frame++) host.Wait(0.02f);
         host.Run("click Quick");                 // the menu is still sliding in
         Assert.Equal(1, SlotMachine5.level);
         host.Wait(1);
