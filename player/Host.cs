@@ -155,6 +155,13 @@ namespace Player
             if (Application.quitRequested) End();
         }
 
+        // The frame that takes the input, then one that draws its result, so that "show" prints it.
+        void TakeInput()
+        {
+            Frame();
+            if (!Quit) Frame();
+        }
+
         void End()
         {
             if (!ended) PlayerPrefs.Save();
@@ -227,7 +234,7 @@ namespace Player
                 Rect r = shown[n - 1].visible;
                 GUI.click = new Vector2(r.x + r.width / 2, r.y + r.height / 2);
                 GUI.clickText = shown[n - 1].text;
-                Frame();
+                TakeInput();
                 return "clicked " + kind + " \"" + arg + "\"" + (n > 1 ? " " + n : "");
             }
             if (all.Count >= n) return kind + " \"" + arg + "\"" + (n > 1 ? " " + n : "") + " is off screen";
@@ -238,7 +245,7 @@ namespace Player
         {
             if (!GUI.drawn.Any(c => c.kind == "textfield" && c.onScreen)) return "no text field on screen";
             GUI.typed = text;
-            Frame();
+            TakeInput();
             return "typed \"" + text + "\"";
         }
 
@@ -250,7 +257,7 @@ namespace Player
             Input.pointedObject = target;
             if (!touch) return "pointer on " + name;
             Input.mouseDown = true;
-            Frame();
+            TakeInput();
             return "touched " + name;
         }
 
