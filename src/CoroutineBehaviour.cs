@@ -149,33 +149,37 @@ public partial class CoroutineBehaviour : MonoBehaviour {
 				// After a winning left-to-right check (linecheck 2), the next step depends on the
 				// settings. With one pay side, it goes to line 19 if more than 18 lines are
 				// active, otherwise to the scatter check.
+				if (initscript.linecheck == 2) {
 				if (initscript.linecheck == 2 && SlotMachine5.paysides == 1 && SlotMachine5.nrwlines > 18) {
 					yield return new WaitForSeconds (0.1f);
 					checkline19scr.StartCoroutine (checkline19scr.checkline19());
 				} else { if(initscript.linecheck == 2 && SlotMachine5.paysides == 1 ) scatter.StartCoroutine(scatter.checkscatter());}
 				
-				// With lineside 1, the right-to-left check of this line runs next. Otherwise it
-				// moves on to line 19 or the scatter check.
-				if (initscript.linecheck == 2 && initscript.lineside == 1) {
+				// With two pay sides and lineside 1, the right-to-left check of this line runs
+				// next. Otherwise it moves on to line 19 or the scatter check.
+				if (initscript.linecheck == 2 && SlotMachine5.paysides > 1 && initscript.lineside == 1) {
 					yield return new WaitForSeconds (0.1f);
 					StartCoroutine(checkline18rtl ());
 				}
-				else { if(initscript.linecheck == 2 && SlotMachine5.nrwlines > 18) {
+				else { if(initscript.linecheck == 2 && SlotMachine5.paysides > 1 && SlotMachine5.nrwlines > 18) {
 						yield return new WaitForSeconds (0.1f);
 						checkline19scr.StartCoroutine (checkline19scr.checkline19());
 					}
 					
-					else { if(initscript.linecheck == 2) scatter.StartCoroutine(scatter.checkscatter()); }}
+					else { if(initscript.linecheck == 2 && SlotMachine5.paysides > 1) scatter.StartCoroutine(scatter.checkscatter()); }}
 
-				if (initscript.linecheck == 2000 && initscript.lineside == 1) {
+				} else {
+				// A win led by three wilds (linecheck 201) goes on to the wild check of its side.
+				if (initscript.lineside == 1) {
 					yield return new WaitForSeconds (0.1f);
 					StartCoroutine(checksymb0l18 ());
 				}
 				
-				if (initscript.linecheck == 2000 && initscript.lineside == 2) {
+				if (initscript.lineside == 2) {
 					yield return new WaitForSeconds (0.1f);
 					checksymb0l18rtl ();
 
+				}
 				}
 			}
 
@@ -343,7 +347,7 @@ public partial class CoroutineBehaviour : MonoBehaviour {
 						if (initscript.linecheck == 2000 && SlotMachine5.nrwlines > 18) {
 								yield return new WaitForSeconds (0.1f);
 								checkline19scr.StartCoroutine (checkline19scr.checkline19());
-						} else scatter.StartCoroutine(scatter.checkscatter());		
+						} else if (initscript.linecheck == 2000) scatter.StartCoroutine(scatter.checkscatter());		
 		}
 		
 		// Credits the win even while the animations are still running.
