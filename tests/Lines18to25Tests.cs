@@ -59,15 +59,11 @@ public class Lines18to25Tests
         }
     }
 
-    // A new game in quick mode, at the slot.
+    // A new game in quick mode, at the slot (the first ad or demo panel, if any, closed).
     static Host AtTheSlot()
     {
         Host host = Game.Start();
-        host.Wait(5);
-        host.Run("click Quick");
-        host.Wait(10);
-        host.Run("click Later");
-        host.Wait(1);
+        foreach (string step in new[] { "wait 5", "click Quick", "wait 10", "click Later", "wait 1" }) host.Run(step);
         return host;
     }
 
