@@ -17,7 +17,7 @@ namespace Player
     public sealed class Settings
     {
         public int Width = 800, Height = 480;
-        public string Prefs = "playerprefs.txt";
+        public string Prefs = "player.prefs";
         public int? Seed;
         public string ScoreServer = "http://127.0.0.1:5055";
 
@@ -65,7 +65,7 @@ namespace Player
             Host host = new Host(settings);
             Engine.Reset(settings.Width, settings.Height, settings.Prefs, settings.Seed);
             host.ResetStatics();
-            host.Build("gameflat");
+            host.Build();
             return host;
         }
 
@@ -88,12 +88,12 @@ namespace Player
             }
         }
 
-        // The scene: one object per script class, named after it; null public fields of Unity types
-        // filled; URLs pointed at the score server setting.
-        void Build(string level)
+        // The scene "gameflat": one object per script class, named after it; null public fields of
+        // Unity types filled; URLs pointed at the score server setting. Every level the game loads
+        // ("gameflat", "mainmenue", "wof") is this one scene, built anew.
+        void Build()
         {
             Engine.Clear();
-            Application.loadedLevelName = level;
             Application.levelToLoad = null;
             var scripts = new Dictionary<Type, MonoBehaviour>();
             foreach (Type t in game.GetTypes().Where(t => t.IsSubclassOf(typeof(MonoBehaviour)) && !t.IsAbstract && !t.ContainsGenericParameters).OrderBy(t => t.Name, StringComparer.Ordinal))
@@ -151,8 +151,15 @@ namespace Player
         void Frame()
         {
             Engine.Frame(FrameStep);
-            if (Application.levelToLoad != null) Build(Application.levelToLoad);
+            if (Application.levelToLoad != null) Build();
             if (Application.quitRequested) End();
+        }
+
+        // The frame that takes the input, then one that draws its result, so that "show" prints it.
+        void TakeInput()
+        {
+            Frame();
+            if (!Quit) Frame();
         }
 
         void End()
@@ -194,6 +201,8 @@ namespace Player
 
         static string Where(Rect r) { return string.Format(CultureInfo.InvariantCulture, "({0},{1} {2}x{3})", r.x, r.y, r.width, r.height); }
 
+        // show: the controls of the last OnGUI pass that show on the screen, the texts that show
+        // (renderer on, not faded out), and the game's credit, bet, lines and level.
         string Show()
         {
             StringBuilder s = new StringBuilder();
@@ -202,7 +211,9 @@ namespace Player
             foreach (GameObject o in Engine.Objects)
             {
                 TextMesh t = o.GetComponent<TextMesh>();
-                if (t != null && !string.IsNullOrEmpty(t.text)) s.AppendLine("text " + o.name + " \"" + Flat(t.text) + "\"");
+                if (t == null || string.IsNullOrEmpty(t.text)) continue;
+                Material m = o.renderer.sharedMaterial;
+                if (o.renderer.enabled && (m == null || m.color.a > 0)) s.AppendLine("text " + o.name + " \"" + Flat(t.text) + "\"");
             }
             Type slot = game.GetType("SlotMachine5");
             object Stat(string field) { return slot.GetField(field).GetValue(null); }
@@ -223,7 +234,7 @@ namespace Player
                 Rect r = shown[n - 1].visible;
                 GUI.click = new Vector2(r.x + r.width / 2, r.y + r.height / 2);
                 GUI.clickText = shown[n - 1].text;
-                Frame();
+                TakeInput();
                 return "clicked " + kind + " \"" + arg + "\"" + (n > 1 ? " " + n : "");
             }
             if (all.Count >= n) return kind + " \"" + arg + "\"" + (n > 1 ? " " + n : "") + " is off screen";
@@ -234,7 +245,7 @@ namespace Player
         {
             if (!GUI.drawn.Any(c => c.kind == "textfield" && c.onScreen)) return "no text field on screen";
             GUI.typed = text;
-            Frame();
+            TakeInput();
             return "typed \"" + text + "\"";
         }
 
@@ -246,7 +257,7 @@ namespace Player
             Input.pointedObject = target;
             if (!touch) return "pointer on " + name;
             Input.mouseDown = true;
-            Frame();
+            TakeInput();
             return "touched " + name;
         }
 
