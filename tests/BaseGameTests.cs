@@ -1,6 +1,5 @@
 // Jobs 4 and 5 of PLAN.md (base game, inventory), played through the scene the player builds.
 using System;
-using System.IO;
 using Player;
 using UnityEngine;
 using Xunit;
@@ -13,7 +12,7 @@ static class Slot
 
     public static Host Enter(string mode)
     {
-        Host host = Host.Start(new Settings { Prefs = Path.GetTempFileName(), Seed = 7 });
+        Host host = Game.Start();
         host.Wait(8);
         Assert.StartsWith("clicked", host.Run("click " + mode));
         host.Wait(4);
