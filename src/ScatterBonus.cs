@@ -993,7 +993,7 @@ public class ScatterBonus : MonoBehaviour
 			initscript.basegame = 1;
 			initscript.gamerun = 1;
 			
-			// With help active, the payout is not started here.
+			// With help active, standbyhelp01 checks again until help is closed.
 			if (SlotMachine5.helpaktiv == 0)
 			{
 				yield return new WaitForSeconds(0.05f);			
@@ -1128,6 +1128,7 @@ public class ScatterBonus : MonoBehaviour
 	
 	public virtual void standbyhelp01()
 	{
+		StartCoroutine( checkscatter() );
 	}
 	
 	/// <summary>

@@ -79,4 +79,20 @@ public class FeatureTests
         Slot.Until(host, () => host.Get<SlotMachine5>().gamerun == 0 && Slot.Info(host) == "Push Button Play!", 30);
         Assert.Equal(100 - 1 + 150, SlotMachine5.credit);
     }
+
+    [Fact]
+    public void HelpOpenAtTheScatterCheckHoldsThePayoutUntilItCloses()
+    {
+        Host host = Slot.Quick();
+        host.Run("click Play!");
+        Slot.StopOn(host, new[,] { { 0, 6, 7, 8, 1 }, { 3, 3, 3, 4, 6 }, { 8, 7, 0, 1, 0 } });
+        Slot.Until(host, () => Slot.Info(host).StartsWith("Line 1"), 10);
+        host.Run("click Help");
+        host.Wait(5);
+        Assert.Equal(100 + 150, SlotMachine5.credit);
+
+        host.Run("click Leave");
+        Slot.Until(host, () => SlotMachine5.level == 3, 10);
+        Assert.Equal(100 + 150 + 600, SlotMachine5.credit);
+    }
 }
