@@ -442,15 +442,36 @@ public class walze5 : MonoBehaviour
 	}	
 	
 	/// <summary>
-	/// Once help is closed, modes 0 and 1 start the line check and every other mode starts the
-	/// banner. The pick scripts are never started from here.
+	/// Ends the spin once help is closed: modes 0, 1 and 4 start the line check, the other modes
+	/// the symbol-pick bonus.
 	/// </summary>
 	public virtual IEnumerator pausespinp02 (){
 		if (SlotMachine5.helpaktiv == 0) {
-			if (SlotMachine5.gamemode < 2) {
-			
+			// Modes 0, 1 and 4 go straight to the line check. All other modes enter the
+			// symbol-pick bonus.
+			if (SlotMachine5.gamemode == 0 || SlotMachine5.gamemode == 1 || SlotMachine5.gamemode == 4) {
+		
 				line1.StartCoroutine (line1.checkline01 ());
 			} else {
+				// inpickmode is set before any pick coroutine starts, so each of them sees pick
+				// mode from its first step. All fifteen slots, three per reel, are started in the
+				// same frame, followed by the banner.
+				SlotMachine5.inpickmode = true;
+				ReelOneSlotOneScript.StartCoroutine (ReelOneSlotOneScript.pick ());
+				ReelOneSlotTwoScript.StartCoroutine (ReelOneSlotTwoScript.pick ());
+				ReelOneSlotThreeScript.StartCoroutine (ReelOneSlotThreeScript.pick ());
+				ReelTwoSlotOneScript.StartCoroutine (ReelTwoSlotOneScript.pick ());
+				ReelTwoSlotTwoScript.StartCoroutine (ReelTwoSlotTwoScript.pick ());
+				ReelTwoSlotThreeScript.StartCoroutine (ReelTwoSlotThreeScript.pick ());
+				ReelThreeSlotOneScript.StartCoroutine (ReelThreeSlotOneScript.pick ());
+				ReelThreeSlotTwoScript.StartCoroutine (ReelThreeSlotTwoScript.pick ());
+				ReelThreeSlotThreeScript.StartCoroutine (ReelThreeSlotThreeScript.pick ());
+				ReelFourSlotOneScript.StartCoroutine (ReelFourSlotOneScript.pick ());
+				ReelFourSlotTwoScript.StartCoroutine (ReelFourSlotTwoScript.pick ());
+				ReelFourSlotThreeScript.StartCoroutine (ReelFourSlotThreeScript.pick ());
+				ReelFiveSlotOneScript.StartCoroutine (ReelFiveSlotOneScript.pick ());
+				ReelFiveSlotTwoScript.StartCoroutine (ReelFiveSlotTwoScript.pick ());
+				ReelFiveSlotThreeScript.StartCoroutine (ReelFiveSlotThreeScript.pick ());
 				bannerscript.StartCoroutine (bannerscript.bannertotime ());
 			}
 		} else {
@@ -766,38 +787,8 @@ public class walze5 : MonoBehaviour
 		p6w5.transform.Rotate (0, 0, -1);
 		reel04.transform.Rotate (0, 0, -1);
 	
-		// The help state is read only once, after the bounce. If help is open, pausespinp01 waits
-		// and then hands over to pausespinp02's branch instead of this one.
-		if (SlotMachine5.helpaktiv == 0) {
-			// Modes 0, 1 and 4 go straight to the line check. All other modes enter the
-			// symbol-pick bonus.
-			if (SlotMachine5.gamemode == 0 || SlotMachine5.gamemode == 1 || SlotMachine5.gamemode == 4) {
-		
-				line1.StartCoroutine (line1.checkline01 ());
-			} else {
-				// inpickmode is set before any pick coroutine starts, so each of them sees pick
-				// mode from its first step. All fifteen slots, three per reel, are started in the
-				// same frame, followed by the banner.
-				SlotMachine5.inpickmode = true;
-				ReelOneSlotOneScript.StartCoroutine (ReelOneSlotOneScript.pick ());
-				ReelOneSlotTwoScript.StartCoroutine (ReelOneSlotTwoScript.pick ());
-				ReelOneSlotThreeScript.StartCoroutine (ReelOneSlotThreeScript.pick ());
-				ReelTwoSlotOneScript.StartCoroutine (ReelTwoSlotOneScript.pick ());
-				ReelTwoSlotTwoScript.StartCoroutine (ReelTwoSlotTwoScript.pick ());
-				ReelTwoSlotThreeScript.StartCoroutine (ReelTwoSlotThreeScript.pick ());
-				ReelThreeSlotOneScript.StartCoroutine (ReelThreeSlotOneScript.pick ());
-				ReelThreeSlotTwoScript.StartCoroutine (ReelThreeSlotTwoScript.pick ());
-				ReelThreeSlotThreeScript.StartCoroutine (ReelThreeSlotThreeScript.pick ());
-				ReelFourSlotOneScript.StartCoroutine (ReelFourSlotOneScript.pick ());
-				ReelFourSlotTwoScript.StartCoroutine (ReelFourSlotTwoScript.pick ());
-				ReelFourSlotThreeScript.StartCoroutine (ReelFourSlotThreeScript.pick ());
-				ReelFiveSlotOneScript.StartCoroutine (ReelFiveSlotOneScript.pick ());
-				ReelFiveSlotTwoScript.StartCoroutine (ReelFiveSlotTwoScript.pick ());
-				ReelFiveSlotThreeScript.StartCoroutine (ReelFiveSlotThreeScript.pick ());
-				bannerscript.StartCoroutine (bannerscript.bannertotime ());
-			}
-		} else {
-			StartCoroutine (pausespinp01 ());
-		}
+		// The help state is read after the bounce: pausespinp02 hands on at once, or waits while help
+		// is open.
+		StartCoroutine (pausespinp02 ());
 	}
 }

@@ -172,6 +172,22 @@ public class BaseGameTests
         Slot.ToMenu(host);
     }
 
+    [Theory]
+    [InlineData("World", "Push Button Play!")]
+    [InlineData("Magic", "Pick 1st Symbol!")]
+    public void HelpOpenAsTheLastReelStopsHoldsItsHandOnUntilHelpCloses(string mode, string next)
+    {
+        Host host = Slot.Enter(mode);
+        host.Run("click Play!");
+        Slot.StopOn(host, noWin);
+        Slot.Until(host, () => host.Get<walze5>().stepsr5 == 48, 5);
+        host.Run("click Help");
+        host.Wait(3);
+        host.Run("click Leave");
+        Slot.Until(host, () => Slot.Info(host) == next, 10);
+        Assert.Equal(mode == "Magic", SlotMachine5.inpickmode);
+    }
+
     [Fact]
     public void InventoryShowsTheNextUnlockAndACreditThresholdUnlocksIt()
     {
