@@ -147,6 +147,8 @@ public class guibasegame : MonoBehaviour{
 		setpay2txt = false;
 		setpay2val = false;
 		SlotMachine5.paysides = 1;
+		SlotMachine5.totbet = SlotMachine5.nrwlines * SlotMachine5.Bet * SlotMachine5.paysides;
+		initscript.totbetstrg = SlotMachine5.totbet.ToString();
 		}
 	
 	// A 2Ways click only takes effect if the current game mode owns its 2-way item; otherwise the
@@ -199,6 +201,8 @@ public class guibasegame : MonoBehaviour{
 		initscript.GuiInfoline.text =("Item not available!");
 		StartCoroutine(notavailaway ());
 		}
+		SlotMachine5.totbet = SlotMachine5.nrwlines * SlotMachine5.Bet * SlotMachine5.paysides;
+		initscript.totbetstrg = SlotMachine5.totbet.ToString();
 		}
 	// In mode 1 at level 2, the high score follows credit every frame, so it only ever rises
 	// during play.

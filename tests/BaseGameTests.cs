@@ -120,6 +120,24 @@ public class BaseGameTests
     }
 
     [Fact]
+    public void TwoWaysOnceUnlockedDoublesTheTotalBetAndOneWayHalvesIt()
+    {
+        Host host = Slot.Quick();
+        host.Run("click + 2");
+        SlotMachine5.quick2wayval = 1;
+
+        host.Run("toggle 2Ways");
+        host.Wait(0.1f);
+        Assert.Equal(2, SlotMachine5.paysides);
+        Assert.Equal("4", host.Get<SlotMachine5>().totbetstrg);
+
+        host.Run("toggle 1Way");
+        host.Wait(0.1f);
+        Assert.Equal(1, SlotMachine5.paysides);
+        Assert.Equal("2", host.Get<SlotMachine5>().totbetstrg);
+    }
+
+    [Fact]
     public void OutOfCreditShowsAgainAndYesRestartsWithHundred()
     {
         Host host = Slot.Quick();
