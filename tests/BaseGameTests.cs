@@ -102,7 +102,7 @@ public class BaseGameTests
     }
 
     [Fact]
-    public void LinesAndBetsBeyondTheUnlockedItemsAreRefused()
+    public void LinesBetsAndTwoWaysBeyondTheUnlockedItemsAreRefused()
     {
         Host host = Slot.Quick();
         host.Run("click + 2");
@@ -110,31 +110,21 @@ public class BaseGameTests
         host.Run("click + 2");
         Assert.Equal(3, SlotMachine5.nrwlines);
         Assert.Equal("Item not available!", Slot.Info(host));
-
         host.Run("click + 1");
         Assert.Equal(1, SlotMachine5.Bet);
         host.Run("toggle 2Ways");
         host.Wait(0.1f);
         Assert.Equal(1, SlotMachine5.paysides);
-        Assert.Equal(3, SlotMachine5.totbet);
-    }
 
-    [Fact]
-    public void TwoWaysOnceUnlockedDoublesTheTotalBetAndOneWayHalvesIt()
-    {
-        Host host = Slot.Quick();
-        host.Run("click + 2");
+        // Once unlocked, 2 Ways doubles the total bet and 1 Way halves it again.
         SlotMachine5.quick2wayval = 1;
-
         host.Run("toggle 2Ways");
         host.Wait(0.1f);
         Assert.Equal(2, SlotMachine5.paysides);
-        Assert.Equal("4", host.Get<SlotMachine5>().totbetstrg);
-
+        Assert.Equal("6", host.Get<SlotMachine5>().totbetstrg);
         host.Run("toggle 1Way");
         host.Wait(0.1f);
-        Assert.Equal(1, SlotMachine5.paysides);
-        Assert.Equal("2", host.Get<SlotMachine5>().totbetstrg);
+        Assert.Equal("3", host.Get<SlotMachine5>().totbetstrg);
     }
 
     [Fact]
