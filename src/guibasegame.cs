@@ -61,7 +61,7 @@ public class guibasegame : MonoBehaviour{
 	public int betminusbutty = -1000;
 	public int betminusbuttyinakt = 2;
 
-	public int layoutpany = 102;
+	public int layoutpany = 0;
 
 	public int layoutpanx;
 	public int layoutpanwide;

@@ -12,5 +12,6 @@ public class StartTests
         foreach (string button in new[] { "Exit", "Options", "Highsc.", "Help", "Quick", "Casino", "Magic", "World" })
             Assert.Contains("button \"" + button + "\"", shown);
         Assert.Contains("textfield \"Anonym\"", shown);
+        Assert.DoesNotContain("button \"Play!\"", shown);
     }
 }
