@@ -252,6 +252,7 @@ namespace Player
         // touch: pointer on the object and the mouse button down for one frame; hover: pointer on it.
         string Point(string name, bool touch)
         {
+            if (!touch && name == "") { Input.pointedObject = null; return "pointer off"; }
             GameObject target = GameObject.Find(name);
             if (target == null) return "no object \"" + name + "\"";
             Input.pointedObject = target;

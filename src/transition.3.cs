@@ -358,10 +358,11 @@ public partial class transition : MonoBehaviour
 			
 			if (transbg.renderer.material.color.a > 1)
 			{
-                // The second half starts before the high-score camera is disabled. Both happen
-                // while the screen is fully covered.
+                // The second half starts before the high-score cameras (the tables' and the world
+                // table's) are disabled. Both happen while the screen is fully covered.
                 StartCoroutine(hightomainp2());
                 initscript.hscam.enabled = false;
+                initscript.globscorecam.enabled = false;
 				yield break;
 			}
 			yield return new WaitForSeconds(0.05f);

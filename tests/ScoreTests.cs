@@ -97,6 +97,9 @@ public class ScoreTests
                 Text(host, "globalhighscore.rank1score"), Text(host, "globalhighscore.rank2name"), Text(host, "globalhighscore.rank2score"),
                 Text(host, "globalhighscore.rank3name"), Text(host, "globalhighscore.rank4name") });
             Assert.Equal("Your Rank: 2", Text(host, "globalhighscore.Guiservmess"));
+            host.Run("click Main");
+            host.Wait(3);
+            Assert.False(host.Get<SlotMachine5>().globscorecam.enabled);
         }
     }
 
@@ -143,6 +146,10 @@ public class ScoreTests
             host.Run("hover wofrightfieldfast.rightfieldfast");
             host.Wait(2);
             Assert.True(center.eulerAngles.y > 0);
+            host.Run("hover");
+            float y = center.eulerAngles.y;
+            host.Wait(1);
+            Assert.Equal(y, center.eulerAngles.y);
             Assert.Contains("clicked", host.Run("click Leave"));
             host.Wait(5);
             Assert.Contains("button \"Highsc.\"", host.Run("show"));
