@@ -4,62 +4,6 @@ using Player;
 using UnityEngine;
 using Xunit;
 
-/// <summary>What the base-game and feature tests do as the player: enter a quick game, run a spin
-/// whose reels stop on a given layout, wait for the game.</summary>
-static class Slot
-{
-    public static Host Quick() { return Enter("Quick"); }
-
-    public static Host Enter(string mode)
-    {
-        Host host = Game.Start();
-        host.Wait(8);
-        Assert.StartsWith("clicked", host.Run("click " + mode));
-        host.Wait(4);
-        if (host.Run("show").Contains("button \"Later\"")) host.Run("click Later");
-        Until(host, () => SlotMachine5.helpaktiv == 0 && host.Run("show").Contains("button \"Play!\""), 10);
-        return host;
-    }
-
-    public static void Until(Host host, Func<bool> done, float seconds)
-    {
-        for (float t = 0; !done(); t += 0.1f)
-        {
-            Assert.True(t < seconds, "still waiting after " + seconds + " s:\n" + host.Run("show"));
-            host.Wait(0.1f);
-        }
-    }
-
-    /// <summary>Lets the spin run and, once reel 5 has drawn its last visible symbol, puts the
-    /// rows (top, middle, bottom; reels 1 to 5) on the reels before the paylines read them.</summary>
-    public static void StopOn(Host host, int[,] rows)
-    {
-        walze5 last = host.Get<walze5>();
-        Until(host, () => last.stepsr5 > 0 && last.stepsr5 < 45, 10);
-        Until(host, () => last.stepsr5 >= 45, 5);
-        MonoBehaviour[] reels = { host.Get<walze1>(), host.Get<walze2>(), host.Get<walze3>(), host.Get<walze4>(), last };
-        for (int reel = 1; reel <= 5; reel++)
-            for (int row = 1; row <= 3; row++)
-                reels[reel - 1].GetType().GetField("valw" + reel + "p" + row).SetValue(reels[reel - 1], rows[row - 1, reel - 1]);
-    }
-
-    public static string Info(Host host) { return host.Get<SlotMachine5>().GuiInfoline.text; }
-
-    /// <summary>Main, then the leave panel's answer.</summary>
-    public static void Leave(Host host, string answer)
-    {
-        host.Run("click Main");
-        host.Wait(1);
-        Assert.StartsWith("clicked", host.Run("click " + answer));
-    }
-
-    public static void ToMenu(Host host)
-    {
-        Until(host, () => host.Run("show").Contains("button \"Quick\""), 15);
-        Assert.Equal(1, SlotMachine5.level);
-    }
-}
-
 public class BaseGameTests
 {
     // Middle row (line 1) pays three 3s; top row (line 2) has no win; two scatters on the bottom row.

@@ -2,7 +2,6 @@
 // pay x Bet and hands on, until the scatter check ends the spin.
 using System.Collections.Generic;
 using Player;
-using UnityEngine;
 using Xunit;
 
 public class Lines10to17Tests
@@ -30,12 +29,7 @@ public class Lines10to17Tests
     [Fact]
     public void EachLinePaysItsTableTimesBetAndTheSpinEndsAtTheScatterCheck()
     {
-        Host host = Game.Start();
-        host.Wait(5);
-        host.Run("click Quick");
-        host.Wait(10);
-        host.Run("click Later");
-        host.Wait(1);
+        Host host = Slot.Quick();
 
         foreach (var win in Wins)
         {
@@ -69,22 +63,11 @@ public class Lines10to17Tests
         SlotMachine5.totbet = SlotMachine5.nrwlines * SlotMachine5.Bet * SlotMachine5.paysides;
         SlotMachine5.credit = Credit;
         SlotMachine5.gamesleft = 15;
-        MonoBehaviour[] walze = { host.Get<walze1>(), host.Get<walze2>(), host.Get<walze3>(), host.Get<walze4>(), host.Get<walze5>() };
-        string[] rows = reels.Split('|');
-        for (int row = 0; row < 3; row++)
-            for (int reel = 0; reel < 5; reel++)
-                walze[reel].GetType().GetField("valw" + (reel + 1) + "p" + (row + 1)).SetValue(walze[reel], rows[row][reel] - '0');
+        Slot.Lay(host, reels);
         slot.GuiInfoline.text = "";
 
         CoroutineHost3 line10 = host.Get<CoroutineHost3>();
         line10.StartCoroutine(line10.checkline10());
-        List<string> seen = new List<string>();
-        for (int i = 0; i < 400 && slot.GuiInfoline.text != end; i++)
-        {
-            if (!seen.Contains(slot.GuiInfoline.text)) seen.Add(slot.GuiInfoline.text);
-            host.Wait(0.1f);
-        }
-        Assert.Equal(end, slot.GuiInfoline.text);
-        return seen;
+        return Slot.InfoUntil(host, end, 40);
     }
 }

@@ -3,7 +3,6 @@
 // the spin.
 using System.Collections.Generic;
 using Player;
-using UnityEngine;
 using Xunit;
 
 public class Lines18to25Tests
@@ -37,7 +36,7 @@ public class Lines18to25Tests
     [Fact]
     public void EachLinePaysItsTableTimesBet_WildsAndLossesToo_AndTheSpinEndsAtTheScatterCheck()
     {
-        Host host = AtTheSlot();
+        Host host = Slot.Quick();
         foreach (var win in Wins)
         {
             int paysides = win.rtl ? 2 : 1;
@@ -53,18 +52,10 @@ public class Lines18to25Tests
         // The scatter pay starts the pick screen, so each of these spins gets a game of its own.
         foreach (var wilds in ThreeWilds)
         {
-            List<string> info = Spin(AtTheSlot(), wilds.reels, 1, "3 x Scatter = 600");
+            List<string> info = Spin(Slot.Quick(), wilds.reels, 1, "3 x Scatter = 600");
             Assert.Contains("Line " + wilds.line + " wins from left to right " + 600 * Bet, info);
             Assert.Equal(Credit + (wilds.linePay + wilds.sharedPays) * Bet + 600, SlotMachine5.credit);
         }
-    }
-
-    // A new game in quick mode, at the slot (the first ad or demo panel, if any, closed).
-    static Host AtTheSlot()
-    {
-        Host host = Game.Start();
-        foreach (string step in new[] { "wait 5", "click Quick", "wait 10", "click Later", "wait 1" }) host.Run(step);
-        return host;
     }
 
     // Lays out the reels, sets lines, bet and pay sides, and starts line 18's check as line 17
@@ -72,9 +63,7 @@ public class Lines18to25Tests
     static List<string> Spin(Host host, string reels, int paysides, string end)
     {
         SlotMachine5 slot = host.Get<SlotMachine5>();
-        MonoBehaviour[] reel = { host.Get<walze1>(), host.Get<walze2>(), host.Get<walze3>(), host.Get<walze4>(), host.Get<walze5>() };
-        for (int cell = 0; cell < 15; cell++)
-            reel[cell % 5].GetType().GetField($"valw{cell % 5 + 1}p{cell / 5 + 1}").SetValue(reel[cell % 5], reels.Replace("|", "")[cell] - '0');
+        Slot.Lay(host, reels);
         SlotMachine5.nrwlines = Lines;
         SlotMachine5.Bet = Bet;
         SlotMachine5.paysides = paysides;
@@ -85,13 +74,6 @@ public class Lines18to25Tests
 
         CoroutineBehaviour line18 = host.Get<CoroutineBehaviour>();
         line18.StartCoroutine(line18.checkline18());
-        var info = new List<string>();
-        for (float t = 0; t < 60 && slot.GuiInfoline.text != end; t += 0.05f)
-        {
-            if (!info.Contains(slot.GuiInfoline.text)) info.Add(slot.GuiInfoline.text);
-            host.Wait(0.05f);
-        }
-        Assert.Equal(end, slot.GuiInfoline.text);
-        return info;
+        return Slot.InfoUntil(host, end, 60);
     }
 }

@@ -77,12 +77,7 @@ public class Lines1to9Tests
     // has ended, and what the spin won, counting back the total bet that the spin's end takes.
     static string Spin(string layout, string end, out int won, bool help = false)
     {
-        Host host = Game.Start();
-        host.Wait(6);
-        host.Run("click Quick");
-        host.Wait(3);
-        host.Run("click Later");
-        host.Wait(1);
+        Host host = Slot.Quick();
         SlotMachine5 slot = host.Get<SlotMachine5>();
         SlotMachine5.Bet = 3;
         SlotMachine5.nrwlines = 9;
@@ -90,13 +85,9 @@ public class Lines1to9Tests
         SlotMachine5.totbet = SlotMachine5.nrwlines * SlotMachine5.Bet * SlotMachine5.paysides;
         SlotMachine5.credit = 1000;
         slot.gamerun = 1;
-        int[] v = new int[15];
-        for (int i = 0; i < 15; i++) v[i] = layout[i] - '0';
-        walze1 r1 = host.Get<walze1>(); r1.valw1p1 = v[0]; r1.valw1p2 = v[1]; r1.valw1p3 = v[2];
-        walze2 r2 = host.Get<walze2>(); r2.valw2p1 = v[3]; r2.valw2p2 = v[4]; r2.valw2p3 = v[5];
-        walze3 r3 = host.Get<walze3>(); r3.valw3p1 = v[6]; r3.valw3p2 = v[7]; r3.valw3p3 = v[8];
-        walze4 r4 = host.Get<walze4>(); r4.valw4p1 = v[9]; r4.valw4p2 = v[10]; r4.valw4p3 = v[11];
-        walze5 r5 = host.Get<walze5>(); r5.valw5p1 = v[12]; r5.valw5p2 = v[13]; r5.valw5p3 = v[14];
+        int[,] rows = new int[3, 5];
+        for (int i = 0; i < 15; i++) rows[i % 3, i / 3] = layout[i] - '0';
+        Slot.Lay(host, rows);
         slot.GuiInfoline.text = "";
         checkline1 line1 = host.Get<checkline1>();
         line1.StartCoroutine(line1.checkline01());
