@@ -59,6 +59,7 @@ public partial class DelayedActions : MonoBehaviour
 		{
 			yield return new WaitForSeconds(0.1f);
 			StartCoroutine_Auto(pause_line01rtl());
+			yield break;
 		}
 		if (initscript.linecheck == 2000)
 		{
