@@ -2676,6 +2676,7 @@ public partial class Line19Controller : UnityEngine.MonoBehaviour {
             // call returns, so a run that scores at once has already written the shared values by
             // the next line.
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
         // linecheck still holds 2000 only when no winning block has written it since the reset at
         // the top. The fallback check checksymb0l19rtl is then called for this line.
