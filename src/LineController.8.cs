@@ -22,7 +22,8 @@ public partial class LineController : MonoBehaviour
                         return false;
                     case 2:
                         Owner.StartCoroutine_Auto(Owner.pause_line01rtl());
-                        break;
+                        YieldDefault(1);
+                        return false;
                     default:
                         // The win total is reset to 0 before any branch adds to it, so newwin
                         // holds only this line's payout.
