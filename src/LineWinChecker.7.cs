@@ -2546,6 +2546,7 @@ public partial class LineWinChecker : MonoBehaviour {
             // again. Coroutines stop when this MonoBehaviour's GameObject is deactivated, and then
             // no further retry happens.
             StartCoroutine(pause_line01rtl());
+            yield break;
          }
         // linecheck still at 2000 means no block above matched this line, so control passes to
         // checksymb0l11rtl(). Any match replaces 2000, so a paying line never reaches that call.
