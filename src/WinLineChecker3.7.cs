@@ -28,7 +28,7 @@ public partial class WinLineChecker3 : UnityEngine.MonoBehaviour
 					// symbols are checked.
 					case 2:
 						Owner.StartCoroutine_Auto(Owner.pause_line01rtl());
-						FinishLineCheck();
+						YieldDefault(1);
 						return false;
 				}
 				// These resets run before the help check, so the win total is cleared even when
