@@ -2812,6 +2812,76 @@ public partial class checkline1 : MonoBehaviour
             }
 
             //###############################################################
+            if (walze1scr.valw1p2 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p2 == 5)
+            {
+                //run animation for blinking
+                StartCoroutine(blinkwl01p1());
+
+                // Two wilds then 5, still linecheck 1.
+                initscript.linecheck = 1;
+                symb1.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb5spriteMaterial;
+                initscript.wline1 = 1;
+
+                // 36.
+                SlotMachine5.newwin += 36;
+
+                //Animation 
+                StartCoroutine(Aniw1p2());
+                StartCoroutine(Aniw2p2());
+                StartCoroutine(Aniw3p2());
+
+                dumminfo.renderer.material = initscript.symb5spriteMaterial;
+
+                //black out other lines
+                Line1Position1.renderer.material = line1normMaterial;
+                Line1Position2.renderer.material = line1normMaterial;
+                Line1Position3.renderer.material = line1normMaterial;
+
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+
+
+                // Position 4 accepts 5 or wild.
+                if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 5)
+                {
+
+                    StartCoroutine(Aniw4p2());
+
+                    Line1Position4.renderer.material = line1normMaterial;
+                    // 72.
+                    SlotMachine5.newwin += 36;
+
+                    if (walze4scr.valw4p2 == 0) symb4.renderer.material = initscript.symbwildspriteMaterial;
+                    if (walze4scr.valw4p2 == 5) symb4.renderer.material = initscript.symb5spriteMaterial;
+
+                    if (walze5scr.valw5p2 == 0 || walze5scr.valw5p2 == 5)
+                    {
+                        StartCoroutine(Aniw5p2());
+
+                        Line1Position5.renderer.material = line1normMaterial;
+                        // 120.
+                        SlotMachine5.newwin += 48;
+
+                        if (walze5scr.valw5p2 == 0) symb5.renderer.material = initscript.symbwildspriteMaterial;
+                        if (walze5scr.valw5p2 == 5) symb5.renderer.material = initscript.symb5spriteMaterial;
+
+                    }
+                    else
+                    {
+                        Line1Position5.renderer.material = line1inMaterial;
+                    }
+
+                }
+                else
+                {
+                    // Three positions only.
+                    Line1Position4.renderer.material = line1inMaterial;
+                    Line1Position5.renderer.material = line1inMaterial;
+                }
+            }
+
+            //###############################################################
             if (walze1scr.valw1p2 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p2 == 0 && walze4scr.valw4p2 == 5)
             {
                 //run animation for blinking
@@ -3330,6 +3400,76 @@ public partial class checkline1 : MonoBehaviour
                 else
                 {
                     // The run ends at position 3.
+                    Line1Position4.renderer.material = line1inMaterial;
+                    Line1Position5.renderer.material = line1inMaterial;
+                }
+            }
+
+            //######################################################################
+            if (walze1scr.valw1p2 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p2 == 6)
+            {
+                //run animation for blinking
+                StartCoroutine(blinkwl01p1());
+
+                // Two wilds then 6, still linecheck 1.
+                initscript.linecheck = 1;
+                symb1.renderer.material = initscript.symbwildspriteMaterial;
+                symb2.renderer.material = initscript.symbwildspriteMaterial;
+                symb3.renderer.material = initscript.symb6spriteMaterial;
+                initscript.wline1 = 1;
+
+                // 30.
+                SlotMachine5.newwin += 30;
+
+                //Animation 
+                StartCoroutine(Aniw1p2());
+                StartCoroutine(Aniw2p2());
+                StartCoroutine(Aniw3p2());
+
+                dumminfo.renderer.material = initscript.symb6spriteMaterial;
+
+                //black out other lines
+                Line1Position1.renderer.material = line1normMaterial;
+                Line1Position2.renderer.material = line1normMaterial;
+                Line1Position3.renderer.material = line1normMaterial;
+
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+
+
+                // Position 4 accepts 6 or wild.
+                if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 6)
+                {
+
+                    StartCoroutine(Aniw4p2());
+
+                    Line1Position4.renderer.material = line1normMaterial;
+                    // 60.
+                    SlotMachine5.newwin += 30;
+
+                    if (walze4scr.valw4p2 == 0) symb4.renderer.material = initscript.symbwildspriteMaterial;
+                    if (walze4scr.valw4p2 == 6) symb4.renderer.material = initscript.symb6spriteMaterial;
+
+                    if (walze5scr.valw5p2 == 0 || walze5scr.valw5p2 == 6)
+                    {
+                        StartCoroutine(Aniw5p2());
+
+                        Line1Position5.renderer.material = line1normMaterial;
+                        // 100.
+                        SlotMachine5.newwin += 40;
+
+                        if (walze5scr.valw5p2 == 0) symb5.renderer.material = initscript.symbwildspriteMaterial;
+                        if (walze5scr.valw5p2 == 6) symb5.renderer.material = initscript.symb6spriteMaterial;
+
+                    }
+                    else
+                    {
+                        Line1Position5.renderer.material = line1inMaterial;
+                    }
+
+                }
+                else
+                {
+                    // Three positions only.
                     Line1Position4.renderer.material = line1inMaterial;
                     Line1Position5.renderer.material = line1inMaterial;
                 }
