@@ -43,6 +43,9 @@ public guipickscreen () {
     nobuttRect = new Rect(0, 0, 0, 0);
     yesbuttRect = new Rect(0, 0, 0, 0);
     leavpos = -2000;
+}
+
+void Awake () {
     leavRect = new Rect(Screen.width - Screen.width / 2 - 150, helppos, leavxwide, leavywide);
 }
 
