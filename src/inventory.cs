@@ -105,6 +105,10 @@ public class inventory : MonoBehaviour
 
  public inventory ()
 {
+}
+
+ private void Awake ()
+{
    invRect			= new Rect(Screen.width-Screen.width/2-320,invpos,invxwide,invywide);
    headRect			= new Rect(HeaderX,headposy,headxwide,headywide);
    exitinvbuttRect	= new Rect(Screen.width-ExitButtonX,Screen.height-exitbuttposy,buttwide,buttheight);
@@ -329,7 +333,7 @@ while ( invxwide < Screen.width*0.9f)
 
 	// Final layout, worked for an 800 pixel wide screen: width 720 capped to 512, height 256, Back
 	// button 80 by 40, header at x 38 and y 17, 435 wide and 36 high.
-	if ( invxwide > Screen.width *0.9f || invxwide > 512)
+	if ( invxwide >= Screen.width *0.9f || invxwide > 512)
 	{
 					invxwide		= (int)(Screen.width*0.9f);
 
