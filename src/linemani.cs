@@ -804,6 +804,7 @@ public class linemani : MonoBehaviour
 		{
 			if (SlotMachine5.nrwlines < 25)
 			{
+				int nrwlinesbefore = SlotMachine5.nrwlines;
 				if (SlotMachine5.gamemode == 0)
 				{
 					// The ranges are checked from the highest down for the same reason as the bet
@@ -1128,14 +1129,14 @@ public class linemani : MonoBehaviour
 				SlotMachine5.totbet = SlotMachine5.nrwlines * SlotMachine5.Bet * SlotMachine5.paysides;
 
 				// The credit limit is checked only after the count has been raised. If the new
-				// total would exceed credit, the count goes back down by one and the total is
-				// worked out again. The failed press therefore leaves the displayed line count and
-				// total at their earlier values.
+				// total would exceed credit, the count goes back to its value before the press and
+				// the total is worked out again. The failed press therefore leaves the displayed
+				// line count and total at their earlier values.
 				if (SlotMachine5.totbet > SlotMachine5.credit)
 				{
 					initscript.GuiInfoline.text = "Not enough Credit available!";
 					AudioSource.PlayClipAtPoint(initscript.errorsnd, new Vector3(250f, 0f, 220f), SlotMachine5.volume);
-					SlotMachine5.nrwlines--;
+					SlotMachine5.nrwlines = nrwlinesbefore;
 					SlotMachine5.totbet = SlotMachine5.nrwlines * SlotMachine5.Bet * SlotMachine5.paysides;
 					StartCoroutine(notavailaway());
 				}
