@@ -21,7 +21,7 @@ public partial class WinLineChecker2 : MonoBehaviour
       symb4.GetComponent<Renderer>().material = initscript.symb0spriteMaterial;
       symb3.GetComponent<Renderer>().material = initscript.symb0spriteMaterial;
       initscript.wline1 = 1;
-      // Each matching reel adds 600, so three reels give 1800 and four give 2400.
+      // Three matching reels pay 600, and a match on reel 2 adds 600 more, so four give 1200.
       SlotMachine5.newwin = SlotMachine5.newwin + 600;
       StartCoroutine(Aniw5p1());
       StartCoroutine(Aniw4p1());

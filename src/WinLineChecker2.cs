@@ -299,8 +299,8 @@ public partial class WinLineChecker2 : UnityEngine.MonoBehaviour {
         // reads to choose the next check. If it is still 2000 below, nothing won and the hand-over
         // happens right here.
         initscript.linecheck = 2000;
-        // The first three reels must show symbol 0 for a win. Each symbol adds 600 before the bet
-        // is applied, so three symbols give 1800 and a fourth adds 600 more.
+        // The first three reels must show symbol 0 for a win. Three symbols pay 600 before the
+        // bet is applied, and a fourth adds 600 more.
         if (walze1scr.valw1p2 == 0 && walze2scr.valw2p3 == 0 && walze3scr.valw3p2 == 0) {
             StartCoroutine_Auto(blinkwl01p1());
             initscript.linecheck = 2;
