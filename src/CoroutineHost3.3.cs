@@ -21,8 +21,8 @@ public partial class CoroutineHost3 : MonoBehaviour
             symb4.renderer.material = initscript.symb0spriteMaterial;
             symb3.renderer.material = initscript.symb0spriteMaterial;
             initscript.wline1 = 1;
-            // Each matching symbol adds 0x258 (600), so three symbols credit 1800 and four credit
-            // 2400.
+            // Three matching symbols pay 0x258 (600), and a match on reel 2 adds 600 more, so four
+            // give 1200.
             SlotMachine5.newwin += 0x258;
             StartCoroutine(Aniw5p1());
             StartCoroutine(Aniw4p1());
