@@ -58,8 +58,8 @@ public partial class WinLineChecker3 : MonoBehaviour {
 					return WaitBetweenFrames ();
 				case 5:
 					Owner.StartCoroutine_Auto (Owner.checksymb0l17 ());
-					// Lineside 2 needs both directions checked, so the right-to-left symbol check
-					// is queued after the left-to-right one.
+					// If that check has handed on to the right-to-left pass (lineside now 2), the
+					// right-to-left symbol check is queued after it, as in Aniw3p1.
 					if (Owner.initscript.lineside == 2) {
 						return Yield (6, new WaitForSeconds (0.1f));
 					}
@@ -138,8 +138,8 @@ public partial class WinLineChecker3 : MonoBehaviour {
 							Owner.scatter.StartCoroutine_Auto (Owner.scatter.checkscatter ());
 						}
 					} else {
-						// If there was no win here, the symbol check for line 17 runs next.
-						// Lineside 2 also queues the right-to-left variant 0.1 s later.
+						// If there was no win here, the symbol check of this pass runs 0.1 s later:
+						// left to right (state 5) with lineside 1, right to left (state 6) with 2.
 						if (Owner.initscript.lineside == 1) {
 							return Yield (5, new WaitForSeconds (0.1f));
 						}
