@@ -220,8 +220,7 @@ public partial class DelayedActions : MonoBehaviour
 					if (initscript.lineside == 2)
 					{
 						yield return new WaitForSeconds(0.1f);
-						// This call has no StartCoroutine, so its body does not run if it is an
-						// iterator.
+						// checksymb0l14rtl is a plain method, not an iterator, so this call runs it.
 						checksymb0l14rtl();
 					}
 				}
