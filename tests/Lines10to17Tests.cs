@@ -44,6 +44,15 @@ public class Lines10to17Tests
         Spin(host, "35151|31174|23746", 2, "Push Button Play!");
         Assert.Equal(Credit - 17 * Bet * 2, SlotMachine5.credit);
 
+        // Wilds on reels 1 and 2 of line 17, then symbol 8: three, four, five of a kind 8, each paid
+        // once. Line 13 shares the two wilds and has symbol 5 on reel 3: wild, wild, 5 (36).
+        foreach (var (reels, pay) in new[] { ("13576|20621|04838", 30), ("13576|20681|04832", 60), ("13576|20681|04838", 100) })
+        {
+            List<string> shown = Spin(host, reels, 1, "Push Button Play!");
+            Assert.Contains("Line 17 wins from left to right " + pay * Bet, shown);
+            Assert.Equal(Credit + (pay + 36) * Bet - 17 * Bet, SlotMachine5.credit);
+        }
+
         // Three wilds open line 11 and symbol 8 follows: four of a kind 8 (60) and the three wilds
         // alone (600); line 16 shares the two first wilds: wild, wild, 5 (36). The three wilds are
         // also three scatters, which the scatter check pays (600, not times Bet).
