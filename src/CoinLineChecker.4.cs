@@ -2877,13 +2877,12 @@ public partial class CoinLineChecker : UnityEngine.MonoBehaviour{
 	// This is the only yield in the method. When helpaktiv is 0, the whole evaluation, including
 	// the payout and the winpres call, finishes in the frame the coroutine is started.
 	yield return new UnityEngine.WaitForSeconds(0.1F);
-	// StartCoroutine runs pause_line01rtl up to its first yield at once. Unless it changes
-	// linecheck before that point, linecheck is still 2000, so checksymb0l15rtl below runs in this
-	// path as well.
+	// pause_line01rtl checks this line again once help is closed, and hands on from there.
 	this.StartCoroutine(this.pause_line01rtl());
+	yield break;
 	}
-	 // Fallback for a line where no block fired, and also for the help path. A win always replaces
-	 // 2000 with 2 or 201, so a winning line never reaches checksymb0l15rtl.
+	 // Fallback for a line where no block fired. A win always replaces 2000 with 2 or 201, so a
+	 // winning line never reaches checksymb0l15rtl.
 	 if (initscript.linecheck==2000) this.checksymb0l15rtl();
 	 // Every block adds a positive amount, so any win reaches winpres. When no block fired, newwin
 	 // keeps the 0 set at the top unless a coroutine started from here changes it, and winpres is

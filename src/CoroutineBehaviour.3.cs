@@ -3227,26 +3227,22 @@ public partial class CoroutineBehaviour : MonoBehaviour
 				AudioSource.PlayClipAtPoint (initscript.symb0snd, new Vector3 (250, 0, 220), SlotMachine5.volume);
 			} 
 		} else {
-			// This is the only yield in the method. In the help branch the code after this if/else
-			// runs 0.1 s later, in a later frame.
+			// This is the only yield in the method.
 			yield return new WaitForSeconds (0.1f);
-			// Started without waiting. The linecheck and newwin checks below run immediately after
-			// this call.
+			// pause_line01rtl checks this line again once help is closed, and hands on from there.
 			StartCoroutine (pause_line01rtl ());
+			yield break;
 		}
 		
 		
 		// linecheck still holds the 2000 set at the top only when no block matched, because every
-		// matching block overwrites it with 2 or 201. It also stays 2000 when help is active. In
-		// that case checksymb0l18rtl runs here too, after the 0.1 s wait and right after
-		// pause_line01rtl has been started.
+		// matching block overwrites it with 2 or 201.
 		if (initscript.linecheck == 2000) {
 			checksymb0l18rtl ();
 		}
 		
 		// Every block adds a positive amount to the 0 set at the top. From this method alone,
-		// newwin is above 0 exactly when one block matched. With help active nothing is added, so
-		// winpres is skipped.
+		// newwin is above 0 exactly when one block matched.
 		if (SlotMachine5.newwin > 0) {
 			winpres ();
 		}

@@ -2894,9 +2894,9 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             // frame. WaitForSeconds counts scaled time, so with Time.timeScale at 0 this wait does
             // not finish and pause_line01rtl is not started.
             yield return new UnityEngine.WaitForSeconds(0.1f);
-            // StartCoroutine_Auto does not wait for pause_line01rtl to finish. It returns as soon
-            // as that routine reaches its first yield.
+            // pause_line01rtl checks this line again once help is closed, and hands on from there.
             StartCoroutine_Auto(pause_line01rtl());
+            yield break;
         }
         // Every matching block overwrites linecheck with 2 or 201. If the 2000 set at the top
         // survives to here, none of them matched on this pass. Examples are 1, 2, 1, 1, 1, where

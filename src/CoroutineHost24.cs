@@ -4,9 +4,8 @@ CoroutineHost2:MonoBehaviour{public virtual IEnumerator checkline25rtl(){sidepay
 // 5, 4, 2 and 1 and the p1 value of reel 3, and a value of 0 on any reel is the wild. newwin is
 // zeroed just above, so it holds only this line's payout. linecheck starts at 2000 as a no-win
 // marker, and every winning branch overwrites it with 2 or 201. When helpaktiv is non-zero no
-// branch runs: the coroutine waits 0.1 s and starts pause_line01rtl without waiting for it. It
-// still reaches the tail, where linecheck is 2000, so checksymb0l25rtl is called, and newwin is 0,
-// so winpres is skipped.
+// branch runs: the coroutine waits 0.1 s and starts pause_line01rtl, which checks this line again
+// once help is closed, and ends.
 initscript.lineside=2;initscript.linecheck =2000;if(SlotMachine5.helpaktiv==0){
 // The branches below are separate ifs, not else-ifs, yet at most one can match. A three-reel
 // layout needs every non-zero value on reels 5 to 3 to equal its symbol. Layouts with reels 5 to 3
@@ -1800,5 +1799,5 @@ material=line1normMaterial;Line1Cell2.GetComponent<Renderer>().material=line1nor
 Line1Cell1.GetComponent<Renderer>().material=line1normMaterial;AudioSource.PlayClipAtPoint(
 initscript.symb0snd,new Vector3(((float)(250)),((float)(0)),((float)(220))),SlotMachine5.
 volume);}}else{yield return new WaitForSeconds(0.1f);StartCoroutine(pause_line01rtl
-());}if(initscript.linecheck==2000){checksymb0l25rtl();}if(SlotMachine5.newwin>0){winpres
+());yield break;}if(initscript.linecheck==2000){checksymb0l25rtl();}if(SlotMachine5.newwin>0){winpres
 ();}} }

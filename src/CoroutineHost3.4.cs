@@ -29,7 +29,7 @@ public partial class CoroutineHost3 : MonoBehaviour
 		// and the test at the end uses it to decide whether checksymb0l10rtl runs.
 		initscript.linecheck = 2000;
 		// When helpaktiv is nonzero, no reel is compared at all. Control goes to the else branch,
-		// which waits and then still falls through to the two checks at the end.
+		// which waits and hands over to pause_line01rtl.
 		if (SlotMachine5.helpaktiv == 0)
 		{
 			// Symbol 1 with no wilds on reels 5 to 3: 1, 1, 1. Symbol 1 pays 300 for three in a
@@ -3824,19 +3824,17 @@ public partial class CoroutineHost3 : MonoBehaviour
 		}
 		else
 		{
-			// This is the only yield in the method. On the help path the rest of the method,
-			// including the checks at the end, resumes at least 0.1 seconds later rather than in
-			// the calling frame.
+			// This is the only yield in the method.
 			yield return new WaitForSeconds(0.1f);
-			// pause_line01rtl is started, not awaited. No scoring block runs on this path, so
-			// newwin and linecheck change here only if pause_line01rtl changes them.
+			// pause_line01rtl checks this line again once help is closed, and hands on from there.
 			StartCoroutine(pause_line01rtl());
+			yield break;
 		}
 		// linecheck still holds the 2000 sentinel only when no block above matched, because every
 		// matching block overwrites it with 2 or 201. That happens when reels 5, 4 and 3 are not
 		// one symbol mixed with wilds. It also happens when three leading wilds are followed by a
 		// reel 2 outside 0 to 8, or when four leading wilds are followed by a reel 1 outside 0 to
-		// 8. The help path reaches this test as well.
+		// 8.
 		if (initscript.linecheck == 2000)
 		{
 			checksymb0l10rtl();

@@ -3321,15 +3321,15 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
             }
         }
         else {
-            // Help-mode branch. It waits 0.1 s and then starts pause_line01rtl. StartCoroutine
-            // does not wait for that coroutine to finish, so this method goes straight on to the
-            // checks below. No pattern is evaluated and no pay is added on this path.
+            // Help-mode branch. It waits 0.1 s and then starts pause_line01rtl, which checks this
+            // line again once help is closed and hands on from there. No pattern is evaluated and
+            // no pay is added on this path.
             yield return new UnityEngine.WaitForSeconds(0.1f);
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
-        // linecheck is still 2000 when no block matched, and also after the help-mode branch
-        // unless something else changed it during the wait. checksymb0l12rtl runs before the
-        // newwin test, so any change it makes to newwin is seen by that test.
+        // linecheck is still 2000 when no block matched. checksymb0l12rtl runs before the newwin
+        // test, so any change it makes to newwin is seen by that test.
         if (initscript.linecheck == 2000) {
             checksymb0l12rtl();
         }

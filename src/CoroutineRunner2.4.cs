@@ -2982,19 +2982,16 @@ public partial class CoroutineRunner2 : MonoBehaviour
         }
         else
         {
-            // This is the only yield in the method. After it, execution falls through to the final
-            // checks below, which read linecheck and newwin as they stand after the wait.
+            // This is the only yield in the method.
             yield return new WaitForSeconds(0.1f);
-            // Started, not awaited. This coroutine goes on to the final checks while
-            // pause_line01rtl runs on its own.
+            // pause_line01rtl checks this line again once help is closed, and hands on from there.
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
         // Runs only when no block above matched. Every paying block overwrites linecheck with 2 or
-        // 201, so only a line with no match still holds the 2000 set at the top. The help branch
-        // also reaches this point, and no block ran there to change the value.
+        // 201, so only a line with no match still holds the 2000 set at the top.
         if (initscript.linecheck == 2000) checksymb0l21rtl();
-        // Called only for a positive line win. A line with no match keeps the 0 set at the top,
-        // and so does the help branch unless newwin changes during its wait.
+        // Called only for a positive line win. A line with no match keeps the 0 set at the top.
         if (SlotMachine5.newwin > 0) winpres();
     }
 

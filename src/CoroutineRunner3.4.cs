@@ -26,8 +26,7 @@ public partial class CoroutineRunner3 : MonoBehaviour
 		initscript.lineside = 2; //start from right
 
 		// 2000 marks "nothing matched". Every matching block overwrites it with 2 or 201, and the
-		// test near the end runs checksymb0l23rtl only while it is still 2000. It is set before
-		// the help test, so it also holds 2000 when scoring is skipped.
+		// test near the end runs checksymb0l23rtl only while it is still 2000.
 		initscript.linecheck = 2000;
 
 		// The blocks below are plain ifs, not an else chain, yet at most one of them can match. If
@@ -3173,15 +3172,13 @@ public partial class CoroutineRunner3 : MonoBehaviour
 			// Scoring is skipped while helpaktiv is nonzero. WaitForSeconds counts scaled time, so
 			// with Time.timeScale at 0 this wait does not end.
 			yield return new WaitForSeconds(0.1f);
-			// Starting pause_line01rtl does not stop this coroutine, which goes on to the two
-			// tests below. At that point linecheck is still 2000 and newwin is 0, so
-			// checksymb0l23rtl runs and winpres does not.
+			// pause_line01rtl checks this line again once help is closed, and hands on from there.
 			StartCoroutine(pause_line01rtl());
+			yield break;
 		}
 
 		// Still 2000 means no block above matched. This covers a first three that mixes two
-		// different symbols (such as 1, 2, 1), cells holding values that no block tests for, and
-		// the help branch.
+		// different symbols (such as 1, 2, 1) and cells holding values that no block tests for.
 		if (initscript.linecheck == 2000)
 		{
 			checksymb0l23rtl();

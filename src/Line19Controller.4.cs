@@ -22,8 +22,8 @@ public partial class Line19Controller : MonoBehaviour {
         SlotMachine5.newwin = 0;
         initscript.lineside = 2;
         // 2000 is a sentinel value. Every winning block below overwrites linecheck with 2 or 201,
-        // so it is still 2000 at the end only when no pattern matched, or when help mode skipped
-        // the checks. That is the only condition that leads to the checksymb0l19rtl call.
+        // so it is still 2000 at the end only when no pattern matched. That is the only condition
+        // that leads to the checksymb0l19rtl call.
         initscript.linecheck = 2000;
         // At most one block below can match in a single call. Their conditions on walze5, walze4
         // and walze3 are pairwise disjoint. Where those three are all 0, the extra conditions on
@@ -3231,19 +3231,18 @@ public partial class Line19Controller : MonoBehaviour {
             }
         } else {
             // In help mode no pattern is evaluated at all. After the short wait, pause_line01rtl
-            // is started and not awaited. linecheck and newwin are read below only after this
-            // wait, so values other code writes to them during it are what decides the two calls
-            // at the end.
+            // checks this line again once help is closed, and hands on from there.
             yield return new WaitForSeconds(0.1f);
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
-        // This runs only when no block above matched, or in help mode if nothing changed linecheck
-        // during the wait. A win of any size, from 30 up to 2000, skips it.
+        // This runs only when no block above matched. A win of any size, from 30 up to 2000,
+        // skips it.
         if (initscript.linecheck == 2000) {
             checksymb0l19rtl();
         }
-        // Every matching block adds at least 30, the smallest three-symbol payout here. So outside
-        // help mode, winpres runs exactly when this line won.
+        // Every matching block adds at least 30, the smallest three-symbol payout here. So winpres
+        // runs exactly when this line won.
         if (SlotMachine5.newwin > 0) {
             winpres();
         }

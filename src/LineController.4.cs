@@ -3101,13 +3101,12 @@ public partial class LineController : MonoBehaviour
           // above. The 0.1 s wait makes this the only path where the coroutine returns control
           // before finishing.
           yield return new WaitForSeconds(0.1f);
-          // pause_line01rtl is started but not awaited. This coroutine continues straight to the
-          // two checks below.
+          // pause_line01rtl checks this line again once help is closed, and hands on from there.
           StartCoroutine(pause_line01rtl());
+          yield break;
         }
         // linecheck still holds 2000 here only if no block matched, because every winning block
-        // overwrites it with 2 or 201. On the help path this method never changes linecheck, so
-        // this call is reached from that path as well.
+        // overwrites it with 2 or 201.
         if(initscript.linecheck==2000)checksymb0l24rtl();
         // newwin was zeroed at the top, so this reports only this line's payout. A line with no
         // win leaves it at 0, and winpres is skipped.

@@ -2798,16 +2798,14 @@ public partial class LineWinChecker : MonoBehaviour
         }
         else {
             // In help mode nothing on the line is matched or paid. This wait is the only yield in
-            // the method, so in this case the final checks below run a tenth of a second after the
-            // coroutine started rather than at once.
+            // the method.
             yield return new WaitForSeconds(0.1f);
-            // pause_line01rtl is started and not waited for; this method carries on straight to
-            // the final checks.
+            // pause_line01rtl checks this line again once help is closed, and hands on from there.
             StartCoroutine_Auto(pause_line01rtl());
+            yield break;
         }
-        // Still 2000 means no block above matched, so the fallback check for this line runs. Every
-        // call that took the help branch also lands here, because that branch never touches
-        // linecheck. The fallback is a direct call, not started as a coroutine.
+        // Still 2000 means no block above matched, so the fallback check for this line runs. The
+        // fallback is a direct call, not started as a coroutine.
         if (initscript.linecheck == 2000) checksymb0l11rtl();
         // The presentation starts only if this line added something. Because newwin was cleared at
         // entry, the total covers this line alone. For example, symbol 4 on reels 5, 4, 3 and 2

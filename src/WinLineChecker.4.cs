@@ -2978,12 +2978,11 @@ AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(250, 0, 220), SlotM
 		// so in this branch the start of pause_line01rtl lands at least 0.1 s after the call
 		// began.
 		yield return new WaitForSeconds (0.1f);
-	// StartCoroutine returns at once, so the checks below run without waiting for pause_line01rtl
-	// to finish.
+	// pause_line01rtl checks this line again once help is closed, and hands on from there.
 	StartCoroutine(pause_line01rtl());
+	yield break;
 	}
-	// Runs on both paths. 2000 means no block matched, which also always holds in help mode, so
-	// checksymb0l13rtl() runs there too.
+	// 2000 means no block matched.
 	if(initscript.linecheck==2000)checksymb0l13rtl();
 	// Any positive amount starts the presentation. On the scoring path there is no yield before
 	// this point, so newwin holds only what this call added.

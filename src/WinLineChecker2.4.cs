@@ -19,8 +19,6 @@ public partial class WinLineChecker2 : MonoBehaviour {
 		initscript.lineside=2;
 		// 2000 acts as a "nothing matched" marker. Every matching block overwrites it with 2 or
 		// 201, so the check after the help branch calls checksymb0l16rtl only when no block fired.
-		// In help mode nothing here touches it, so the check still sees 2000 unless other code
-		// changes it during the 0.1 s wait.
 		initscript.linecheck=2000;
 		if(SlotMachine5.helpaktiv==0)
 		{
@@ -3287,10 +3285,11 @@ public partial class WinLineChecker2 : MonoBehaviour {
 		}
 		else
 		{
-			// Help mode skips evaluation entirely. It waits 0.1 s, then starts pause_line01rtl
-			// without waiting for it, and execution falls through to the checks below.
+			// Help mode skips evaluation entirely. It waits 0.1 s, then starts pause_line01rtl,
+			// which checks this line again once help is closed and hands on from there.
 			yield return new WaitForSeconds(0.1f);
 			StartCoroutine(pause_line01rtl());
+			yield break;
 		}
 		
 		// check ob linie gewonnen hat! für symbol anzeige

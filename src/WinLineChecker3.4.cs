@@ -3709,18 +3709,17 @@ public partial class WinLineChecker3 : MonoBehaviour
         else
         {
             // This is the only yield, so only the help path spans more than one frame.
-            // pause_line01rtl is started without waiting for it.
+            // pause_line01rtl checks this line again once help is closed, and hands on from there.
             yield return new WaitForSeconds((float)0.1f);
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
-        // A value still at 2000 means no block above ran. That always includes the help path,
-        // which never changes linecheck.
+        // A value still at 2000 means no block above ran.
         if (initscript.linecheck == 2000)
         {
             checksymb0l17rtl();
         }
-        // newwin is static, so on the help path the value tested here is whatever it holds after
-        // the 0.1 second wait.
+        // newwin was reset at the top, so it holds only what this line paid.
         if (SlotMachine5.newwin > 0)
         {
             winpres();

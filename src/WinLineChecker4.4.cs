@@ -27,7 +27,7 @@ public partial class WinLineChecker4 : MonoBehaviour {
 		// the end.
 		initscript.linecheck = 2000;
 		// The evaluation runs only when helpaktiv is 0. Otherwise the else branch at the bottom
-		// waits and hands over to pause_line01rtl, leaving newwin at 0 and linecheck at 2000.
+		// waits and hands over to pause_line01rtl.
 		if (SlotMachine5.helpaktiv == 0) {
 			// Symbol 1 on all three of reels 5 to 3. This is the template for every three-reel
 			// block: blink, set linecheck to 2, draw the matched symbols, add the three-reel pay,
@@ -3155,13 +3155,11 @@ public partial class WinLineChecker4 : MonoBehaviour {
 			// Reached only when helpaktiv is not 0. This is the only yield in the method, so only
 			// this path spreads over more than one frame.
 			yield return new WaitForSeconds (0.1f);
-			// pause_line01rtl is started, not awaited. The code below runs straight after it with
-			// linecheck still 2000 and newwin still 0, so checksymb0l20rtl() runs and winpres()
-			// does not.
+			// pause_line01rtl checks this line again once help is closed, and hands on from there.
 			StartCoroutine(pause_line01rtl());
+			yield break;
 		}
-		// A value of 2000 means no block matched. That includes the help path, which never changes
-		// linecheck.
+		// A value of 2000 means no block matched.
 		if (initscript.linecheck == 2000) {
 			checksymb0l20rtl();
 		}
