@@ -1,6 +1,7 @@
 // Paylines 10 to 17: after a spin the chain of line checks scores each line, credits its win as
 // pay x Bet and hands on, until the scatter check ends the spin.
 using System.Collections.Generic;
+using System.Linq;
 using Player;
 using Xunit;
 
@@ -61,9 +62,32 @@ public class Lines10to17Tests
         Assert.Equal(Credit + (60 + 600 + 36) * Bet + 600, SlotMachine5.credit);
     }
 
-    // Sets the reels and the bet, starts line 10's check as the chain from line 9 does, and runs
-    // frames until the info line shows the end text; returns the info texts seen on the way.
-    static List<string> Spin(Host host, string reels, int paysides, string end)
+    // With 2 ways a line's right-to-left check starts once its left-to-right win has shown. Help
+    // opened during that win holds the check until help closes; the chain behind it and the spin's
+    // end then run once, so the bet is taken once.
+    [Fact]
+    public void HelpOpenDuringALinesWinHoldsItsRightToLeftCheckAndTheSpinEndsOnce()
+    {
+        Host host = Slot.Quick();
+        var failures = new List<string>();
+        foreach (var win in Wins)
+        {
+            if (win.rtl) continue;
+            List<string> shown = Spin(host, win.reels, 2, "Push Button Play!", help: true);
+            host.Wait(2);
+            // Each win shown (with 2 ways a five of a kind wins from both sides, and line 16's
+            // layout lets line 12 win from the right) is credited once, and the bet taken once.
+            int expected = Credit + shown.Where(s => s.Contains(" wins from ")).Sum(s => int.Parse(s.Substring(s.LastIndexOf(' ') + 1))) - 17 * Bet * 2;
+            if (SlotMachine5.credit != expected)
+                failures.Add("line " + win.line + ": credit " + SlotMachine5.credit + ", expected " + expected);
+        }
+        Assert.True(failures.Count == 0, string.Join("\n", failures));
+    }
+
+    // Sets the reels and the bet, starts line 10's check as the chain from line 9 does (with help:
+    // opens help 0.5 s later, while the win shows, and leaves it 2 s after that), and runs frames
+    // until the info line shows the end text; returns the info texts seen on the way.
+    static List<string> Spin(Host host, string reels, int paysides, string end, bool help = false)
     {
         SlotMachine5 slot = host.Get<SlotMachine5>();
         SlotMachine5.Bet = Bet;
@@ -77,6 +101,13 @@ public class Lines10to17Tests
 
         CoroutineHost3 line10 = host.Get<CoroutineHost3>();
         line10.StartCoroutine(line10.checkline10());
+        if (help)
+        {
+            host.Wait(0.5f);
+            host.Run("click Help");
+            host.Wait(2);
+            host.Run("click Leave");
+        }
         return Slot.InfoUntil(host, end, 40);
     }
 }

@@ -2,6 +2,7 @@
 // pay x Bet, animates the win and hands on, and line 25 hands on to the scatter check, which ends
 // the spin.
 using System.Collections.Generic;
+using System.Linq;
 using Player;
 using Xunit;
 
@@ -58,9 +59,32 @@ public class Lines18to25Tests
         }
     }
 
+    // With 2 ways a line's right-to-left check starts once its left-to-right win has shown. Help
+    // opened during that win holds the check until help closes; the chain behind it and the spin's
+    // end then run once, so the bet is taken once.
+    [Fact]
+    public void HelpOpenDuringALinesWinHoldsItsRightToLeftCheckAndTheSpinEndsOnce()
+    {
+        Host host = Slot.Quick();
+        var failures = new List<string>();
+        foreach (var win in Wins)
+        {
+            if (win.rtl) continue;
+            List<string> info = Spin(host, win.reels, 2, "Push Button Play!", help: true);
+            host.Wait(2);
+            // Each win shown (with 2 ways a five of a kind, lines 19, 22 and 25 here, wins from both
+            // sides) is credited once, and the bet taken once.
+            int expected = Credit + info.Where(s => s.Contains(" wins from ")).Sum(s => int.Parse(s.Substring(s.LastIndexOf(' ') + 1))) - Lines * Bet * 2;
+            if (SlotMachine5.credit != expected)
+                failures.Add($"line {win.line}: credit {SlotMachine5.credit}, expected {expected}");
+        }
+        Assert.True(failures.Count == 0, string.Join("\n", failures));
+    }
+
     // Lays out the reels, sets lines, bet and pay sides, and starts line 18's check as line 17
-    // hands on to it; runs frames until the info line reads `end` and returns each text it showed.
-    static List<string> Spin(Host host, string reels, int paysides, string end)
+    // hands on to it (with help: opens help 0.5 s later, while the win shows, and leaves it 2 s
+    // after that); runs frames until the info line reads `end` and returns each text it showed.
+    static List<string> Spin(Host host, string reels, int paysides, string end, bool help = false)
     {
         SlotMachine5 slot = host.Get<SlotMachine5>();
         Slot.Lay(host, reels);
@@ -74,6 +98,13 @@ public class Lines18to25Tests
 
         CoroutineBehaviour line18 = host.Get<CoroutineBehaviour>();
         line18.StartCoroutine(line18.checkline18());
+        if (help)
+        {
+            host.Wait(0.5f);
+            host.Run("click Help");
+            host.Wait(2);
+            host.Run("click Leave");
+        }
         return Slot.InfoUntil(host, end, 60);
     }
 }
