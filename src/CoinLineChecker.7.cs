@@ -17,10 +17,11 @@ public partial class CoinLineChecker : UnityEngine.MonoBehaviour {
 				case 1:
 					return false;
 				// This is the help-mode resume after the 0.1 s wait. It replays the line instead
-				// of evaluating it, then falls through to the checks below.
+				// of evaluating it.
 				case 2:
 					owner.StartCoroutine_Auto(owner.pause_line01rtl());
-					break;
+					YieldDefault(1);
+					return false;
 				default:
 					// linecheck is set to 2000 as a marker for "no win found yet". Each winning
 					// branch overwrites it with 2 or 201, and the test below relies on that.

@@ -27,7 +27,8 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
 					// Help mode only reaches this after the 0.1 s wait, so the pause coroutine
 					// starts one frame-independent delay after the reels stop.
 					cap.StartCoroutine_Auto(cap.pause_line01rtl());
-					return FinishLine();
+					YieldDefault(1);
+					return false;
 				}
 				cap.sidepay = 2;
 				SlotMachine5.newwin = 0;

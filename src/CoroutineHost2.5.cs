@@ -2612,18 +2612,17 @@ public partial class CoroutineHost2 : MonoBehaviour {
             }
         } else {
             // Help is active, so the line is not scored or highlighted. After a 0.1 second wait
-            // the pause coroutine starts, and the two final tests below still run.
+            // the pause coroutine starts; it checks this line again once help is closed.
             yield return new WaitForSeconds(0.1f);
             
-            // This is started and not awaited, so the tests below run right after it starts.
             StartCoroutine(pause_line01rtl());
+            yield break;
         }
         
         // The follow-up check runs only while linecheck still holds the 2000 set at the top, that
-        // is when no block on this line paid. The help branch writes no value to linecheck either.
+        // is when no block on this line paid.
         if (initscript.linecheck == 2000) checksymb0l25rtl();
-        // winpres runs only when this call added a payout. In the help branch this method leaves
-        // newwin at the 0 set at the top.
+        // winpres runs only when this call added a payout.
         if (SlotMachine5.newwin > 0) winpres();
     }
 }

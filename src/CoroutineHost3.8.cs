@@ -25,19 +25,17 @@ public partial class CoroutineHost3 : MonoBehaviour
 					return false;
 				}
 				// State 2 is reached only after the 0.1 second help-mode wait. No payout is
-				// evaluated on this path; the line is paused instead, and the tail below still
-				// runs with the values set before the wait.
+				// evaluated on this path; the line is paused instead, and pause_line01rtl checks it
+				// again once help is closed and hands on from there.
 				if (_state == 2)
 				{
-					// The call returns without waiting for pause_line01rtl to end. Its first part
-					// runs now, and the rest runs in later frames apart from this sequence.
 					Owner.StartCoroutine_Auto(Owner.pause_line01rtl());
+					YieldDefault(1);
+					return false;
 				}
 				else
 				{
-					// These four assignments happen on every first entry, help mode included. The
-					// help-mode path therefore also leaves newwin at 0 and linecheck at 2000 when
-					// it resumes.
+					// These four assignments happen on every first entry, help mode included.
 					Owner.sidepay = 2;
 					// newwin is reset here and only increased below, so after the checks it is
 					// zero exactly when no pattern matched on this pass. This reset is what keeps
@@ -4052,8 +4050,7 @@ public partial class CoroutineHost3 : MonoBehaviour
 						AudioSource.PlayClipAtPoint(Owner.initscript.symb0snd, new Vector3(250f, 0f, 220f), SlotMachine5.volume);
 					}
 				}
-				// linecheck is still 2000 here only when no block matched on this pass, or on the
-				// help-mode path where the checks were skipped before the wait. In those cases
+				// linecheck is still 2000 here only when no block matched on this pass. Then
 				// checksymb0l10rtl runs as the follow-up; after any win it does not.
 				if (Owner.initscript.linecheck == 2000)
 				{

@@ -21,12 +21,11 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour
                     // path never runs the payline blocks itself.
                     case 2:
                     {
-                        // Unity runs a started coroutine up to its first yield immediately, so the
-                        // pause coroutine begins before the tail's checks below.
+                        // pause_line01rtl checks this line again once help is closed, and hands on
+                        // from there.
                         Owner.StartCoroutine_Auto(Owner.pause_line01rtl());
-                        // Leaves the switch into the shared tail, so the linecheck and newwin
-                        // checks still run after the pause coroutine is started.
-                        break;
+                        YieldDefault(1);
+                        return false;
                     }
                     // First entry. The resets below happen before the help check, so they take
                     // effect even when evaluation is deferred.
@@ -3306,8 +3305,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour
                 }
                 // Still 2000 means no block above fired, for example reels 5, 4, 3 reading 1,
                 // wild, 2, or reel 5 holding a value outside 0 to 8. The other check is then
-                // tried. This also runs on the state-2 resume path, with whatever linecheck holds
-                // after the wait.
+                // tried.
                 if (Owner.initscript.linecheck == 2000)
                     Owner.checksymb0l12rtl();
                 // winpres is triggered only if some block added a payout. Every winning block adds

@@ -30,10 +30,10 @@ public partial class CoroutineRunner2 : UnityEngine.MonoBehaviour
                     case 1:
                         return false;
                     case 2:
-                        // While help is shown the line is only paused and no payout is checked,
-                        // but FinishLineCheck still runs so the line is closed the same way.
+                        // While help is shown the line is only paused and no payout is checked;
+                        // pause_line01rtl checks it again once help is closed.
                         this.Owner.StartCoroutine(this.Owner.pause_line01rtl());
-                        this.FinishLineCheck();
+                        this.YieldDefault(1);
                         return false;
                 }
 

@@ -54,7 +54,8 @@ public partial class DelayedActions : MonoBehaviour
                         // After the help-mode wait, this hands over to pause_line01rtl and does no
                         // symbol checks of its own.
                         Owner.StartCoroutine_Auto(Owner.pause_line01rtl());
-                        return Finish();
+                        YieldDefault(1);
+                        return false;
                 }
 
                 // The resets must come first. linecheck 2000 is a marker that no win was found,

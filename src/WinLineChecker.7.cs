@@ -68,8 +68,9 @@ public partial class WinLineChecker : MonoBehaviour
 			{
 			yield return new WaitForSeconds(0.1f);
 			StartCoroutine_Auto(pause_line01rtl());
+			yield break;
 			}
-		// Still 2000 only when no win path above ran, including the help branch.
+		// Still 2000 only when no win path above ran.
 		if ( initscript.linecheck==2000 )
 			{
 			checksymb0l13rtl();

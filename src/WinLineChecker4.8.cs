@@ -37,10 +37,11 @@ public partial class WinLineChecker4 : MonoBehaviour
 		else
 		{
 			// In help mode no win is evaluated. After a short delay, control passes to the
-			// right-to-left check.
+			// right-to-left check, which runs again once help is closed.
 			yield return new WaitForSeconds(0.1f);
 			
 			StartCoroutine(pause_line01rtl());
+			yield break;
 		}
 			
 		if(initscript.linecheck==2000)

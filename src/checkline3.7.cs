@@ -40,7 +40,8 @@ public partial class checkline3 : UnityEngine.MonoBehaviour
                         return false;
                     case 2:
                         Owner.StartCoroutine_Auto(Owner.pause_line01rtl());
-                        return Finish();
+                        YieldDefault(1);
+                        return false;
                 }
                 Owner.sidepay = 2;
                 SlotMachine5.newwin = 0;

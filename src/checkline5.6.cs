@@ -25,15 +25,13 @@ public partial class checkline5 : MonoBehaviour
 					return false;
 				}
 				// State 2 is the resume after the 0.1 s wait scheduled in the else branch further
-				// down. It does not repeat the pattern matching. It only starts pause_line01rtl
-				// and then falls through to the two follow-up tests. Those tests see the values
-				// the first call left (linecheck 2000, newwin 0) unless other code changed them
-				// during the wait.
+				// down. It does not repeat the pattern matching. It only starts pause_line01rtl,
+				// which checks this line again once help is closed and hands on from there.
 				if (_state == 2)
 				{
-					// pause_line01rtl is started, not awaited. It runs alongside, and this call
-					// goes straight on to the linecheck and newwin tests.
 					Owner.StartCoroutine_Auto(Owner.pause_line01rtl());
+					YieldDefault(1);
+					return false;
 				}
 				else
 				{
@@ -3856,8 +3854,8 @@ public partial class checkline5 : MonoBehaviour
 						return Yield(2, new WaitForSeconds(0.1f));
 					}
 				}
-				// linecheck is still 2000 only when no pattern block matched, or on the state 2
-				// path when nothing changed it during the wait. checksymb0l5rtl runs only then.
+				// linecheck is still 2000 only when no pattern block matched. checksymb0l5rtl runs
+				// only then.
 				if (Owner.initscript.linecheck == 2000)
 				{
 					Owner.checksymb0l5rtl();

@@ -23,10 +23,10 @@ public partial class checkline6 : MonoBehaviour {
                     case 1:
                         return false;
                     case 2:
-                        // After the wait, no symbols are checked; only the pause routine starts
-                        // before the handover.
+                        // After the wait, no symbols are checked; only the pause routine starts,
+                        // which checks this line again once help is closed and hands on from there.
                         Owner.StartCoroutine_Auto(Owner.pause_line01rtl());
-                        FinishLineCheck();
+                        YieldDefault(1);
                         return false;
                 }
                 // These resets must run before CheckSymbols, since newwin is summed with += and

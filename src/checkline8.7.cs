@@ -39,7 +39,8 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 			case 2:
 			{
 				owner.StartCoroutine_Auto(owner.pause_line01rtl());
-				break;
+				YieldDefault(1);
+				return false;
 			}
 			default:
 			{
@@ -52,8 +53,7 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 				if (SlotMachine5.helpaktiv != 0)
 				{
 					// In help mode, scoring is skipped. After the wait the generator resumes in
-					// state 2, which only starts pause_line01rtl and then falls through to the
-					// common tail.
+					// state 2, which only starts pause_line01rtl.
 					return Yield(2, new UnityEngine.WaitForSeconds(0.1f));
 				}
 				// Symbols run 1..8 to match the payout tables, whose index 0 is unused. A symbol
