@@ -256,8 +256,8 @@ public partial class Line19Controller : MonoBehaviour
                     if (initscript.lineside == 2)
                     {
                         yield return new WaitForSeconds(0.1f);
-                        // This call only creates the enumerator and does not start it as a
-                        // coroutine, unlike the left-to-right branch above.
+                        // checksymb0l19rtl is a plain method, so this call runs it at once; the
+                        // left-to-right one above is a coroutine and is started as one.
                         checksymb0l19rtl();
                     }
                 }
