@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's object model: objects, components, coroutines and the frame loop
-// (Start, Update, coroutines, OnGUI) that the host (player/) drives on a simulated clock.
+// (Awake, Start, Update, coroutines, OnGUI) that the host (player/) drives on a simulated clock.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -310,12 +310,14 @@ namespace UnityEngine
             return clock + 1e-6 >= co.wakeAt && frameCount >= co.wakeFrame;
         }
 
-        /// <summary>One frame: Start for new behaviours, OnMouseDown on a touched object, Update, the
+        /// <summary>One frame: Awake, then Start, for new behaviours, OnMouseDown on a touched object, Update, the
         /// coroutines that are due, then one OnGUI pass. The click, typed text and mouse-down of this frame end with it.</summary>
         public static void Frame(float seconds)
         {
             frameCount++;
             clock += seconds * Time.timeScale;
+            foreach (MonoBehaviour m in Behaviours())
+                if (!started.Contains(m)) Invoke(m, "Awake");
             foreach (MonoBehaviour m in Behaviours())
                 if (started.Add(m)) Invoke(m, "Start");
             GameObject touched = Input.pointedObject;
@@ -333,7 +335,7 @@ namespace UnityEngine
             GUI.click = null; GUI.clickText = null; GUI.typed = null; Input.mouseDown = false;
         }
 
-        /// <summary>Calls a script's message method (Start, Update, OnGUI, OnMouseDown) if it has one;
+        /// <summary>Calls a script's message method (Awake, Start, Update, OnGUI, OnMouseDown) if it has one;
         /// one that returns an IEnumerator runs as a coroutine.</summary>
         public static void Invoke(MonoBehaviour m, string method)
         {
