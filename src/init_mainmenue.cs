@@ -28,7 +28,7 @@ public class init_mainmenue : MonoBehaviour
 	public int mainpanx;
 	public int mainpany;
 	public bool menuedone;
-	public Rect mainmenueRect = new Rect(Screen.width-Screen.width/2-398, Screen.height-100, 796, 100);
+	public Rect mainmenueRect;
 	public float volmusic;
 	public int musicset;
 	public int buttwide;
@@ -72,8 +72,9 @@ public class init_mainmenue : MonoBehaviour
 	public Texture2D bgdemo;
 	public int showtap;
 
-	public init_mainmenue()
+	public void Awake()
 	{
+		mainmenueRect = new Rect(Screen.width-Screen.width/2-398, Screen.height-100, 796, 100);
 		againRect = new Rect(Screen.width-Screen.width/2-150, helppos, againxwide, againywide);
 		leavRect = new Rect(Screen.width-Screen.width/2-150, helppos, leavxwide, leavywide);
 		demoRect = new Rect(Screen.width-Screen.width/2-150, helppos, demoxwide, demoywide);
