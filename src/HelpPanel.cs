@@ -21,7 +21,7 @@ public class HelpPanel : MonoBehaviour
     public int buttwide, buttheight;
     public Rect helpRect = new Rect(50, 50, 500, 500);
     public int exitbuttposx, exitbuttposy;
-    public Rect exithelpbuttRect = new Rect(Screen.width - 1000, 1000, 200, 200);
+    public Rect exithelpbuttRect;
     public int helpbuttoutposx = 1000;
     public int helpbuttoutposy = 1000;
     public Rect helpbuttoutRect = new Rect(1000, 1000, 600, 600);
@@ -36,6 +36,10 @@ public class HelpPanel : MonoBehaviour
     public Rect help3buttRect = new Rect(200, 1000, 500, 500);
     public GameObject mainlogo;
     public GameObject mainlogoitem;
+    public virtual void Awake()
+    	{
+    	exithelpbuttRect = new Rect(Screen.width - 1000, 1000, 200, 200);
+    	}
     public virtual IEnumerator logocome()
     	{
     	Color logoColor = mainlogo.renderer.material.color;
