@@ -67,7 +67,7 @@ public class guibasegame : MonoBehaviour{
 	public int layoutpanwide;
 	public int buttyoffset;
 
-	public Rect layoutpan = new Rect(0,(Screen.height-102),Screen.width,102);
+	public Rect layoutpan;
 	public Rect playRect = new Rect(0,0,0,0);
 	public Rect playRectin = new Rect(0,0,0,0);
 	public Rect exitRect = new Rect(0,0,0,0);
@@ -88,14 +88,14 @@ public class guibasegame : MonoBehaviour{
 	public Rect pay2way = new Rect(0,0,0,0);
 
 	public int helppos = -2000;
-	public int buttwide = Screen.width/10;
-	public int buttheight = Screen.width/10/2;
+	public int buttwide;
+	public int buttheight;
 	public int againxwide;
 	public int againywide;
 	public int yesbuttposx;
 	public int yesbuttposy;
 	public int nobuttposx;
-	public Rect againRect = new Rect(Screen.width-Screen.width/2-150,-2000,0,0);
+	public Rect againRect;
 	public Rect nobuttRect = new Rect(0,0,0,0);
 	public Rect yesbuttRect = new Rect(0,0,0,0);
 	public Texture2D bgagain;
@@ -103,7 +103,7 @@ public class guibasegame : MonoBehaviour{
 	public int leavpos = -2000;
 	public int leavxwide;
 	public int leavywide;
-	public Rect leavRect = new Rect(Screen.width-Screen.width/2-150,-2000,0,0);
+	public Rect leavRect;
 	public Texture2D bgleav;
 
 
@@ -118,6 +118,16 @@ public class guibasegame : MonoBehaviour{
 	public int camwidepx;
 	public int camheightfaktor;
 	public int camwidefaktor;
+	//*************************************************************************
+	// Awake
+	//*************************************************************************
+	public virtual void Awake (){
+	layoutpan = new Rect(0,(Screen.height-102),Screen.width,102);
+	buttwide = Screen.width/10;
+	buttheight = Screen.width/10/2;
+	againRect = new Rect(Screen.width-Screen.width/2-150,-2000,0,0);
+	leavRect = new Rect(Screen.width-Screen.width/2-150,-2000,0,0);
+	}
 	//*************************************************************************
 	// notavailaway
 	//*************************************************************************
