@@ -316,7 +316,7 @@ SlotMachine5.helpaktiv = 0;			}
 		while (mainmenuey < Screen.width/20*1.2f +6) 
 		{ 
 mainmenuey = mainmenuey + 5;
-if (mainmenuey > Screen.width/20*1.2f +6) { menuedone = true; yield break; }
+if (mainmenuey >= Screen.width/20*1.2f +6) { menuedone = true; yield break; }
 			yield return null; }
 	
 		}
