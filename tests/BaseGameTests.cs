@@ -72,6 +72,18 @@ public class BaseGameTests
     }
 
     [Fact]
+    public void LinePlusRefusedForCreditKeepsTheLineCount()
+    {
+        Host host = Slot.Quick();
+        host.Run("click + 2");
+        host.Run("click + 2");
+        SlotMachine5.credit = 2;
+        host.Run("click + 2");         // lines 4-5 are locked too
+        Assert.Equal(3, SlotMachine5.nrwlines);
+        Assert.Equal("3", host.Get<SlotMachine5>().nrwlinesstrg);
+    }
+
+    [Fact]
     public void OutOfCreditShowsAgainAndYesRestartsWithHundred()
     {
         Host host = Slot.Quick();
@@ -164,5 +176,21 @@ public class BaseGameTests
         host.Run("click + 2");
         host.Run("click + 2");
         Assert.Equal(4, SlotMachine5.nrwlines);
+    }
+
+    [Fact]
+    public void InventoryBackClosesThePanelOnA400PixelWideScreen()
+    {
+        Host host = Host.Start(new Settings { Width = 400, Height = 240, Prefs = Game.NewPrefs(), Seed = Game.Seed });
+        host.Wait(8);
+        host.Run("click Quick");
+        host.Wait(4);
+        if (host.Run("show").Contains("button \"Later\"")) host.Run("click Later");
+        host.Wait(3);
+        host.Run("click Invent.");
+        host.Wait(2);
+        Assert.StartsWith("clicked", host.Run("click Back"));
+        host.Wait(2);
+        Assert.DoesNotContain("label \"Lines 4-5\"", host.Run("show"));
     }
 }
