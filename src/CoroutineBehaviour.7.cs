@@ -2731,10 +2731,10 @@ public partial class CoroutineBehaviour : MonoBehaviour {
 			yield return new WaitForSeconds (.1f);
 			// newwin stays at the zero set at the start on this path, since no block runs.
 			StartCoroutine (pause_line01rtl());
+			yield break;
 		}
 
-	// Runs whenever no block replaced the 2000. That includes the help path, because linecheck is
-	// not changed there.
+	// Runs whenever no block replaced the 2000.
 	if (initscript.linecheck == 2000)checksymb0l18rtl ();
 
 

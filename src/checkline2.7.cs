@@ -2650,9 +2650,8 @@ if( walze5scr.valw5p1==0 && walze4scr.valw4p1==0 && walze3scr.valw3p1==0 && walz
 			// line is scored, lit and paid in the frame checkline2i runs.
 			yield return new WaitForSeconds( .1f);
 			StartCoroutine( pause_line01rtl() );
+			yield break;
 		}
-		// Reached on both branches. After the help-screen wait linecheck is still 2000, so the
-		// handover also happens there.
 		if(initscript.linecheck==2000)checksymb0l2rtl();
 		// Every winning block adds a positive amount, so winpres runs exactly when this line won
 		// and never on the help branch.
