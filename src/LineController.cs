@@ -384,8 +384,8 @@ public partial class LineController : MonoBehaviour
             symb2.renderer.material = initscript.symb0spriteMaterial;
             symb3.renderer.material = initscript.symb0spriteMaterial;
             initscript.wline1 = 1;
-            // Each matching reel adds a flat 600 before the bet is applied: three reels give 1800
-            // and four give 2400.
+            // Three matching reels pay a flat 600 before the bet is applied, and a fourth adds 600
+            // more, for 1200.
             SlotMachine5.newwin += 600;
             StartCoroutine_Auto(Aniw1p1());
             StartCoroutine_Auto(Aniw2p1());

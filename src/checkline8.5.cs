@@ -378,8 +378,8 @@ public partial class checkline8 : MonoBehaviour {
                         // match, and is tested below to pick the follow-up check.
                         Owner.initscript.linecheck = 2000;
                         // A win needs symbol 0 on reels 1, 2 and 3 at the positions this line
-                        // passes through; each matching reel adds 600, so three reels pay 1800 and
-                        // four pay 2400.
+                        // passes through; three reels pay 600, and a fourth adds 600 more, for
+                        // 1200.
                         if (Owner.walze1scr.valw1p2 == 0 && Owner.walze2scr.valw2p2 == 0 && Owner.walze3scr.valw3p1 ==
                             0) {
                             Owner.StartCoroutine_Auto(Owner.blinkwl01p1());
