@@ -3,6 +3,7 @@
 // side by side.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using Player;
 using UnityEngine;
@@ -100,6 +101,31 @@ static class Slot
     }
 
     public static string Info(Host host) { return host.Get<SlotMachine5>().GuiInfoline.text; }
+
+    /// <summary>Opens help half a second from now, while a win shows, and leaves it 2 s later.</summary>
+    public static void HelpWhileAWinShows(Host host)
+    {
+        host.Wait(0.5f);
+        host.Run("click Help");
+        host.Wait(2);
+        host.Run("click Leave");
+    }
+
+    /// <summary>Spins each win (line, reels) through spin, with help opened while it shows; each
+    /// win shown must be credited once and the stake taken once, from credit.</summary>
+    public static void CreditedOnceWithHelp(Host host, IEnumerable<(int line, string reels)> wins, Func<string, List<string>> spin, int credit, int stake)
+    {
+        var failures = new List<string>();
+        foreach (var win in wins)
+        {
+            List<string> shown = spin(win.reels);
+            host.Wait(2);
+            int expected = credit + shown.Where(s => s.Contains(" wins from ")).Sum(s => int.Parse(s.Substring(s.LastIndexOf(' ') + 1))) - stake;
+            if (SlotMachine5.credit != expected)
+                failures.Add("line " + win.line + ": credit " + SlotMachine5.credit + ", expected " + expected);
+        }
+        Assert.True(failures.Count == 0, string.Join("\n", failures));
+    }
 
     /// <summary>Main, then the leave panel's answer.</summary>
     public static void Leave(Host host, string answer)

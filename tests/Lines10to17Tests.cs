@@ -69,19 +69,10 @@ public class Lines10to17Tests
     public void HelpOpenDuringALinesWinHoldsItsRightToLeftCheckAndTheSpinEndsOnce()
     {
         Host host = Slot.Quick();
-        var failures = new List<string>();
-        foreach (var win in Wins)
-        {
-            if (win.rtl) continue;
-            List<string> shown = Spin(host, win.reels, 2, "Push Button Play!", help: true);
-            host.Wait(2);
-            // Each win shown (with 2 ways a five of a kind wins from both sides, and line 16's
-            // layout lets line 12 win from the right) is credited once, and the bet taken once.
-            int expected = Credit + shown.Where(s => s.Contains(" wins from ")).Sum(s => int.Parse(s.Substring(s.LastIndexOf(' ') + 1))) - 17 * Bet * 2;
-            if (SlotMachine5.credit != expected)
-                failures.Add("line " + win.line + ": credit " + SlotMachine5.credit + ", expected " + expected);
-        }
-        Assert.True(failures.Count == 0, string.Join("\n", failures));
+        // Each win shown (with 2 ways a five of a kind wins from both sides, and line 16's
+        // layout lets line 12 win from the right) is credited once, and the bet taken once.
+        Slot.CreditedOnceWithHelp(host, Wins.Where(w => !w.rtl).Select(w => (w.line, w.reels)),
+            reels => Spin(host, reels, 2, "Push Button Play!", help: true), Credit, 17 * Bet * 2);
     }
 
     // Sets the reels and the bet, starts line 10's check as the chain from line 9 does (with help:
@@ -101,13 +92,7 @@ public class Lines10to17Tests
 
         CoroutineHost3 line10 = host.Get<CoroutineHost3>();
         line10.StartCoroutine(line10.checkline10());
-        if (help)
-        {
-            host.Wait(0.5f);
-            host.Run("click Help");
-            host.Wait(2);
-            host.Run("click Leave");
-        }
+        if (help) Slot.HelpWhileAWinShows(host);
         return Slot.InfoUntil(host, end, 40);
     }
 }

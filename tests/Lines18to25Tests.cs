@@ -66,19 +66,10 @@ public class Lines18to25Tests
     public void HelpOpenDuringALinesWinHoldsItsRightToLeftCheckAndTheSpinEndsOnce()
     {
         Host host = Slot.Quick();
-        var failures = new List<string>();
-        foreach (var win in Wins)
-        {
-            if (win.rtl) continue;
-            List<string> info = Spin(host, win.reels, 2, "Push Button Play!", help: true);
-            host.Wait(2);
-            // Each win shown (with 2 ways a five of a kind, lines 19, 22 and 25 here, wins from both
-            // sides) is credited once, and the bet taken once.
-            int expected = Credit + info.Where(s => s.Contains(" wins from ")).Sum(s => int.Parse(s.Substring(s.LastIndexOf(' ') + 1))) - Lines * Bet * 2;
-            if (SlotMachine5.credit != expected)
-                failures.Add($"line {win.line}: credit {SlotMachine5.credit}, expected {expected}");
-        }
-        Assert.True(failures.Count == 0, string.Join("\n", failures));
+        // Each win shown (with 2 ways a five of a kind, lines 19, 22 and 25 here, wins from both
+        // sides) is credited once, and the bet taken once.
+        Slot.CreditedOnceWithHelp(host, Wins.Where(w => !w.rtl).Select(w => (w.line, w.reels)),
+            reels => Spin(host, reels, 2, "Push Button Play!", help: true), Credit, Lines * Bet * 2);
     }
 
     // Lays out the reels, sets lines, bet and pay sides, and starts line 18's check as line 17
@@ -98,13 +89,7 @@ public class Lines18to25Tests
 
         CoroutineBehaviour line18 = host.Get<CoroutineBehaviour>();
         line18.StartCoroutine(line18.checkline18());
-        if (help)
-        {
-            host.Wait(0.5f);
-            host.Run("click Help");
-            host.Wait(2);
-            host.Run("click Leave");
-        }
+        if (help) Slot.HelpWhileAWinShows(host);
         return Slot.InfoUntil(host, end, 60);
     }
 }
