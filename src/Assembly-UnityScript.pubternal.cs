@@ -26,7 +26,7 @@ public partial class CoroutineBehaviour : UnityEngine.MonoBehaviour {
             this.Line1Point5.renderer.material = this.line1normMaterial;
             this.Line1Point4.renderer.material = this.line1normMaterial;
             this.Line1Point3.renderer.material = this.line1normMaterial;
-            UnityEngine.AudioSource.PlayClipAtPoint(this.initscript.symb0snd, new UnityEngine.Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+            UnityEngine.AudioSource.PlayClipAtPoint(this.initscript.symb0snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
             if(this.walze2scr.valw2p1 == 0) {
                 this.symb2.renderer.material = this.initscript.symb0spriteMaterial;
                 this.initscript.wline1 = 1;

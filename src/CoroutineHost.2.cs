@@ -78,7 +78,7 @@ public virtual IEnumerator checkline22()
 
     				// One sound per win, chosen by the paying symbol, not by run length. It plays
     				// as a one-shot at a fixed world point at the global volume.
-    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		// Reel 4 continues the run only if it is wild or the same symbol. Any other
 	        		// symbol ends the run at three.
@@ -148,7 +148,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		// The reel-4 test is the same as in the 1,1,1 block. A wild on reel 3 does not
 	        		// change how reels 4 and 5 are judged.
@@ -205,7 +205,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 1)
 	        			{
@@ -263,7 +263,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		// If reel 4 is also wild the run continues. 1,0,0,0,0 therefore pays 1000 for
 	        		// a single real symbol.
@@ -320,7 +320,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 1)
 	        			{
@@ -373,7 +373,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 1)
 	        			{
@@ -427,7 +427,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 1)
 	        			{
@@ -489,7 +489,7 @@ public virtual IEnumerator checkline22()
         			Line1Part3.renderer.material=line1normMaterial;
         			Line1Part4.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		// Only reel 5 is still open, so a mismatch dims just Line1Part5.
 	        		if (walze5scr.valw5p2==0 || walze5scr.valw5p2 == 1)
@@ -539,7 +539,7 @@ public virtual IEnumerator checkline22()
                     symb4.renderer.material=initscript.symbwildspriteMaterial;
                     symb5.renderer.material=initscript.symb1spriteMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
         			initscript.wline1=1;
         			// Single addition for the whole five-reel run, with no reel-4 or reel-5
         			// extension step.
@@ -570,7 +570,7 @@ public virtual IEnumerator checkline22()
         			Line1Part3.renderer.material=line1normMaterial;
 
     				// Symbol 2 has its own clip, symb2snd.
-    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		// Reel 4 must be wild or symbol 2. Symbol 1 or any other value ends the run.
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 2)
@@ -626,7 +626,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 2)
 	        			{
@@ -679,7 +679,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 2)
 	        			{
@@ -732,7 +732,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 2)
 	        			{
@@ -785,7 +785,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 2)
 	        			{
@@ -839,7 +839,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 2)
 	        			{
@@ -892,7 +892,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 2)
 	        			{
@@ -950,7 +950,7 @@ public virtual IEnumerator checkline22()
         			Line1Part3.renderer.material=line1normMaterial;
         			Line1Part4.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze5scr.valw5p2==0 || walze5scr.valw5p2 == 2)
 	        			{
@@ -995,7 +995,7 @@ public virtual IEnumerator checkline22()
                     symb4.renderer.material=initscript.symbwildspriteMaterial;
                     symb5.renderer.material=initscript.symb2spriteMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
         			initscript.wline1=1;
         			// Matches the five-of-a-kind total for symbol 2 from the other blocks.
         			SlotMachine5.newwin+=750;
@@ -1024,7 +1024,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 3)
 	        			{
@@ -1078,7 +1078,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 3)
 	        			{
@@ -1131,7 +1131,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 3)
 	        			{
@@ -1184,7 +1184,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 3)
 	        			{
@@ -1237,7 +1237,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 3)
 	        			{
@@ -1290,7 +1290,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 3)
 	        			{
@@ -1343,7 +1343,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 3)
 	        			{
@@ -1400,7 +1400,7 @@ public virtual IEnumerator checkline22()
         			Line1Part3.renderer.material=line1normMaterial;
         			Line1Part4.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze5scr.valw5p2==0 || walze5scr.valw5p2 == 3)
 	        			{
@@ -1444,7 +1444,7 @@ public virtual IEnumerator checkline22()
                     symb4.renderer.material=initscript.symbwildspriteMaterial;
                     symb5.renderer.material=initscript.symb3spriteMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
         			initscript.wline1=1;
         			// Same as 150+150+200.
         			SlotMachine5.newwin+=500;
@@ -1472,7 +1472,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 4)
 	        			{
@@ -1527,7 +1527,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 4)
 	        			{
@@ -1580,7 +1580,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 4)
 	        			{
@@ -1633,7 +1633,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 4)
 	        			{
@@ -1686,7 +1686,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 4)
 	        			{
@@ -1740,7 +1740,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 4)
 	        			{
@@ -1793,7 +1793,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 4)
 	        			{
@@ -1850,7 +1850,7 @@ public virtual IEnumerator checkline22()
         			Line1Part3.renderer.material=line1normMaterial;
         			Line1Part4.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze5scr.valw5p2==0 || walze5scr.valw5p2 == 4)
 	        			{
@@ -1894,7 +1894,7 @@ public virtual IEnumerator checkline22()
                     symb4.renderer.material=initscript.symbwildspriteMaterial;
                     symb5.renderer.material=initscript.symb4spriteMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
         			initscript.wline1=1;
         			// Same as 75+75+100.
         			SlotMachine5.newwin+=250;
@@ -1922,7 +1922,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 5)
 	        			{
@@ -1977,7 +1977,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 5)
 	        			{
@@ -2030,7 +2030,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 5)
 	        			{
@@ -2083,7 +2083,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 5)
 	        			{
@@ -2136,7 +2136,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 5)
 	        			{
@@ -2190,7 +2190,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 5)
 	        			{
@@ -2243,7 +2243,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 5)
 	        			{
@@ -2301,7 +2301,7 @@ public virtual IEnumerator checkline22()
         			Line1Part3.renderer.material=line1normMaterial;
         			Line1Part4.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze5scr.valw5p2==0 || walze5scr.valw5p2 == 5)
 	        			{
@@ -2345,7 +2345,7 @@ public virtual IEnumerator checkline22()
                     symb4.renderer.material=initscript.symbwildspriteMaterial;
                     symb5.renderer.material=initscript.symb5spriteMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
         			initscript.wline1=1;
         			// Same as 36+36+48.
         			SlotMachine5.newwin+=120;
@@ -2374,7 +2374,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 6)
 	        			{
@@ -2429,7 +2429,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 6)
 	        			{
@@ -2482,7 +2482,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 6)
 	        			{
@@ -2535,7 +2535,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 6)
 	        			{
@@ -2588,7 +2588,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 6)
 	        			{
@@ -2642,7 +2642,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 6)
 	        			{
@@ -2695,7 +2695,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 6)
 	        			{
@@ -2753,7 +2753,7 @@ public virtual IEnumerator checkline22()
         			Line1Part3.renderer.material=line1normMaterial;
         			Line1Part4.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze5scr.valw5p2==0 || walze5scr.valw5p2 == 6)
 	        			{
@@ -2797,7 +2797,7 @@ public virtual IEnumerator checkline22()
                     symb4.renderer.material=initscript.symbwildspriteMaterial;
                     symb5.renderer.material=initscript.symb6spriteMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
         			initscript.wline1=1;
         			SlotMachine5.newwin+=100;
         		}
@@ -2825,7 +2825,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 7)
 	        			{
@@ -2880,7 +2880,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 7)
 	        			{
@@ -2933,7 +2933,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 7)
 	        			{
@@ -2986,7 +2986,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 7)
 	        			{
@@ -3039,7 +3039,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 7)
 	        			{
@@ -3093,7 +3093,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 7)
 	        			{
@@ -3146,7 +3146,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 7)
 	        			{
@@ -3203,7 +3203,7 @@ public virtual IEnumerator checkline22()
         			Line1Part3.renderer.material=line1normMaterial;
         			Line1Part4.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze5scr.valw5p2==0 || walze5scr.valw5p2 == 7)
 	        			{
@@ -3247,7 +3247,7 @@ public virtual IEnumerator checkline22()
                     symb4.renderer.material=initscript.symbwildspriteMaterial;
                     symb5.renderer.material=initscript.symb7spriteMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
         			initscript.wline1=1;
         			SlotMachine5.newwin+=100;
         		}
@@ -3276,7 +3276,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 8)
 	        			{
@@ -3331,7 +3331,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 8)
 	        			{
@@ -3384,7 +3384,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 8)
 	        			{
@@ -3437,7 +3437,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 8)
 	        			{
@@ -3490,7 +3490,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 8)
 	        			{
@@ -3543,7 +3543,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 8)
 	        			{
@@ -3596,7 +3596,7 @@ public virtual IEnumerator checkline22()
         			Line1Part2.renderer.material=line1normMaterial;
         			Line1Part3.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze4scr.valw4p1==0 || walze4scr.valw4p1 == 8)
 	        			{
@@ -3653,7 +3653,7 @@ public virtual IEnumerator checkline22()
         			Line1Part3.renderer.material=line1normMaterial;
         			Line1Part4.renderer.material=line1normMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
 	        		if (walze5scr.valw5p2==0 || walze5scr.valw5p2 == 8)
 	        			{
@@ -3698,7 +3698,7 @@ public virtual IEnumerator checkline22()
                     symb4.renderer.material=initscript.symbwildspriteMaterial;
                     symb5.renderer.material=initscript.symb8spriteMaterial;
 
-    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+    				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
         			initscript.wline1=1;
         			SlotMachine5.newwin+=100;
         		}
@@ -3737,7 +3737,7 @@ public virtual IEnumerator checkline22()
     	            Line1Part5.renderer.material=line1normMaterial; 
 
 					// The five-wild win has its own clip, not one of the symbol sounds.
-					AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(250, (float)0, 220), SlotMachine5.volume);
+					AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 		
         		}
 

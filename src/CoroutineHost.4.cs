@@ -65,7 +65,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 // PlayClipAtPoint creates a one-shot audio source at a fixed world point and
                 // removes it when the clip ends. The clip belongs to the paying symbol and plays
                 // once per winning line, at SlotMachine5.volume.
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // The line continues to valw2p1 only if it is 0 or the same symbol. A break here
                 // ends the line at three, and valw1p2 is not looked at even if it would match.
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 1)
@@ -117,7 +117,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 1)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -159,7 +159,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 1)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -205,7 +205,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 1)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -247,7 +247,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 1)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -289,7 +289,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 1)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -331,7 +331,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 1)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -380,7 +380,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
                 this.Line1Part2.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // Only valw1p2 is still open. A miss leaves the line at four: 0, 0, 0, 1, 3 pays
                 // 600.
                 if (walze1scr.valw1p2 == 0 || walze1scr.valw1p2 == 1)
@@ -420,16 +420,15 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.symb3.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb2.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb1.renderer.material = initscript.symb1spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 // 1000 equals the full stepwise total for symbol 1, so both routes to a five-long
                 // 1 line pay alike.
                 SlotMachine5.newwin = SlotMachine5.newwin + 1000;
             }
             // Symbol 2 three times with no 0. The amounts are 225 for three, 450 for four and 750
-            // for five. The (float) casts change nothing for whole numbers this small, so 2 and
-            // (float)2 compare alike. Example: 2, 2, 2, 0, 7 pays 225 + 225 = 450.
-            if (walze5scr.valw5p2 == (float)2 && walze4scr.valw4p1 == (float)2 && walze3scr.valw3p3 == (float)2)
+            // for five. Example: 2, 2, 2, 0, 7 pays 225 + 225 = 450.
+            if (walze5scr.valw5p2 == 2 && walze4scr.valw4p1 == 2 && walze3scr.valw3p3 == 2)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -446,7 +445,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // Only 0 or 2 continue this line. Any other symbol, including 1, ends it at three.
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 2)
                 {
@@ -474,7 +473,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             }
             // Symbol 2 with the 0 on valw3p3. Example: 2, 2, 0, 5, 2 pays 225, since the 5 stops
             // the line before valw1p2.
-            if (walze5scr.valw5p2 == (float)2 && walze4scr.valw4p1 == (float)2 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 2 && walze4scr.valw4p1 == 2 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -490,7 +489,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 2)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -515,7 +514,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 2 with the 0 on valw4p1. Example: 2, 0, 2, 2, 0 pays 225 + 225 + 300 = 750.
-            if (walze5scr.valw5p2 == (float)2 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)2)
+            if (walze5scr.valw5p2 == 2 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 2)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -531,7 +530,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 2)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -557,7 +556,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             }
             // Symbol 2 followed by two zeros. Example: 2, 0, 0, 1, 0 pays 225. The zeros already
             // stand for 2, so the 1 on valw2p1 does not match.
-            if (walze5scr.valw5p2 == (float)2 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 2 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -573,7 +572,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 2)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -598,7 +597,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // A leading 0, then 2, 2. Example: 0, 2, 2, 0, 2 pays 750.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)2 && walze3scr.valw3p3 == (float)2)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 2 && walze3scr.valw3p3 == 2)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -614,7 +613,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 2)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -639,7 +638,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 2 only on valw4p1. Example: 0, 2, 0, 2, 8 pays 225 + 225 = 450.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)2 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 2 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -655,7 +654,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 2)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -680,7 +679,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 2 first on valw3p3. Example: 0, 0, 2, 3, 2 pays 225.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)2)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 2)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -696,7 +695,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 2)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -722,7 +721,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             }
             // Three zeros, then symbol 2 on valw2p1, starting at the four-long 450, which is 225 +
             // 225. Example: 0, 0, 0, 2, 2 pays 450 + 300 = 750.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == (float)2)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 2)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 201;
@@ -741,7 +740,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
                 this.Line1Part2.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p2 == 0 || walze1scr.valw1p2 == 2)
                 {
                     StartCoroutine_Auto(Aniw1p1());
@@ -754,7 +753,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             }
             // Four zeros, then 2 on valw1p2. This pays the five-long 750 at once, matching 225 +
             // 225 + 300.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == (float)2)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == 2)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 StartCoroutine_Auto(Aniw5p1());
@@ -774,13 +773,13 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.symb3.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb2.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb1.renderer.material = initscript.symb2spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin = SlotMachine5.newwin + 750;
             }
             // Symbol 3 three times with no 0. The amounts are 150, 300 and 500 for three, four and
             // five. Example: 3, 3, 3, 3, 4 pays 150 + 150 = 300.
-            if (walze5scr.valw5p2 == (float)3 && walze4scr.valw4p1 == (float)3 && walze3scr.valw3p3 == (float)3)
+            if (walze5scr.valw5p2 == 3 && walze4scr.valw4p1 == 3 && walze3scr.valw3p3 == 3)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -797,7 +796,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 3)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -823,7 +822,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 3 with the 0 on valw3p3. Example: 3, 3, 0, 0, 0 pays 500.
-            if (walze5scr.valw5p2 == (float)3 && walze4scr.valw4p1 == (float)3 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 3 && walze4scr.valw4p1 == 3 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -839,7 +838,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 3)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -865,7 +864,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             }
             // Symbol 3 with the 0 on valw4p1. Example: 3, 0, 3, 6, 3 pays 150; the 6 cuts the
             // line.
-            if (walze5scr.valw5p2 == (float)3 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)3)
+            if (walze5scr.valw5p2 == 3 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 3)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -881,7 +880,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 3)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -906,7 +905,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 3 followed by two zeros. Example: 3, 0, 0, 3, 1 pays 300.
-            if (walze5scr.valw5p2 == (float)3 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 3 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -922,7 +921,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 3)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -947,7 +946,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // A leading 0, then 3, 3. Example: 0, 3, 3, 3, 3 pays 500.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)3 && walze3scr.valw3p3 == (float)3)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 3 && walze3scr.valw3p3 == 3)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -963,7 +962,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 3)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -989,7 +988,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             }
             // Symbol 3 only on valw4p1. Example: 0, 3, 0, 8, 0 pays 150, because the 0 on valw1p2
             // sits behind the 8 and is never tested.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)3 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 3 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1005,7 +1004,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 3)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1030,7 +1029,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 3 first on valw3p3. Example: 0, 0, 3, 0, 5 pays 300.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)3)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 3)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1046,7 +1045,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 3)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1072,7 +1071,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             }
             // Three zeros, then 3 on valw2p1, starting at 300. Example: 0, 0, 0, 3, 4 pays 300,
             // and 0, 0, 0, 3, 3 pays 500.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == (float)3)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 3)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 201;
@@ -1091,7 +1090,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
                 this.Line1Part2.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p2 == 0 || walze1scr.valw1p2 == 3)
                 {
                     StartCoroutine_Auto(Aniw1p1());
@@ -1103,7 +1102,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 else this.Line1Part1.renderer.material = this.line1inMaterial;
             }
             // Four zeros, then 3 on valw1p2. This pays the five-long 500 in one step.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == (float)3)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == 3)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 StartCoroutine_Auto(Aniw5p1());
@@ -1123,13 +1122,13 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.symb3.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb2.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb1.renderer.material = initscript.symb3spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin = SlotMachine5.newwin + 500;
             }
             // Symbol 4 three times with no 0. The amounts are 75, 150 and 250. Example: 4, 4, 4,
             // 4, 4 pays 75 + 75 + 100 = 250.
-            if (walze5scr.valw5p2 == (float)4 && walze4scr.valw4p1 == (float)4 && walze3scr.valw3p3 == (float)4)
+            if (walze5scr.valw5p2 == 4 && walze4scr.valw4p1 == 4 && walze3scr.valw3p3 == 4)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1146,7 +1145,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 4)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1171,7 +1170,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 4 with the 0 on valw3p3. Example: 4, 4, 0, 2, 4 pays 75.
-            if (walze5scr.valw5p2 == (float)4 && walze4scr.valw4p1 == (float)4 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 4 && walze4scr.valw4p1 == 4 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1187,7 +1186,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 4)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1212,7 +1211,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 4 with the 0 on valw4p1. Example: 4, 0, 4, 0, 1 pays 150.
-            if (walze5scr.valw5p2 == (float)4 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)4)
+            if (walze5scr.valw5p2 == 4 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 4)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1228,7 +1227,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 4)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1253,7 +1252,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 4 followed by two zeros. Example: 4, 0, 0, 4, 0 pays 250.
-            if (walze5scr.valw5p2 == (float)4 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 4 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1269,7 +1268,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 4)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1294,7 +1293,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // A leading 0, then 4, 4. Example: 0, 4, 4, 7, 7 pays 75.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)4 && walze3scr.valw3p3 == (float)4)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 4 && walze3scr.valw3p3 == 4)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1310,7 +1309,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 4)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1335,7 +1334,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 4 only on valw4p1. Example: 0, 4, 0, 4, 4 pays 250.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)4 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 4 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1351,7 +1350,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 4)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1376,7 +1375,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 4 first on valw3p3. Example: 0, 0, 4, 4, 3 pays 150.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)4)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 4)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1392,7 +1391,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 4)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1418,7 +1417,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             }
             // Three zeros, then 4 on valw2p1, starting at 150. Example: 0, 0, 0, 4, 0 pays 150 +
             // 100 = 250.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == (float)4)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 4)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 201;
@@ -1437,7 +1436,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
                 this.Line1Part2.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p2 == 0 || walze1scr.valw1p2 == 4)
                 {
                     StartCoroutine_Auto(Aniw1p1());
@@ -1449,7 +1448,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 else this.Line1Part1.renderer.material = this.line1inMaterial;
             }
             // Four zeros, then 4 on valw1p2. This pays the five-long 250 at once.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == (float)4)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == 4)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 StartCoroutine_Auto(Aniw5p1());
@@ -1469,13 +1468,13 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.symb3.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb2.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb1.renderer.material = initscript.symb4spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin = SlotMachine5.newwin + 250;
             }
             // Symbol 5 three times with no 0. The amounts are 36, 72 and 120. Example: 5, 5, 5, 1,
             // 5 pays 36, since the 1 stops the line.
-            if (walze5scr.valw5p2 == (float)5 && walze4scr.valw4p1 == (float)5 && walze3scr.valw3p3 == (float)5)
+            if (walze5scr.valw5p2 == 5 && walze4scr.valw4p1 == 5 && walze3scr.valw3p3 == 5)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1492,7 +1491,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 5)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1517,7 +1516,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 5 with the 0 on valw3p3. Example: 5, 5, 0, 5, 0 pays 36 + 36 + 48 = 120.
-            if (walze5scr.valw5p2 == (float)5 && walze4scr.valw4p1 == (float)5 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 5 && walze4scr.valw4p1 == 5 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1533,7 +1532,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 5)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1558,7 +1557,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 5 with the 0 on valw4p1. Example: 5, 0, 5, 5, 2 pays 72.
-            if (walze5scr.valw5p2 == (float)5 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)5)
+            if (walze5scr.valw5p2 == 5 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 5)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1574,7 +1573,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 5)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1599,7 +1598,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 5 followed by two zeros. Example: 5, 0, 0, 0, 6 pays 72.
-            if (walze5scr.valw5p2 == (float)5 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 5 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1615,7 +1614,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 5)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1640,7 +1639,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // A leading 0, then 5, 5. Example: 0, 5, 5, 0, 5 pays 120.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)5 && walze3scr.valw3p3 == (float)5)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 5 && walze3scr.valw3p3 == 5)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1656,7 +1655,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 5)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1681,7 +1680,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 5 only on valw4p1. Example: 0, 5, 0, 3, 5 pays 36.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)5 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 5 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1697,7 +1696,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 5)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1722,7 +1721,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 5 first on valw3p3. Example: 0, 0, 5, 5, 5 pays 120.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)5)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 5)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1738,7 +1737,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 5)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1764,7 +1763,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             }
             // Three zeros, then 5 on valw2p1, starting at 72, which is 36 + 36. Example: 0, 0, 0,
             // 5, 1 pays 72.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == (float)5)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 5)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 201;
@@ -1783,7 +1782,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
                 this.Line1Part2.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p2 == 0 || walze1scr.valw1p2 == 5)
                 {
                     StartCoroutine_Auto(Aniw1p1());
@@ -1795,7 +1794,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 else this.Line1Part1.renderer.material = this.line1inMaterial;
             }
             // Four zeros, then 5 on valw1p2. This pays the five-long 120, matching 36 + 36 + 48.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == (float)5)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == 5)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 StartCoroutine_Auto(Aniw5p1());
@@ -1815,13 +1814,13 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.symb3.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb2.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb1.renderer.material = initscript.symb5spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin = SlotMachine5.newwin + 120;
             }
             // Symbol 6 three times with no 0. The amounts are 30, 60 and 100, the same as symbols
             // 7 and 8. Example: 6, 6, 6, 6, 0 pays 100.
-            if (walze5scr.valw5p2 == (float)6 && walze4scr.valw4p1 == (float)6 && walze3scr.valw3p3 == (float)6)
+            if (walze5scr.valw5p2 == 6 && walze4scr.valw4p1 == 6 && walze3scr.valw3p3 == 6)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1838,7 +1837,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 6)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1864,7 +1863,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             }
             // Symbol 6 with the 0 on valw3p3. Example: 6, 6, 0, 7, 6 pays 30; a 7 does not
             // continue a 6 line even though both pay the same.
-            if (walze5scr.valw5p2 == (float)6 && walze4scr.valw4p1 == (float)6 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 6 && walze4scr.valw4p1 == 6 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1880,7 +1879,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 6)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1905,7 +1904,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 6 with the 0 on valw4p1. Example: 6, 0, 6, 0, 2 pays 60.
-            if (walze5scr.valw5p2 == (float)6 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)6)
+            if (walze5scr.valw5p2 == 6 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 6)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1921,7 +1920,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 6)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1946,7 +1945,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 6 followed by two zeros. Example: 6, 0, 0, 6, 6 pays 100.
-            if (walze5scr.valw5p2 == (float)6 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 6 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -1962,7 +1961,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 6)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -1987,7 +1986,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // A leading 0, then 6, 6. Example: 0, 6, 6, 1, 1 pays 30.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)6 && walze3scr.valw3p3 == (float)6)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 6 && walze3scr.valw3p3 == 6)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2003,7 +2002,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 6)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2028,7 +2027,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 6 only on valw4p1. Example: 0, 6, 0, 0, 6 pays 100.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)6 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 6 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2044,7 +2043,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 6)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2069,7 +2068,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 6 first on valw3p3. Example: 0, 0, 6, 6, 8 pays 60.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)6)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 6)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2085,7 +2084,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 6)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2111,7 +2110,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             }
             // Three zeros, then 6 on valw2p1, starting at 60. Example: 0, 0, 0, 6, 6 pays 60 + 40
             // = 100.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == (float)6)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 6)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 201;
@@ -2130,7 +2129,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
                 this.Line1Part2.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p2 == 0 || walze1scr.valw1p2 == 6)
                 {
                     StartCoroutine_Auto(Aniw1p1());
@@ -2142,7 +2141,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 else this.Line1Part1.renderer.material = this.line1inMaterial;
             }
             // Four zeros, then 6 on valw1p2. This pays the five-long 100 at once.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == (float)6)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == 6)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 StartCoroutine_Auto(Aniw5p1());
@@ -2162,13 +2161,13 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.symb3.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb2.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb1.renderer.material = initscript.symb6spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin = SlotMachine5.newwin + 100;
             }
             // Symbol 7 three times with no 0, paying 30, 60 or 100. Example: 7, 7, 7, 8, 7 pays
             // 30.
-            if (walze5scr.valw5p2 == (float)7 && walze4scr.valw4p1 == (float)7 && walze3scr.valw3p3 == (float)7)
+            if (walze5scr.valw5p2 == 7 && walze4scr.valw4p1 == 7 && walze3scr.valw3p3 == 7)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2185,7 +2184,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 7)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2210,7 +2209,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 7 with the 0 on valw3p3. Example: 7, 7, 0, 0, 7 pays 100.
-            if (walze5scr.valw5p2 == (float)7 && walze4scr.valw4p1 == (float)7 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 7 && walze4scr.valw4p1 == 7 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2226,7 +2225,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 7)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2251,7 +2250,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 7 with the 0 on valw4p1. Example: 7, 0, 7, 7, 5 pays 60.
-            if (walze5scr.valw5p2 == (float)7 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)7)
+            if (walze5scr.valw5p2 == 7 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 7)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2267,7 +2266,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 7)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2292,7 +2291,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 7 followed by two zeros. Example: 7, 0, 0, 0, 0 pays 100.
-            if (walze5scr.valw5p2 == (float)7 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 7 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2308,7 +2307,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 7)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2333,7 +2332,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // A leading 0, then 7, 7. Example: 0, 7, 7, 7, 3 pays 60.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)7 && walze3scr.valw3p3 == (float)7)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 7 && walze3scr.valw3p3 == 7)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2349,7 +2348,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 7)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2374,7 +2373,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 7 only on valw4p1. Example: 0, 7, 0, 4, 7 pays 30.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)7 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 7 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2390,7 +2389,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 7)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2415,7 +2414,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 7 first on valw3p3. Example: 0, 0, 7, 0, 7 pays 100.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)7)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 7)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2431,7 +2430,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 7)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2456,7 +2455,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Three zeros, then 7 on valw2p1, starting at 60. Example: 0, 0, 0, 7, 2 pays 60.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == (float)7)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 7)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 201;
@@ -2475,7 +2474,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
                 this.Line1Part2.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p2 == 0 || walze1scr.valw1p2 == 7)
                 {
                     StartCoroutine_Auto(Aniw1p1());
@@ -2487,7 +2486,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 else this.Line1Part1.renderer.material = this.line1inMaterial;
             }
             // Four zeros, then 7 on valw1p2. This pays the five-long 100 in one step.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == (float)7)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == 7)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 StartCoroutine_Auto(Aniw5p1());
@@ -2507,13 +2506,13 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.symb3.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb2.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb1.renderer.material = initscript.symb7spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin = SlotMachine5.newwin + 100;
             }
             // Symbol 8 three times with no 0, paying 30, 60 or 100. Example: 8, 8, 8, 8, 1 pays
             // 60.
-            if (walze5scr.valw5p2 == (float)8 && walze4scr.valw4p1 == (float)8 && walze3scr.valw3p3 == (float)8)
+            if (walze5scr.valw5p2 == 8 && walze4scr.valw4p1 == 8 && walze3scr.valw3p3 == 8)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2530,7 +2529,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 8)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2555,7 +2554,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 8 with the 0 on valw3p3. Example: 8, 8, 0, 8, 8 pays 100.
-            if (walze5scr.valw5p2 == (float)8 && walze4scr.valw4p1 == (float)8 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 8 && walze4scr.valw4p1 == 8 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2571,7 +2570,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 8)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2596,7 +2595,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 8 with the 0 on valw4p1. Example: 8, 0, 8, 6, 8 pays 30.
-            if (walze5scr.valw5p2 == (float)8 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)8)
+            if (walze5scr.valw5p2 == 8 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 8)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2612,7 +2611,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 8)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2637,7 +2636,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 8 followed by two zeros. Example: 8, 0, 0, 0, 3 pays 60.
-            if (walze5scr.valw5p2 == (float)8 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 8 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2653,7 +2652,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 8)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2678,7 +2677,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // A leading 0, then 8, 8. Example: 0, 8, 8, 0, 0 pays 100.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)8 && walze3scr.valw3p3 == (float)8)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 8 && walze3scr.valw3p3 == 8)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2694,7 +2693,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 8)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2719,7 +2718,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 8 only on valw4p1. Example: 0, 8, 0, 2, 0 pays 30.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == (float)8 && walze3scr.valw3p3 == 0)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 8 && walze3scr.valw3p3 == 0)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2735,7 +2734,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 8)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2760,7 +2759,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Symbol 8 first on valw3p3. Example: 0, 0, 8, 8, 0 pays 100.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == (float)8)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 8)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 2;
@@ -2776,7 +2775,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part5.renderer.material = this.line1normMaterial;
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p1 == 0 || walze2scr.valw2p1 == 8)
                 {
                     StartCoroutine_Auto(Aniw2p1());
@@ -2801,7 +2800,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 }
             }
             // Three zeros, then 8 on valw2p1, starting at 60. Example: 0, 0, 0, 8, 7 pays 60.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == (float)8)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 8)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 initscript.linecheck = 201;
@@ -2820,7 +2819,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part4.renderer.material = this.line1normMaterial;
                 this.Line1Part3.renderer.material = this.line1normMaterial;
                 this.Line1Part2.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p2 == 0 || walze1scr.valw1p2 == 8)
                 {
                     StartCoroutine_Auto(Aniw1p1());
@@ -2832,7 +2831,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 else this.Line1Part1.renderer.material = this.line1inMaterial;
             }
             // Four zeros, then 8 on valw1p2. This pays the five-long 100 at once.
-            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == (float)8)
+            if (walze5scr.valw5p2 == 0 && walze4scr.valw4p1 == 0 && walze3scr.valw3p3 == 0 && walze2scr.valw2p1 == 0 && walze1scr.valw1p2 == 8)
             {
                 StartCoroutine_Auto(blinkwl01p1());
                 StartCoroutine_Auto(Aniw5p1());
@@ -2852,7 +2851,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.symb3.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb2.renderer.material = initscript.symbwildspriteMaterial;
                 this.symb1.renderer.material = initscript.symb8spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin = SlotMachine5.newwin + 100;
             }
@@ -2885,7 +2884,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 this.Line1Part3.renderer.material = this.line1normMaterial;
                 this.Line1Part2.renderer.material = this.line1normMaterial;
                 this.Line1Part1.renderer.material = this.line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb0snd, new UnityEngine.Vector3(((float)250), ((float)0), ((float)220)), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb0snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
             }
         }
         else

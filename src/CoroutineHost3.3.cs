@@ -31,7 +31,7 @@ public partial class CoroutineHost3 : MonoBehaviour
             Line1Segment5.renderer.material = line1normMaterial;
             Line1Segment4.renderer.material = line1normMaterial;
             Line1Segment3.renderer.material = line1normMaterial;
-            AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(0xfa, ((float) 0), 220f), SlotMachine5.volume);
+            AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(0xfa, 0, 220f), SlotMachine5.volume);
             if (walze2scr.valw2p1 == 0)
             {
                 symb2.renderer.material = initscript.symb0spriteMaterial;

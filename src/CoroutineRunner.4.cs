@@ -78,7 +78,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 // 220) and removes it when the clip ends, so this object needs no AudioSource of
                 // its own. The clip belongs to the paying symbol and plays once per call, because
                 // only one block can match.
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // Reel 2 extends the run only when it holds the same symbol or a wild. Reel 1 is
                 // tested only inside this branch, so a matching reel 1 after a break on reel 2
                 // adds nothing.
@@ -144,7 +144,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // The extension to reels 2 and 1 is the same for all seven symbol-1 patterns. Only
                 // the pattern on reels 5, 4 and 3 differs between the blocks.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1) {
@@ -195,7 +195,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -243,7 +243,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -293,7 +293,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -341,7 +341,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -389,7 +389,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -446,7 +446,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // Reel 1 extends the run to five under the same rule: wild or symbol 1.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 1) {
                     StartCoroutine(Aniw1p1());
@@ -493,7 +493,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 // Only reel 1 shows symbol 1's sprite; reels 5 to 2 keep the wild sprite.
                 symb1.renderer.material = initscript.symb1spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb1snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 // The whole five-symbol amount is added at once: 1000.
                 SlotMachine5.newwin += 1000;
@@ -517,7 +517,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // Reel 2 continues the run only with a wild or symbol 2. A symbol 1 or any other
                 // value stops it at three.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2) {
@@ -570,7 +570,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -617,7 +617,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -664,7 +664,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -712,7 +712,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -759,7 +759,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -806,7 +806,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -857,7 +857,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 2) {
                     StartCoroutine(Aniw1p1());
                     Line1Pay1.renderer.material = line1normMaterial;
@@ -894,7 +894,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb2spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb2snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 // The whole five-symbol amount for symbol 2 is added at once: 750.
                 SlotMachine5.newwin += 750;
@@ -917,7 +917,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // Reel 2 continues the run only with a wild or symbol 3.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3) {
                     StartCoroutine(Aniw2p1());
@@ -968,7 +968,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1015,7 +1015,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1062,7 +1062,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1109,7 +1109,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1156,7 +1156,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1203,7 +1203,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1254,7 +1254,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 3) {
                     StartCoroutine(Aniw1p1());
                     Line1Pay1.renderer.material = line1normMaterial;
@@ -1291,7 +1291,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb3spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb3snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 // The whole five-symbol amount for symbol 3 is added at once: 500.
                 SlotMachine5.newwin += 500;
@@ -1314,7 +1314,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // Reel 2 continues the run only with a wild or symbol 4.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4) {
                     StartCoroutine(Aniw2p1());
@@ -1365,7 +1365,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1412,7 +1412,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1459,7 +1459,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1506,7 +1506,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1553,7 +1553,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1600,7 +1600,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1651,7 +1651,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 4) {
                     StartCoroutine(Aniw1p1());
                     Line1Pay1.renderer.material = line1normMaterial;
@@ -1688,7 +1688,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb4spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb4snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 // The whole five-symbol amount for symbol 4 is added at once: 250.
                 SlotMachine5.newwin += 250;
@@ -1711,7 +1711,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // Reel 2 continues the run only with a wild or symbol 5.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5) {
                     StartCoroutine(Aniw2p1());
@@ -1762,7 +1762,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1809,7 +1809,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1856,7 +1856,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1903,7 +1903,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1950,7 +1950,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -1997,7 +1997,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2048,7 +2048,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 5) {
                     StartCoroutine(Aniw1p1());
                     Line1Pay1.renderer.material = line1normMaterial;
@@ -2085,7 +2085,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb5spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb5snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 // The whole five-symbol amount for symbol 5 is added at once: 120.
                 SlotMachine5.newwin += 120;
@@ -2109,7 +2109,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // Reel 2 continues the run only with a wild or symbol 6.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6) {
                     StartCoroutine(Aniw2p1());
@@ -2160,7 +2160,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2207,7 +2207,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2254,7 +2254,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2301,7 +2301,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2348,7 +2348,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2395,7 +2395,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2446,7 +2446,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 6) {
                     StartCoroutine(Aniw1p1());
                     Line1Pay1.renderer.material = line1normMaterial;
@@ -2483,7 +2483,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb6spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb6snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 // The whole five-symbol amount for symbol 6 is added at once: 100.
                 SlotMachine5.newwin += 100;
@@ -2506,7 +2506,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // Reel 2 continues the run only with a wild or symbol 7.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7) {
                     StartCoroutine(Aniw2p1());
@@ -2557,7 +2557,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2604,7 +2604,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2651,7 +2651,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2698,7 +2698,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2745,7 +2745,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2792,7 +2792,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -2843,7 +2843,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 7) {
                     StartCoroutine(Aniw1p1());
                     Line1Pay1.renderer.material = line1normMaterial;
@@ -2880,7 +2880,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb7spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb7snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 // The whole five-symbol amount for symbol 7 is added at once: 100.
                 SlotMachine5.newwin += 100;
@@ -2904,7 +2904,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 // Reel 2 continues the run only with a wild or symbol 8.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8) {
                     StartCoroutine(Aniw2p1());
@@ -2955,7 +2955,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -3002,7 +3002,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -3049,7 +3049,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -3096,7 +3096,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -3143,7 +3143,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -3190,7 +3190,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8) {
                     StartCoroutine(Aniw2p1());
                     Line1Pay2.renderer.material = line1normMaterial;
@@ -3241,7 +3241,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 8) {
                     StartCoroutine(Aniw1p1());
                     Line1Pay1.renderer.material = line1normMaterial;
@@ -3278,7 +3278,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb8spriteMaterial;
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb8snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 // The whole five-symbol amount for symbol 8 is added at once: 100.
                 SlotMachine5.newwin += 100;
@@ -3317,7 +3317,7 @@ public partial class CoroutineRunner : UnityEngine.MonoBehaviour {
                 Line1Pay1.renderer.material = line1normMaterial;
                 // The wild has its own clip, symb0snd, which plays once like the other symbol
                 // clips.
-                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb0snd, new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                UnityEngine.AudioSource.PlayClipAtPoint(initscript.symb0snd, new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
             }
         }
         else {

@@ -80,8 +80,8 @@ public partial class CoroutineRunner2 : MonoBehaviour {
 						// The sheet is 5×5 tiles, each 0.2 of the texture wide and high. Offset
 						// (0, 0.8) selects the top-left tile.
 						OffsetY = 0.8f;
-						Offset = new Vector2(((float)(OffsetX)), ((float)(OffsetY)));
-						Scale = new Vector2((1f / ((float)(TilesX))), (1f / ((float)(TilesY))));
+						Offset = new Vector2(OffsetX, OffsetY);
+						Scale = new Vector2((1f / TilesX), (1f / TilesY));
 						StepX = 0.2f;
 						StepY = 0.2f;
 						Owner.symb3.renderer.material.SetTextureOffset("_MainTex", Offset);
@@ -105,7 +105,7 @@ public partial class CoroutineRunner2 : MonoBehaviour {
 					OffsetX = 0;
 					OffsetY = OffsetY - 0.2f;
 				}
-				Offset = new Vector2(((float)(OffsetX)), ((float)(OffsetY)));
+				Offset = new Vector2(OffsetX, OffsetY);
 				Owner.symb3.renderer.material.SetTextureOffset("_MainTex", Offset);
 				Owner.symb3.renderer.material.SetTextureScale("_MainTex", Scale);
 				Frame++;

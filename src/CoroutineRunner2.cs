@@ -44,8 +44,8 @@ public partial class CoroutineRunner2 : MonoBehaviour
 		// The line win is scaled by the bet here, so newwin must still hold the unscaled line
 		// total when this runs. For example, four symbol-0 reels give 1200, and at Bet 5 that
 		// credits 6000.
-		SlotMachine5.newwin = (int) (((SlotMachine5.newwin * SlotMachine5.Bet)));
-		SlotMachine5.credit = (int) (((SlotMachine5.credit + SlotMachine5.newwin)));
+		SlotMachine5.newwin = SlotMachine5.newwin * SlotMachine5.Bet;
+		SlotMachine5.credit = SlotMachine5.credit + SlotMachine5.newwin;
 		// sidepay 2 is the right-to-left text and sidepay 1 the left-to-right text. Any other
 		// value leaves the info line unchanged.
 		if ((sidepay == 2))
@@ -58,7 +58,7 @@ public partial class CoroutineRunner2 : MonoBehaviour
 		}
 		initscript.creditstrg = RuntimeServices.op_Addition((SlotMachine5.credit).ToString(), "");
 		// lastwin adds up the wins of all lines checked, not just this line.
-		SlotMachine5.lastwin = (int) (((SlotMachine5.lastwin + SlotMachine5.newwin)));
+		SlotMachine5.lastwin = SlotMachine5.lastwin + SlotMachine5.newwin;
 		initscript.lastwinstrg = RuntimeServices.op_Addition((SlotMachine5.lastwin).ToString(), "");
 		// Resetting newwin means a second call without a new win adds nothing to credit or
 		// lastwin.
@@ -87,17 +87,17 @@ public partial class CoroutineRunner2 : MonoBehaviour
 			// Each row takes five steps: x goes 0.2, 0.4, 0.6, 0.8, then past 0.8 it wraps to 0
 			// and y drops a row. After 24 steps y has fallen from 0.8 to 0, so it never leaves the
 			// sheet.
-			posx = (Single) posx + movex;
+			posx = posx + movex;
 			((UnityEngine.Object)this).ToString();
 			if (!(posx <= 0.8f))
 			{
 				posx = 0;
-				posy = (Single) posy - 0.2f;
+				posy = posy - 0.2f;
 			}
 			offset = new Vector2(posx, posy);
 			symb1.renderer.material.SetTextureOffset("_MainTex", offset);
 			symb1.renderer.material.SetTextureScale("_MainTex", size);
-			steps = (int) (((steps + 1)));
+			steps = steps + 1;
 			yield return new WaitForSeconds((float) 0.04);
 		}
 	}
@@ -120,16 +120,16 @@ public partial class CoroutineRunner2 : MonoBehaviour
 		symb2.renderer.material.SetTextureScale("_MainTex", size);
 		while (steps < 24)
 		{
-			posx = (Single) posx + movex;
+			posx = posx + movex;
 			if (!(posx <= 0.8f))
 			{
 				posx = 0;
-				posy = (Single) posy - 0.2f;
+				posy = posy - 0.2f;
 			}
 			offset = new Vector2(posx, posy);
 			symb2.renderer.material.SetTextureOffset("_MainTex", offset);
 			symb2.renderer.material.SetTextureScale("_MainTex", size);
-			steps = (int) (((steps + 1)));
+			steps = steps + 1;
 			yield return new WaitForSeconds((float) 0.04);
 		}
 	}
@@ -152,16 +152,16 @@ public partial class CoroutineRunner2 : MonoBehaviour
 		symb3.renderer.material.SetTextureScale("_MainTex", size);
 		while (steps < 24)
 		{
-			posx = (Single) posx + movex;
+			posx = posx + movex;
 			if (!(posx <= 0.8f))
 			{
 				posx = 0;
-				posy = (Single) posy - 0.2f;
+				posy = posy - 0.2f;
 			}
 			offset = new Vector2(posx, posy);
 			symb3.renderer.material.SetTextureOffset("_MainTex", offset);
 			symb3.renderer.material.SetTextureScale("_MainTex", size);
-			steps = (int) (((steps + 1)));
+			steps = steps + 1;
 			// Only this animation moves the game on to the next check, on its last frame. The
 			// other reel animations just play.
 			if (steps == 24)
@@ -241,16 +241,16 @@ public partial class CoroutineRunner2 : MonoBehaviour
 		symb4.renderer.material.SetTextureScale("_MainTex", size);
 		while (steps < 24)
 		{
-			posx = (Single) posx + movex;
+			posx = posx + movex;
 			if (!(posx <= 0.8f))
 			{
 				posx = 0;
-				posy = (Single) posy - 0.2f;
+				posy = posy - 0.2f;
 			}
 			offset = new Vector2(posx, posy);
 			symb4.renderer.material.SetTextureOffset("_MainTex", offset);
 			symb4.renderer.material.SetTextureScale("_MainTex", size);
-			steps = (int) (((steps + 1)));
+			steps = steps + 1;
 			yield return new WaitForSeconds((float) 0.04);
 		}
 	}
@@ -271,16 +271,16 @@ public partial class CoroutineRunner2 : MonoBehaviour
 		symb5.renderer.material.SetTextureScale("_MainTex", size);
 		while (steps < 24)
 		{
-			posx = (Single) posx + movex;
+			posx = posx + movex;
 			if (!(posx <= 0.8f))
 			{
 				posx = 0;
-				posy = (Single) posy - 0.2f;
+				posy = posy - 0.2f;
 			}
 			offset = new Vector2(posx, posy);
 			symb5.renderer.material.SetTextureOffset("_MainTex", offset);
 			symb5.renderer.material.SetTextureScale("_MainTex", size);
-			steps = (int) (((steps + 1)));
+			steps = steps + 1;
 			yield return new WaitForSeconds((float) 0.04);
 		}
 	}
@@ -376,7 +376,7 @@ public partial class CoroutineRunner2 : MonoBehaviour
 			symb2.renderer.material = initscript.symb0spriteMaterial;
 			symb3.renderer.material = initscript.symb0spriteMaterial;
 			initscript.wline1 = 1;
-			SlotMachine5.newwin = (int) (((SlotMachine5.newwin + 600)));
+			SlotMachine5.newwin = SlotMachine5.newwin + 600;
 			StartCoroutine_Auto(Aniw1p1());
 			StartCoroutine_Auto(Aniw2p1());
 			StartCoroutine_Auto(Aniw3p1());
@@ -384,12 +384,12 @@ public partial class CoroutineRunner2 : MonoBehaviour
 			Line1Point1.renderer.material = line1normMaterial;
 			Line1Point2.renderer.material = line1normMaterial;
 			Line1Point3.renderer.material = line1normMaterial;
-			AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3((Single) 250, (Single) 0, (Single) 220), SlotMachine5.volume);
+			AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 			if ((walze4scr.valw4p2 == 0))
 			{
 				symb4.renderer.material = initscript.symb0spriteMaterial;
 				initscript.wline1 = 1;
-				SlotMachine5.newwin = (int) (((SlotMachine5.newwin + 600)));
+				SlotMachine5.newwin = SlotMachine5.newwin + 600;
 				StartCoroutine_Auto(Aniw4p1());
 				Line1Point4.renderer.material = line1normMaterial;
 				// The in-material on the last point or points marks where the winning run stops.

@@ -75,7 +75,7 @@ public partial class DelayedActions : UnityEngine.MonoBehaviour
                         // runs upward. The first frame is the top-left cell (0, 0.8).
                         this.OffsetY = 0.8f;
                         this.OffsetVector = new UnityEngine.Vector2(this.OffsetX, this.OffsetY);
-                        this.ScaleVector = new UnityEngine.Vector2(1f / ((float) this.FrameColumns), 1f / ((float) this.FrameRows));
+                        this.ScaleVector = new UnityEngine.Vector2(1f / this.FrameColumns, 1f / this.FrameRows);
                         this.OffsetStep = 0.2f;
                         this.ScrollStep = 0.2f;
                         this.Owner.symb3.renderer.material.SetTextureOffset("_MainTex", this.OffsetVector);

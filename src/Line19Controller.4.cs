@@ -63,7 +63,7 @@ public partial class Line19Controller : MonoBehaviour {
                 // The clip plays once per hit, before the walze2 and walze1 extension, so a
                 // three-, four- or five-symbol win plays the same sound once. The position is
                 // fixed in world space and does not follow any object.
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // The line extends to walze2 only if it holds wild (0) or the same symbol. Any
                 // other value ends the win at three.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1) {
@@ -124,7 +124,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Same extension rule as the unmixed block: walze2 must be 0 or 1. Example:
                 // 1,1,0,0,0 is a full five and pays 1000.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1) {
@@ -174,7 +174,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 1,0,1,1,1 pays 300 + 300 + 400 = 1000.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1) {
                     StartCoroutine(Aniw2p1());
@@ -222,7 +222,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // In this block newwin is added before pad 2 is set. There is no yield in between,
                 // so the order makes no difference. Example: 1,0,0,0,0 pays 1000.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1) {
@@ -271,7 +271,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,1,1,3,1 pays 300, because walze2 breaks the line.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1) {
                     StartCoroutine(Aniw2p1());
@@ -319,7 +319,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,1,0,5,0 pays 300. The wild on walze1 is not reached after a break at
                 // walze2.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1) {
@@ -368,7 +368,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,1,2,0 pays 300.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 1) {
                     StartCoroutine(Aniw2p1());
@@ -427,7 +427,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad2.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,0,1,0 and 0,0,0,1,1 both total 600 + 400 = 1000, the same as five
                 // natural 1s.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 1) {
@@ -470,7 +470,7 @@ public partial class Line19Controller : MonoBehaviour {
                 symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 // walze1 is the only real symbol, so it alone keeps the symbol 1 sprite.
                 symb1.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250,0,220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 // This equals the full five-symbol total for symbol 1, paid at once since all five
                 // positions are already fixed by the condition.
@@ -493,7 +493,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // walze2 must be wild or 2. Example: 2,2,2,1,2 pays 225.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2) {
                     StartCoroutine(Aniw2p1());
@@ -540,7 +540,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 2,2,0,3,0 pays 225.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2) {
                     StartCoroutine(Aniw2p1());
@@ -587,7 +587,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 2,0,2,4,2 pays 225.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2) {
                     StartCoroutine(Aniw2p1());
@@ -634,7 +634,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 2,0,0,5,0 pays 225.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2) {
                     StartCoroutine(Aniw2p1());
@@ -681,7 +681,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,2,2,7,2 pays 225.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2) {
                     StartCoroutine(Aniw2p1());
@@ -728,7 +728,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,2,0,1,1 pays 225.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2) {
                     StartCoroutine(Aniw2p1());
@@ -775,7 +775,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,2,6,2 pays 225.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 2) {
                     StartCoroutine(Aniw2p1());
@@ -826,7 +826,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad2.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,0,2,2 totals 450 + 300 = 750. 0,0,0,2,7 pays 450.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 2) {
                     StartCoroutine(Aniw1p1());
@@ -862,7 +862,7 @@ public partial class Line19Controller : MonoBehaviour {
                 symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb1.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250,0,220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 750;
             }
@@ -883,7 +883,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 3,3,3,8,3 pays 150.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3) {
                     StartCoroutine(Aniw2p1());
@@ -930,7 +930,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 3,3,0,2,3 pays 150.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3) {
                     StartCoroutine(Aniw2p1());
@@ -977,7 +977,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 3,0,3,4,0 pays 150.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3) {
                     StartCoroutine(Aniw2p1());
@@ -1024,7 +1024,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 3,0,0,1,3 pays 150.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3) {
                     StartCoroutine(Aniw2p1());
@@ -1071,7 +1071,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,3,3,5,0 pays 150.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3) {
                     StartCoroutine(Aniw2p1());
@@ -1118,7 +1118,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,3,0,6,3 pays 150.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3) {
                     StartCoroutine(Aniw2p1());
@@ -1165,7 +1165,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,3,7,3 pays 150.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 3) {
                     StartCoroutine(Aniw2p1());
@@ -1216,7 +1216,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad2.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,0,3,0 totals 300 + 200 = 500. 0,0,0,3,2 pays 300.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 3) {
                     StartCoroutine(Aniw1p1());
@@ -1252,7 +1252,7 @@ public partial class Line19Controller : MonoBehaviour {
                 symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb1.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250,0,220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 500;
             }
@@ -1273,7 +1273,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 4,4,4,2,4 pays 75.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4) {
                     StartCoroutine(Aniw2p1());
@@ -1320,7 +1320,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 4,4,0,1,0 pays 75.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4) {
                     StartCoroutine(Aniw2p1());
@@ -1367,7 +1367,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 4,0,4,8,4 pays 75.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4) {
                     StartCoroutine(Aniw2p1());
@@ -1414,7 +1414,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 4,0,0,3,4 pays 75.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4) {
                     StartCoroutine(Aniw2p1());
@@ -1461,7 +1461,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,4,4,6,4 pays 75.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4) {
                     StartCoroutine(Aniw2p1());
@@ -1508,7 +1508,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,4,0,5,0 pays 75.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4) {
                     StartCoroutine(Aniw2p1());
@@ -1555,7 +1555,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,4,2,0 pays 75.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 4) {
                     StartCoroutine(Aniw2p1());
@@ -1605,7 +1605,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad2.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,0,4,4 totals 150 + 100 = 250. 0,0,0,4,1 pays 150.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 4) {
                     StartCoroutine(Aniw1p1());
@@ -1641,7 +1641,7 @@ public partial class Line19Controller : MonoBehaviour {
                 symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb1.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250,0,220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 250;
             }
@@ -1662,7 +1662,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 5,5,5,3,5 pays 36.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5) {
                     StartCoroutine(Aniw2p1());
@@ -1709,7 +1709,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 5,5,0,4,5 pays 36.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5) {
                     StartCoroutine(Aniw2p1());
@@ -1756,7 +1756,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 5,0,5,1,0 pays 36.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5) {
                     StartCoroutine(Aniw2p1());
@@ -1803,7 +1803,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 5,0,0,6,5 pays 36.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5) {
                     StartCoroutine(Aniw2p1());
@@ -1850,7 +1850,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,5,5,7,5 pays 36.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5) {
                     StartCoroutine(Aniw2p1());
@@ -1897,7 +1897,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,5,0,8,0 pays 36.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5) {
                     StartCoroutine(Aniw2p1());
@@ -1944,7 +1944,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,5,2,5 pays 36.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 5) {
                     StartCoroutine(Aniw2p1());
@@ -1994,7 +1994,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad2.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,0,5,0 totals 72 + 48 = 120. 0,0,0,5,3 pays 72.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 5) {
                     StartCoroutine(Aniw1p1());
@@ -2030,7 +2030,7 @@ public partial class Line19Controller : MonoBehaviour {
                 symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb1.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250,0,220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 120;
             }
@@ -2051,7 +2051,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 6,6,6,1,6 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6) {
                     StartCoroutine(Aniw2p1());
@@ -2098,7 +2098,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 6,6,0,3,6 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6) {
                     StartCoroutine(Aniw2p1());
@@ -2145,7 +2145,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 6,0,6,5,0 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6) {
                     StartCoroutine(Aniw2p1());
@@ -2192,7 +2192,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 6,0,0,7,0 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6) {
                     StartCoroutine(Aniw2p1());
@@ -2239,7 +2239,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,6,6,8,6 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6) {
                     StartCoroutine(Aniw2p1());
@@ -2286,7 +2286,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,6,0,2,6 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6) {
                     StartCoroutine(Aniw2p1());
@@ -2333,7 +2333,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,6,4,0 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 6) {
                     StartCoroutine(Aniw2p1());
@@ -2383,7 +2383,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad2.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,0,6,6 totals 60 + 40 = 100. 0,0,0,6,5 pays 60.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 6) {
                     StartCoroutine(Aniw1p1());
@@ -2419,7 +2419,7 @@ public partial class Line19Controller : MonoBehaviour {
                 symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb1.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250,0,220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 100;
             }
@@ -2439,7 +2439,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 7,7,7,4,7 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7) {
                     StartCoroutine(Aniw2p1());
@@ -2486,7 +2486,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 7,7,0,5,0 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7) {
                     StartCoroutine(Aniw2p1());
@@ -2533,7 +2533,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 7,0,7,6,7 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7) {
                     StartCoroutine(Aniw2p1());
@@ -2580,7 +2580,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 7,0,0,1,0 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7) {
                     StartCoroutine(Aniw2p1());
@@ -2627,7 +2627,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,7,7,3,0 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7) {
                     StartCoroutine(Aniw2p1());
@@ -2674,7 +2674,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,7,0,8,7 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7) {
                     StartCoroutine(Aniw2p1());
@@ -2721,7 +2721,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,7,2,7 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 7) {
                     StartCoroutine(Aniw2p1());
@@ -2771,7 +2771,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad2.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,0,7,7 totals 60 + 40 = 100. 0,0,0,7,4 pays 60.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 7) {
                     StartCoroutine(Aniw1p1());
@@ -2807,7 +2807,7 @@ public partial class Line19Controller : MonoBehaviour {
                 symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb1.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250,0,220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 100;
             }
@@ -2827,7 +2827,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 8,8,8,5,8 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8) {
                     StartCoroutine(Aniw2p1());
@@ -2874,7 +2874,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 8,8,0,6,8 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8) {
                     StartCoroutine(Aniw2p1());
@@ -2921,7 +2921,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 8,0,8,2,0 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8) {
                     StartCoroutine(Aniw2p1());
@@ -2968,7 +2968,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 8,0,0,4,8 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8) {
                     StartCoroutine(Aniw2p1());
@@ -3015,7 +3015,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,8,8,1,8 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8) {
                     StartCoroutine(Aniw2p1());
@@ -3062,7 +3062,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,8,0,3,0 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8) {
                     StartCoroutine(Aniw2p1());
@@ -3109,7 +3109,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad5.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,8,7,8 pays 30.
                 if (walze2scr.valw2p3 == 0 || walze2scr.valw2p3 == 8) {
                     StartCoroutine(Aniw2p1());
@@ -3159,7 +3159,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad4.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad2.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250,0,220), SlotMachine5.volume);
                 // Example: 0,0,0,8,0 totals 60 + 40 = 100. 0,0,0,8,6 pays 60.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 8) {
                     StartCoroutine(Aniw1p1());
@@ -3195,7 +3195,7 @@ public partial class Line19Controller : MonoBehaviour {
                 symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb2.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
                 symb1.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250,0,220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 100;
             }
@@ -3227,7 +3227,7 @@ public partial class Line19Controller : MonoBehaviour {
                 Line1Pad3.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad2.GetComponent<Renderer>().material = line1normMaterial;
                 Line1Pad1.GetComponent<Renderer>().material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3((float)250,(float)0,(float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(250,0,220), SlotMachine5.volume);
             }
         } else {
             // In help mode no pattern is evaluated at all. After the short wait, pause_line01rtl

@@ -88,7 +88,7 @@ public partial class Line19Controller : MonoBehaviour
                         OffsetX = 0f;
                         OffsetY = 0.8f;
                         OffsetVector = new UnityEngine.Vector2(OffsetX, OffsetY);
-                        ScaleVector = new UnityEngine.Vector2((1f / ((float)StepsX)), (1f / ((float)StepsY)));
+                        ScaleVector = new UnityEngine.Vector2((1f / StepsX), (1f / StepsY));
                         OffsetStep = 0.2f;
                         ScaleStep = 0.2f;
                         // The symbol uses a 5x5 sprite sheet: each cell is 0.2 by 0.2 of the

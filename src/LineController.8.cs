@@ -64,7 +64,7 @@ public partial class LineController : MonoBehaviour
                                 Owner.Line1Segment3.renderer.material = Owner.line1normMaterial;
                                 Owner.Line1Segment2.renderer.material = Owner.line1normMaterial;
                                 Owner.Line1Segment1.renderer.material = Owner.line1normMaterial;
-                                AudioSource.PlayClipAtPoint(Owner.initscript.symb0snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                                AudioSource.PlayClipAtPoint(Owner.initscript.symb0snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                             }
                         }
                         else
@@ -129,7 +129,7 @@ public partial class LineController : MonoBehaviour
                     Owner.Line1Segment5.renderer.material = Owner.line1normMaterial;
                     Owner.Line1Segment4.renderer.material = Owner.line1normMaterial;
                     Owner.Line1Segment3.renderer.material = Owner.line1normMaterial;
-                    AudioSource.PlayClipAtPoint(SymbolSound(symbol), new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                    AudioSource.PlayClipAtPoint(SymbolSound(symbol), new Vector3(250, 0, 220), SlotMachine5.volume);
                     // The run continues leftward only if reel 2 is wild or holds the symbol.
                     // Otherwise segments 2 and 1 are shown with the "in" material to mark where
                     // the run stops.
@@ -181,7 +181,7 @@ public partial class LineController : MonoBehaviour
                     Owner.Line1Segment4.renderer.material = Owner.line1normMaterial;
                     Owner.Line1Segment3.renderer.material = Owner.line1normMaterial;
                     Owner.Line1Segment2.renderer.material = Owner.line1normMaterial;
-                    AudioSource.PlayClipAtPoint(SymbolSound(symbol), new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                    AudioSource.PlayClipAtPoint(SymbolSound(symbol), new Vector3(250, 0, 220), SlotMachine5.volume);
                     CheckFirstReelWin(symbol, symbolMaterial);
                 }
                 // Pays only when reels 5 to 2 are all wild and reel 1 holds the symbol. For symbol
@@ -206,7 +206,7 @@ public partial class LineController : MonoBehaviour
                     Owner.symb3.renderer.material = wildMaterial;
                     Owner.symb2.renderer.material = wildMaterial;
                     Owner.symb1.renderer.material = symbolMaterial;
-                    AudioSource.PlayClipAtPoint(SymbolSound(symbol), new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                    AudioSource.PlayClipAtPoint(SymbolSound(symbol), new Vector3(250, 0, 220), SlotMachine5.volume);
                     Owner.initscript.wline1 = 1;
                     SlotMachine5.newwin = SlotMachine5.newwin + FiveReelPay[symbol];
                 }

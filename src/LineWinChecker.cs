@@ -63,7 +63,7 @@ public System.Collections.IEnumerator Aniw1p1(){
 	// Offset y 0.8 is the top row; rows are walked downward by subtracting 0.2.
 	float posy=0.8f;
 	
-	Vector2 offset = new Vector2((float)posx,(float)posy);
+	Vector2 offset = new Vector2(posx,posy);
 	Vector2 size = new Vector2((float)1/uvAnimationTileX,(float)1/uvAnimationTileY);
 	float movex=0.2f; 	
 	float movey=0.2f; 	 
@@ -81,7 +81,7 @@ public System.Collections.IEnumerator Aniw1p1(){
            posx = 0;
            posy -= 0.2f;
 		   }
-		   offset = new Vector2((float)posx,(float)posy);
+		   offset = new Vector2(posx,posy);
 		   symb1.renderer.material.SetTextureOffset ("_MainTex", offset);	
 		   symb1.renderer.material.SetTextureScale("_MainTex", size);		
 	       steps++;
@@ -102,7 +102,7 @@ public System.Collections.IEnumerator Aniw2p1(){
 	float posx=0;
 	float posy=0.8f;
 	
-	Vector2 offset = new Vector2((float)posx,(float)posy);
+	Vector2 offset = new Vector2(posx,posy);
 	Vector2 size = new Vector2((float)1/uvAnimationTileX,(float)1/uvAnimationTileY);
 	float movex=0.2f; 	
 	float movey=0.2f; 	 
@@ -115,7 +115,7 @@ public System.Collections.IEnumerator Aniw2p1(){
            posx = 0;
            posy -= 0.2f;
            }
-	       offset = new Vector2((float)posx,(float)posy);
+	       offset = new Vector2(posx,posy);
 	       symb2.renderer.material.SetTextureOffset ("_MainTex", offset);	
 	       symb2.renderer.material.SetTextureScale("_MainTex", size);		
 	       steps++;
@@ -138,7 +138,7 @@ public System.Collections.IEnumerator Aniw3p1(){
 	float posx=0;
 	float posy=0.8f;
 	
-	Vector2 offset = new Vector2((float)posx,(float)posy);
+	Vector2 offset = new Vector2(posx,posy);
 	Vector2 size = new Vector2((float)1/uvAnimationTileX,(float)1/uvAnimationTileY);
 	float movex=0.2f; 	
 	float movey=0.2f; 	 
@@ -151,7 +151,7 @@ public System.Collections.IEnumerator Aniw3p1(){
            posx = 0;
            posy -= 0.2f;
            }
-		   offset = new Vector2((float)posx,(float)posy);
+		   offset = new Vector2(posx,posy);
 		   symb3.renderer.material.SetTextureOffset ("_MainTex", offset);	
 		   symb3.renderer.material.SetTextureScale("_MainTex", size);		
 	       steps++;
@@ -212,7 +212,7 @@ public System.Collections.IEnumerator Aniw4p1(){
 	float posx=0;
 	float posy=0.8f;
 	
-	Vector2 offset = new Vector2((float)posx,(float)posy);
+	Vector2 offset = new Vector2(posx,posy);
 	Vector2 size = new Vector2((float)1/uvAnimationTileX,(float)1/uvAnimationTileY);
 	float movex=0.2f; 	
 	float movey=0.2f; 	 
@@ -225,7 +225,7 @@ public System.Collections.IEnumerator Aniw4p1(){
            posx = 0;
            posy -= 0.2f;
            }
-		   offset = new Vector2((float)posx,(float)posy);
+		   offset = new Vector2(posx,posy);
 		   symb4.renderer.material.SetTextureOffset ("_MainTex", offset);	
 		   symb4.renderer.material.SetTextureScale("_MainTex", size);		
 	       steps++;
@@ -245,7 +245,7 @@ public System.Collections.IEnumerator Aniw5p1(){
 	float posx=0;
 	float posy=0.8f;
 	
-	Vector2 offset = new Vector2((float)posx,(float)posy);
+	Vector2 offset = new Vector2(posx,posy);
 	Vector2 size = new Vector2((float)1/uvAnimationTileX,(float)1/uvAnimationTileY);
 	float movex=0.2f; 	
 	float movey=0.2f; 	 
@@ -258,7 +258,7 @@ public System.Collections.IEnumerator Aniw5p1(){
            posx = 0;
            posy -= 0.2f;
            }
-	       offset = new Vector2((float)posx,(float)posy);
+	       offset = new Vector2(posx,posy);
 	       symb5.renderer.material.SetTextureOffset ("_MainTex", offset);	
 	       symb5.renderer.material.SetTextureScale("_MainTex", size);		
 	       steps++;

@@ -285,7 +285,7 @@ internal sealed partial class EmptyEnumerator2 : Boo.Lang.GenericGeneratorEnumer
     private void PlaySymbolSound(int symbol)
     {
         // The clip plays at a fixed world point at the shared machine volume.
-        UnityEngine.AudioSource.PlayClipAtPoint(SymbolSound(symbol), new UnityEngine.Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+        UnityEngine.AudioSource.PlayClipAtPoint(SymbolSound(symbol), new UnityEngine.Vector3(250, 0, 220), SlotMachine5.volume);
     }
 
     /// <summary>

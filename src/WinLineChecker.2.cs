@@ -23,7 +23,7 @@ public partial class WinLineChecker : MonoBehaviour {
 		// The whole evaluation runs only when helpaktiv is 0. Any other value skips every match
 		// test and leaves all materials as they were. It then hands over to pause_line01 after a
 		// short wait.
-		if (SlotMachine5.helpaktiv == (float)0)
+		if (SlotMachine5.helpaktiv == 0)
 		{
 			// 2000 means "nothing matched yet". Every matching block overwrites it with 2 or 201,
 			// so the test after the last block reads 2000 only when nothing on this line paid. A
@@ -32,9 +32,8 @@ public partial class WinLineChecker : MonoBehaviour {
 			initscript.linecheck = 2000;
 			// Symbol 1, no wilds on reels 1 to 3: 1,1,1 pays 300. If reel 4 is 1 or wild it adds
 			// 300, for 600. If reel 5 is then 1 or wild it adds 400, for 1000. Example: 1,1,1,0,5
-			// pays 600 and dims only segment 5. The reel values are floats compared with ==. That
-			// is exact only while they hold whole numbers, which a float stores exactly.
-			if (walze1scr.valw1p3 == (float)1 && walze2scr.valw2p2 == (float)1 && walze3scr.valw3p1 == (float)1)
+			// pays 600 and dims only segment 5. The reel values are ints compared with ==.
+			if (walze1scr.valw1p3 == 1 && walze2scr.valw2p2 == 1 && walze3scr.valw3p1 == 1)
 			{
 				// The blink is started once per winning line, whatever the run length.
 				StartCoroutine(this.blinkwl01p1());
@@ -66,38 +65,38 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				// Played at one fixed world position, scaled by the game volume. Only one block
 				// can match, so each winning line plays one clip.
-				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				// Reel 4 continues the run only with the same symbol or a wild; anything else ends
 				// the run at three.
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)1)
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 1)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 300;
 					// Inside the enclosing test exactly one of these two conditions holds, so
 					// symb4 always gets a material here.
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)1)
+					if (walze4scr.valw4p2 == 1)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 					}
 					// Reel 5 is looked at only after reel 4 has joined the run. A match on reel 5
 					// after a break on reel 4 adds nothing.
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)1)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 1)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// The fifth reel adds more than the fourth: 300 + 300 + 400 = 1000 for a
 						// full run of symbol 1.
 						SlotMachine5.newwin = SlotMachine5.newwin + 400;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)1)
+						if (walze5scr.valw5p3 == 1)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 						}
@@ -120,7 +119,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			// Symbol 1 with a wild on reel 3. It pays the same as 1,1,1: 300, then +300 for reel 4
 			// and +400 for reel 5. Only the third symbol gets the wild material; the sound and
 			// dumminfo stay symbol 1's.
-			if (walze1scr.valw1p3 == (float)1 && walze2scr.valw2p2 == (float)1 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 1 && walze2scr.valw2p2 == 1 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -136,30 +135,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)1)
+				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 1)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 300;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)1)
+					if (walze4scr.valw4p2 == 1)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)1)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 1)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 400;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)1)
+						if (walze5scr.valw5p3 == 1)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 						}
@@ -177,7 +176,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			}
 			// Symbol 1 with a wild on reel 2: same amounts as three 1s. Example: 1,0,1,1,1 pays
 			// 300 + 300 + 400 = 1000.
-			if (walze1scr.valw1p3 == (float)1 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)1)
+			if (walze1scr.valw1p3 == 1 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 1)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -193,30 +192,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)1)
+				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 1)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 300;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)1)
+					if (walze4scr.valw4p2 == 1)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)1)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 1)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 400;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)1)
+						if (walze5scr.valw5p3 == 1)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 						}
@@ -234,7 +233,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			}
 			// Symbol 1 on reel 1 followed by two wilds. It still pays 300 for three; wilds never
 			// raise the amount.
-			if (walze1scr.valw1p3 == (float)1 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 1 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -250,30 +249,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)1)
+				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 1)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 300;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)1)
+					if (walze4scr.valw4p2 == 1)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)1)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 1)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 400;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)1)
+						if (walze5scr.valw5p3 == 1)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 						}
@@ -291,7 +290,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			}
 			// A wild on reel 1 followed by 1,1. A leading wild takes on the symbol that follows
 			// it, so this pays 300 just like 1,1,1.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)1 && walze3scr.valw3p1 == (float)1)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 1 && walze3scr.valw3p1 == 1)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -307,30 +306,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)1)
+				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 1)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 300;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)1)
+					if (walze4scr.valw4p2 == 1)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)1)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 1)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 400;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)1)
+						if (walze5scr.valw5p3 == 1)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 						}
@@ -348,7 +347,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			}
 			// Wild, 1, wild: the single 1 on reel 2 fixes the run's symbol. Example: 0,1,0,0,2
 			// pays 600, and segment 5 is dimmed.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)1 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 1 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -364,30 +363,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)1)
+				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 1)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 300;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)1)
+					if (walze4scr.valw4p2 == 1)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)1)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 1)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 400;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)1)
+						if (walze5scr.valw5p3 == 1)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 						}
@@ -405,7 +404,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			}
 			// Two wilds, then 1 on reel 3. These wilds cannot count for any other symbol, because
 			// reel 3 fixes the run to 1.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)1)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 1)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -421,30 +420,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)1)
+				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 1)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 300;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)1)
+					if (walze4scr.valw4p2 == 1)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)1)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 1)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 400;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)1)
+						if (walze5scr.valw5p3 == 1)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 						}
@@ -463,7 +462,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			// Three wilds lead. No three-reel block can match this shape, since each of them needs
 			// a non-wild on reel 1, 2 or 3, so reel 4 fixes the symbol. The first four reels pay
 			// 600 in one sum, the same as 300 + 300 in the blocks above.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)1)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 1)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				// 201 instead of 2 is set only in blocks whose run begins with three or four
@@ -485,19 +484,19 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				// With three wilds and a 1 on reel 4, reel 5 is the only reel left to test. A 1 or
 				// wild there adds 400, for 1000.
-				if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)1)
+				if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 1)
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 400;
-					if (walze5scr.valw5p3 == (float)0)
+					if (walze5scr.valw5p3 == 0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)1)
+					if (walze5scr.valw5p3 == 1)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
 					}
@@ -510,7 +509,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			// Four wilds, then 1 on reel 5. All five reels belong to the run, so nothing further
 			// is tested. It pays 1000 in one sum, equal to a full run of 1s. A wild on reel 5
 			// instead makes the all-wild case, which has its own block.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)0 && walze5scr.valw5p3 == (float)1)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 0 && walze5scr.valw5p3 == 1)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				StartCoroutine(this.Aniw1p1());
@@ -531,7 +530,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb1spriteMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				initscript.wline1 = 1;
 				// 1000 = 300 + 300 + 400, added once after all materials are set.
 				SlotMachine5.newwin = SlotMachine5.newwin + 1000;
@@ -539,7 +538,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			// Symbol 2 has the same nine shapes as symbol 1 with lower amounts. Three pay 225,
 			// reel 4 adds 225 (450), and reel 5 adds 300 (750). Example: 2,2,2,8,2 pays 225,
 			// because reel 5 is not tested once reel 4 breaks the run.
-			if (walze1scr.valw1p3 == (float)2 && walze2scr.valw2p2 == (float)2 && walze3scr.valw3p1 == (float)2)
+			if (walze1scr.valw1p3 == 2 && walze2scr.valw2p2 == 2 && walze3scr.valw3p1 == 2)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -555,33 +554,33 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				// For symbol 2, reel 4 joins only on 2 or a wild. Each group tests for its own
 				// symbol at this point.
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)2)
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 2)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 225;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)2)
+					if (walze4scr.valw4p2 == 2)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)2)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 2)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 225 + 225 + 300 = 750 for five.
 						SlotMachine5.newwin = SlotMachine5.newwin + 300;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)2)
+						if (walze5scr.valw5p3 == 2)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 						}
@@ -598,7 +597,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 2,2,wild: 225, extended by reels 4 and 5 as above.
-			if (walze1scr.valw1p3 == (float)2 && walze2scr.valw2p2 == (float)2 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 2 && walze2scr.valw2p2 == 2 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -614,30 +613,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)2)
+				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 2)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 225;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)2)
+					if (walze4scr.valw4p2 == 2)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)2)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 2)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 300;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)2)
+						if (walze5scr.valw5p3 == 2)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 						}
@@ -654,7 +653,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 2,wild,2: 225. Example: 2,0,2,0,3 pays 450.
-			if (walze1scr.valw1p3 == (float)2 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)2)
+			if (walze1scr.valw1p3 == 2 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 2)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -670,30 +669,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)2)
+				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 2)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 225;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)2)
+					if (walze4scr.valw4p2 == 2)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)2)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 2)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 300;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)2)
+						if (walze5scr.valw5p3 == 2)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 						}
@@ -710,7 +709,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 2 followed by two wilds: 225.
-			if (walze1scr.valw1p3 == (float)2 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 2 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -726,30 +725,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)2)
+				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 2)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 225;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)2)
+					if (walze4scr.valw4p2 == 2)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)2)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 2)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 300;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)2)
+						if (walze5scr.valw5p3 == 2)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 						}
@@ -766,7 +765,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// A wild then 2,2: the wild counts as 2, so this pays 225.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)2 && walze3scr.valw3p1 == (float)2)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 2 && walze3scr.valw3p1 == 2)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -782,30 +781,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)2)
+				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 2)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 225;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)2)
+					if (walze4scr.valw4p2 == 2)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)2)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 2)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 300;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)2)
+						if (walze5scr.valw5p3 == 2)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 						}
@@ -822,7 +821,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Wild, 2, wild: reel 2 fixes the symbol to 2.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)2 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 2 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -838,30 +837,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)2)
+				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 2)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 225;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)2)
+					if (walze4scr.valw4p2 == 2)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)2)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 2)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 300;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)2)
+						if (walze5scr.valw5p3 == 2)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 						}
@@ -878,7 +877,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Two wilds, then 2 on reel 3: 225 for three.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)2)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 2)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -894,30 +893,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)2)
+				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 2)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 225;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)2)
+					if (walze4scr.valw4p2 == 2)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)2)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 2)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 300;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)2)
+						if (walze5scr.valw5p3 == 2)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 						}
@@ -935,7 +934,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			}
 			// Three wilds, then 2 on reel 4: 450 in one sum, then +300 if reel 5 is 2 or a wild.
 			// Example: 0,0,0,2,6 pays 450.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)2)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 2)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				// Set to 201 because the run begins with wilds.
@@ -956,18 +955,18 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)2)
+				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 2)
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 					// 450 + 300 = 750, the same as a full run of 2s.
 					SlotMachine5.newwin = SlotMachine5.newwin + 300;
-					if (walze5scr.valw5p3 == (float)0)
+					if (walze5scr.valw5p3 == 0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)2)
+					if (walze5scr.valw5p3 == 2)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
 					}
@@ -978,7 +977,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Four wilds, then 2 on reel 5: pays 750 in one sum.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)0 && walze5scr.valw5p3 == (float)2)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 0 && walze5scr.valw5p3 == 2)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				StartCoroutine(this.Aniw1p1());
@@ -998,14 +997,14 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb2spriteMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				initscript.wline1 = 1;
 				// 750 = 225 + 225 + 300.
 				SlotMachine5.newwin = SlotMachine5.newwin + 750;
 			}
 			// Symbol 3: three pay 150, reel 4 adds 150 (300), and reel 5 adds 200 (500). Example:
 			// 3,0,3,3,6 pays 300, with segment 5 dimmed.
-			if (walze1scr.valw1p3 == (float)3 && walze2scr.valw2p2 == (float)3 && walze3scr.valw3p1 == (float)3)
+			if (walze1scr.valw1p3 == 3 && walze2scr.valw2p2 == 3 && walze3scr.valw3p1 == 3)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1021,32 +1020,32 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				// For symbol 3, reel 4 joins on 3 or a wild.
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)3)
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 3)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 150;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)3)
+					if (walze4scr.valw4p2 == 3)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)3)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 3)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 150 + 150 + 200 = 500.
 						SlotMachine5.newwin = SlotMachine5.newwin + 200;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)3)
+						if (walze5scr.valw5p3 == 3)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 						}
@@ -1063,7 +1062,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 3,3,wild: 150 for three.
-			if (walze1scr.valw1p3 == (float)3 && walze2scr.valw2p2 == (float)3 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 3 && walze2scr.valw2p2 == 3 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1079,30 +1078,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)3)
+				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 3)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 150;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)3)
+					if (walze4scr.valw4p2 == 3)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)3)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 3)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 200;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)3)
+						if (walze5scr.valw5p3 == 3)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 						}
@@ -1119,7 +1118,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 3,wild,3: 150 for three.
-			if (walze1scr.valw1p3 == (float)3 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)3)
+			if (walze1scr.valw1p3 == 3 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 3)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1135,30 +1134,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)3)
+				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 3)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 150;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)3)
+					if (walze4scr.valw4p2 == 3)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)3)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 3)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 200;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)3)
+						if (walze5scr.valw5p3 == 3)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 						}
@@ -1175,7 +1174,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 3 followed by two wilds: 150.
-			if (walze1scr.valw1p3 == (float)3 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 3 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1191,30 +1190,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)3)
+				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 3)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 150;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)3)
+					if (walze4scr.valw4p2 == 3)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)3)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 3)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 200;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)3)
+						if (walze5scr.valw5p3 == 3)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 						}
@@ -1231,7 +1230,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// A wild then 3,3: the wild counts as 3.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)3 && walze3scr.valw3p1 == (float)3)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 3 && walze3scr.valw3p1 == 3)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1247,30 +1246,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)3)
+				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 3)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 150;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)3)
+					if (walze4scr.valw4p2 == 3)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)3)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 3)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 200;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)3)
+						if (walze5scr.valw5p3 == 3)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 						}
@@ -1287,7 +1286,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Wild, 3, wild: reel 2 fixes the symbol.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)3 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 3 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1303,30 +1302,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)3)
+				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 3)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 150;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)3)
+					if (walze4scr.valw4p2 == 3)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)3)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 3)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 200;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)3)
+						if (walze5scr.valw5p3 == 3)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 						}
@@ -1343,7 +1342,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Two wilds, then 3 on reel 3: 150.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)3)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 3)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1359,30 +1358,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)3)
+				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 3)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 150;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)3)
+					if (walze4scr.valw4p2 == 3)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)3)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 3)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 200;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)3)
+						if (walze5scr.valw5p3 == 3)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 						}
@@ -1399,7 +1398,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Three wilds, then 3 on reel 4: 300 in one sum, plus 200 if reel 5 is 3 or a wild.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)3)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 3)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 201;
@@ -1419,17 +1418,17 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)3)
+				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 3)
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 200;
-					if (walze5scr.valw5p3 == (float)0)
+					if (walze5scr.valw5p3 == 0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)3)
+					if (walze5scr.valw5p3 == 3)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
 					}
@@ -1440,7 +1439,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Four wilds, then 3 on reel 5: 500, equal to a full run of 3s.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)0 && walze5scr.valw5p3 == (float)3)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 0 && walze5scr.valw5p3 == 3)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				StartCoroutine(this.Aniw1p1());
@@ -1460,14 +1459,14 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb3spriteMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				initscript.wline1 = 1;
 				// 500 = 150 + 150 + 200.
 				SlotMachine5.newwin = SlotMachine5.newwin + 500;
 			}
 			// Symbol 4: three pay 75, reel 4 adds 75 (150), and reel 5 adds 100 (250). Example:
 			// 4,4,4,4,0 pays 250.
-			if (walze1scr.valw1p3 == (float)4 && walze2scr.valw2p2 == (float)4 && walze3scr.valw3p1 == (float)4)
+			if (walze1scr.valw1p3 == 4 && walze2scr.valw2p2 == 4 && walze3scr.valw3p1 == 4)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1483,32 +1482,32 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				// For symbol 4, reel 4 joins on 4 or a wild.
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)4)
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 4)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 75;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)4)
+					if (walze4scr.valw4p2 == 4)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)4)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 4)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 75 + 75 + 100 = 250.
 						SlotMachine5.newwin = SlotMachine5.newwin + 100;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)4)
+						if (walze5scr.valw5p3 == 4)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 						}
@@ -1525,7 +1524,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 4,4,wild: 75 for three.
-			if (walze1scr.valw1p3 == (float)4 && walze2scr.valw2p2 == (float)4 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 4 && walze2scr.valw2p2 == 4 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1541,30 +1540,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)4)
+				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 4)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 75;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)4)
+					if (walze4scr.valw4p2 == 4)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)4)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 4)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 100;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)4)
+						if (walze5scr.valw5p3 == 4)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 						}
@@ -1581,7 +1580,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 4,wild,4: 75 for three.
-			if (walze1scr.valw1p3 == (float)4 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)4)
+			if (walze1scr.valw1p3 == 4 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 4)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1597,30 +1596,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)4)
+				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 4)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 75;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)4)
+					if (walze4scr.valw4p2 == 4)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)4)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 4)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 100;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)4)
+						if (walze5scr.valw5p3 == 4)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 						}
@@ -1637,7 +1636,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 4 followed by two wilds: 75.
-			if (walze1scr.valw1p3 == (float)4 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 4 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1653,30 +1652,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)4)
+				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 4)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 75;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)4)
+					if (walze4scr.valw4p2 == 4)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)4)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 4)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 100;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)4)
+						if (walze5scr.valw5p3 == 4)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 						}
@@ -1693,7 +1692,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// A wild then 4,4: the wild counts as 4.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)4 && walze3scr.valw3p1 == (float)4)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 4 && walze3scr.valw3p1 == 4)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1709,30 +1708,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)4)
+				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 4)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 75;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)4)
+					if (walze4scr.valw4p2 == 4)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)4)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 4)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 100;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)4)
+						if (walze5scr.valw5p3 == 4)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 						}
@@ -1749,7 +1748,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Wild, 4, wild: reel 2 fixes the symbol to 4.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)4 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 4 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1765,30 +1764,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)4)
+				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 4)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 75;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)4)
+					if (walze4scr.valw4p2 == 4)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)4)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 4)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 100;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)4)
+						if (walze5scr.valw5p3 == 4)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 						}
@@ -1805,7 +1804,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Two wilds, then 4 on reel 3: 75.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)4)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 4)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1821,30 +1820,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)4)
+				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 4)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 75;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)4)
+					if (walze4scr.valw4p2 == 4)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)4)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 4)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 100;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)4)
+						if (walze5scr.valw5p3 == 4)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 						}
@@ -1861,7 +1860,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Three wilds, then 4 on reel 4: 150 in one sum, plus 100 if reel 5 is 4 or a wild.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)4)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 4)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 201;
@@ -1881,17 +1880,17 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)4)
+				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 4)
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 100;
-					if (walze5scr.valw5p3 == (float)0)
+					if (walze5scr.valw5p3 == 0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)4)
+					if (walze5scr.valw5p3 == 4)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
 					}
@@ -1902,7 +1901,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Four wilds, then 4 on reel 5: 250.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)0 && walze5scr.valw5p3 == (float)4)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 0 && walze5scr.valw5p3 == 4)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				StartCoroutine(this.Aniw1p1());
@@ -1922,14 +1921,14 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb4spriteMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				initscript.wline1 = 1;
 				// 250 = 75 + 75 + 100.
 				SlotMachine5.newwin = SlotMachine5.newwin + 250;
 			}
 			// Symbol 5: three pay 36, reel 4 adds 36 (72), and reel 5 adds 48 (120). Example:
 			// 5,5,0,1,5 pays 36, because reel 4 breaks the run.
-			if (walze1scr.valw1p3 == (float)5 && walze2scr.valw2p2 == (float)5 && walze3scr.valw3p1 == (float)5)
+			if (walze1scr.valw1p3 == 5 && walze2scr.valw2p2 == 5 && walze3scr.valw3p1 == 5)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -1945,32 +1944,32 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				// For symbol 5, reel 4 joins on 5 or a wild.
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)5)
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 5)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 36;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)5)
+					if (walze4scr.valw4p2 == 5)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)5)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 5)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 36 + 36 + 48 = 120.
 						SlotMachine5.newwin = SlotMachine5.newwin + 48;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)5)
+						if (walze5scr.valw5p3 == 5)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 						}
@@ -1987,7 +1986,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 5,5,wild: 36 for three.
-			if (walze1scr.valw1p3 == (float)5 && walze2scr.valw2p2 == (float)5 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 5 && walze2scr.valw2p2 == 5 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2003,30 +2002,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)5)
+				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 5)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 36;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)5)
+					if (walze4scr.valw4p2 == 5)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)5)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 5)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 48;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)5)
+						if (walze5scr.valw5p3 == 5)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 						}
@@ -2043,7 +2042,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 5,wild,5: 36 for three.
-			if (walze1scr.valw1p3 == (float)5 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)5)
+			if (walze1scr.valw1p3 == 5 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 5)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2059,30 +2058,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)5)
+				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 5)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 36;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)5)
+					if (walze4scr.valw4p2 == 5)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)5)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 5)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 48;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)5)
+						if (walze5scr.valw5p3 == 5)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 						}
@@ -2099,7 +2098,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 5 followed by two wilds: 36.
-			if (walze1scr.valw1p3 == (float)5 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 5 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2115,30 +2114,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)5)
+				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 5)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 36;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)5)
+					if (walze4scr.valw4p2 == 5)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)5)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 5)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 48;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)5)
+						if (walze5scr.valw5p3 == 5)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 						}
@@ -2155,7 +2154,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// A wild then 5,5: the wild counts as 5.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)5 && walze3scr.valw3p1 == (float)5)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 5 && walze3scr.valw3p1 == 5)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2171,30 +2170,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)5)
+				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 5)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 36;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)5)
+					if (walze4scr.valw4p2 == 5)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)5)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 5)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 48;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)5)
+						if (walze5scr.valw5p3 == 5)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 						}
@@ -2211,7 +2210,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Wild, 5, wild: reel 2 fixes the symbol to 5.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)5 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 5 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2227,30 +2226,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)5)
+				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 5)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 36;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)5)
+					if (walze4scr.valw4p2 == 5)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)5)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 5)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 48;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)5)
+						if (walze5scr.valw5p3 == 5)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 						}
@@ -2267,7 +2266,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Two wilds, then 5 on reel 3: 36.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)5)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 5)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2283,30 +2282,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)5)
+				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 5)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 36;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)5)
+					if (walze4scr.valw4p2 == 5)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)5)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 5)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 48;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)5)
+						if (walze5scr.valw5p3 == 5)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 						}
@@ -2323,7 +2322,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Three wilds, then 5 on reel 4: 72 in one sum, plus 48 if reel 5 is 5 or a wild.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)5)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 5)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 201;
@@ -2343,17 +2342,17 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)5)
+				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 5)
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 48;
-					if (walze5scr.valw5p3 == (float)0)
+					if (walze5scr.valw5p3 == 0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)5)
+					if (walze5scr.valw5p3 == 5)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
 					}
@@ -2364,7 +2363,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Four wilds, then 5 on reel 5: 120.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)0 && walze5scr.valw5p3 == (float)5)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 0 && walze5scr.valw5p3 == 5)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				StartCoroutine(this.Aniw1p1());
@@ -2384,14 +2383,14 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb5spriteMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				initscript.wline1 = 1;
 				// 120 = 36 + 36 + 48.
 				SlotMachine5.newwin = SlotMachine5.newwin + 120;
 			}
 			// Symbol 6: three pay 30, reel 4 adds 30 (60), and reel 5 adds 40 (100). Symbols 7 and
 			// 8 use the same amounts.
-			if (walze1scr.valw1p3 == (float)6 && walze2scr.valw2p2 == (float)6 && walze3scr.valw3p1 == (float)6)
+			if (walze1scr.valw1p3 == 6 && walze2scr.valw2p2 == 6 && walze3scr.valw3p1 == 6)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2407,32 +2406,32 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				// For symbol 6, reel 4 joins on 6 or a wild.
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)6)
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 6)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)6)
+					if (walze4scr.valw4p2 == 6)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)6)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 6)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 30 + 30 + 40 = 100.
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)6)
+						if (walze5scr.valw5p3 == 6)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 						}
@@ -2449,7 +2448,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 6,6,wild: 30 for three.
-			if (walze1scr.valw1p3 == (float)6 && walze2scr.valw2p2 == (float)6 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 6 && walze2scr.valw2p2 == 6 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2465,30 +2464,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)6)
+				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 6)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)6)
+					if (walze4scr.valw4p2 == 6)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)6)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 6)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)6)
+						if (walze5scr.valw5p3 == 6)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 						}
@@ -2505,7 +2504,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 6,wild,6: 30 for three.
-			if (walze1scr.valw1p3 == (float)6 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)6)
+			if (walze1scr.valw1p3 == 6 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 6)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2521,30 +2520,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)6)
+				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 6)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)6)
+					if (walze4scr.valw4p2 == 6)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)6)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 6)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)6)
+						if (walze5scr.valw5p3 == 6)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 						}
@@ -2561,7 +2560,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 6 followed by two wilds: 30.
-			if (walze1scr.valw1p3 == (float)6 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 6 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2577,30 +2576,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)6)
+				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 6)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)6)
+					if (walze4scr.valw4p2 == 6)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)6)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 6)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)6)
+						if (walze5scr.valw5p3 == 6)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 						}
@@ -2617,7 +2616,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// A wild then 6,6: the wild counts as 6.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)6 && walze3scr.valw3p1 == (float)6)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 6 && walze3scr.valw3p1 == 6)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2633,30 +2632,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)6)
+				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 6)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)6)
+					if (walze4scr.valw4p2 == 6)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)6)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 6)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)6)
+						if (walze5scr.valw5p3 == 6)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 						}
@@ -2673,7 +2672,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Wild, 6, wild: reel 2 fixes the symbol to 6.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)6 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 6 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2689,30 +2688,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)6)
+				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 6)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)6)
+					if (walze4scr.valw4p2 == 6)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)6)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 6)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)6)
+						if (walze5scr.valw5p3 == 6)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 						}
@@ -2729,7 +2728,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Two wilds, then 6 on reel 3: 30.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)6)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 6)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2745,30 +2744,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)6)
+				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 6)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)6)
+					if (walze4scr.valw4p2 == 6)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)6)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 6)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)6)
+						if (walze5scr.valw5p3 == 6)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 						}
@@ -2785,7 +2784,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Three wilds, then 6 on reel 4: 60 in one sum, plus 40 if reel 5 is 6 or a wild.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)6)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 6)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 201;
@@ -2804,17 +2803,17 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)6)
+				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 6)
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 40;
-					if (walze5scr.valw5p3 == (float)0)
+					if (walze5scr.valw5p3 == 0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)6)
+					if (walze5scr.valw5p3 == 6)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
 					}
@@ -2825,7 +2824,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Four wilds, then 6 on reel 5: 100.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)0 && walze5scr.valw5p3 == (float)6)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 0 && walze5scr.valw5p3 == 6)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				StartCoroutine(this.Aniw1p1());
@@ -2845,13 +2844,13 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb6spriteMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				initscript.wline1 = 1;
 				SlotMachine5.newwin = SlotMachine5.newwin + 100;
 			}
 			// Symbol 7: 30 for three, 60 for four, 100 for five, the same as symbol 6. Example:
 			// 0,7,7,0,7 pays 100.
-			if (walze1scr.valw1p3 == (float)7 && walze2scr.valw2p2 == (float)7 && walze3scr.valw3p1 == (float)7)
+			if (walze1scr.valw1p3 == 7 && walze2scr.valw2p2 == 7 && walze3scr.valw3p1 == 7)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2867,32 +2866,32 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				// For symbol 7, reel 4 joins on 7 or a wild.
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)7)
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 7)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)7)
+					if (walze4scr.valw4p2 == 7)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)7)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 7)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 30 + 30 + 40 = 100.
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)7)
+						if (walze5scr.valw5p3 == 7)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 						}
@@ -2909,7 +2908,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 7,7,wild: 30 for three.
-			if (walze1scr.valw1p3 == (float)7 && walze2scr.valw2p2 == (float)7 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 7 && walze2scr.valw2p2 == 7 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2925,30 +2924,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)7)
+				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 7)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)7)
+					if (walze4scr.valw4p2 == 7)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)7)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 7)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)7)
+						if (walze5scr.valw5p3 == 7)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 						}
@@ -2965,7 +2964,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 7,wild,7: 30 for three.
-			if (walze1scr.valw1p3 == (float)7 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)7)
+			if (walze1scr.valw1p3 == 7 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 7)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -2981,30 +2980,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)7)
+				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 7)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)7)
+					if (walze4scr.valw4p2 == 7)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)7)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 7)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)7)
+						if (walze5scr.valw5p3 == 7)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 						}
@@ -3021,7 +3020,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 7 followed by two wilds: 30.
-			if (walze1scr.valw1p3 == (float)7 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 7 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3037,30 +3036,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)7)
+				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 7)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)7)
+					if (walze4scr.valw4p2 == 7)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)7)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 7)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)7)
+						if (walze5scr.valw5p3 == 7)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 						}
@@ -3077,7 +3076,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// A wild then 7,7: the wild counts as 7.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)7 && walze3scr.valw3p1 == (float)7)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 7 && walze3scr.valw3p1 == 7)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3093,30 +3092,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)7)
+				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 7)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)7)
+					if (walze4scr.valw4p2 == 7)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)7)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 7)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)7)
+						if (walze5scr.valw5p3 == 7)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 						}
@@ -3133,7 +3132,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Wild, 7, wild: reel 2 fixes the symbol to 7.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)7 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 7 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3149,30 +3148,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)7)
+				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 7)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)7)
+					if (walze4scr.valw4p2 == 7)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)7)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 7)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)7)
+						if (walze5scr.valw5p3 == 7)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 						}
@@ -3189,7 +3188,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Two wilds, then 7 on reel 3: 30.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)7)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 7)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3205,30 +3204,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)7)
+				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 7)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)7)
+					if (walze4scr.valw4p2 == 7)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)7)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 7)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)7)
+						if (walze5scr.valw5p3 == 7)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 						}
@@ -3245,7 +3244,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Three wilds, then 7 on reel 4: 60 in one sum, plus 40 if reel 5 is 7 or a wild.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)7)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 7)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 201;
@@ -3264,17 +3263,17 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)7)
+				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 7)
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 40;
-					if (walze5scr.valw5p3 == (float)0)
+					if (walze5scr.valw5p3 == 0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)7)
+					if (walze5scr.valw5p3 == 7)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
 					}
@@ -3285,7 +3284,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Four wilds, then 7 on reel 5: 100.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)0 && walze5scr.valw5p3 == (float)7)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 0 && walze5scr.valw5p3 == 7)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				StartCoroutine(this.Aniw1p1());
@@ -3305,12 +3304,12 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb7spriteMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				initscript.wline1 = 1;
 				SlotMachine5.newwin = SlotMachine5.newwin + 100;
 			}
 			// Symbol 8: 30 for three, 60 for four, 100 for five, the same as symbols 6 and 7.
-			if (walze1scr.valw1p3 == (float)8 && walze2scr.valw2p2 == (float)8 && walze3scr.valw3p1 == (float)8)
+			if (walze1scr.valw1p3 == 8 && walze2scr.valw2p2 == 8 && walze3scr.valw3p1 == 8)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3326,32 +3325,32 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				// For symbol 8, reel 4 joins on 8 or a wild.
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)8)
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 8)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)8)
+					if (walze4scr.valw4p2 == 8)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)8)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 8)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						// 30 + 30 + 40 = 100.
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)8)
+						if (walze5scr.valw5p3 == 8)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 						}
@@ -3368,7 +3367,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 8,8,wild: 30 for three.
-			if (walze1scr.valw1p3 == (float)8 && walze2scr.valw2p2 == (float)8 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 8 && walze2scr.valw2p2 == 8 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3384,30 +3383,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)8)
+				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 8)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)8)
+					if (walze4scr.valw4p2 == 8)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)8)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 8)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)8)
+						if (walze5scr.valw5p3 == 8)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 						}
@@ -3424,7 +3423,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 8,wild,8: 30 for three.
-			if (walze1scr.valw1p3 == (float)8 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)8)
+			if (walze1scr.valw1p3 == 8 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 8)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3440,30 +3439,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)8)
+				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 8)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)8)
+					if (walze4scr.valw4p2 == 8)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)8)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 8)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)8)
+						if (walze5scr.valw5p3 == 8)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 						}
@@ -3480,7 +3479,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// 8 followed by two wilds: 30.
-			if (walze1scr.valw1p3 == (float)8 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 8 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3496,30 +3495,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)8)
+				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 8)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)8)
+					if (walze4scr.valw4p2 == 8)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)8)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 8)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)8)
+						if (walze5scr.valw5p3 == 8)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 						}
@@ -3536,7 +3535,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// A wild then 8,8: the wild counts as 8.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)8 && walze3scr.valw3p1 == (float)8)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 8 && walze3scr.valw3p1 == 8)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3552,30 +3551,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)8)
+				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 8)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)8)
+					if (walze4scr.valw4p2 == 8)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)8)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 8)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)8)
+						if (walze5scr.valw5p3 == 8)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 						}
@@ -3592,7 +3591,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Wild, 8, wild: reel 2 fixes the symbol to 8.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)8 && walze3scr.valw3p1 == (float)0)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 8 && walze3scr.valw3p1 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3608,30 +3607,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)8)
+				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 8)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)8)
+					if (walze4scr.valw4p2 == 8)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)8)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 8)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)8)
+						if (walze5scr.valw5p3 == 8)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 						}
@@ -3648,7 +3647,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Two wilds, then 8 on reel 3: 30.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)8)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 8)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3664,30 +3663,30 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part1.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze4scr.valw4p2 == (float)0 || walze4scr.valw4p2 == (float)8)
+				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze4scr.valw4p2 == 0 || walze4scr.valw4p2 == 8)
 				{
 					StartCoroutine(this.Aniw4p1());
 					this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 30;
-					if (walze4scr.valw4p2 == (float)0)
+					if (walze4scr.valw4p2 == 0)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze4scr.valw4p2 == (float)8)
+					if (walze4scr.valw4p2 == 8)
 					{
 						this.symb4.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)8)
+					if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 8)
 					{
 						StartCoroutine(this.Aniw5p1());
 						this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 						SlotMachine5.newwin = SlotMachine5.newwin + 40;
-						if (walze5scr.valw5p3 == (float)0)
+						if (walze5scr.valw5p3 == 0)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 						}
-						if (walze5scr.valw5p3 == (float)8)
+						if (walze5scr.valw5p3 == 8)
 						{
 							this.symb5.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 						}
@@ -3704,7 +3703,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Three wilds, then 8 on reel 4: 60 in one sum, plus 40 if reel 5 is 8 or a wild.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)8)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 8)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 201;
@@ -3723,17 +3722,17 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part2.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
-				if (walze5scr.valw5p3 == (float)0 || walze5scr.valw5p3 == (float)8)
+				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
+				if (walze5scr.valw5p3 == 0 || walze5scr.valw5p3 == 8)
 				{
 					StartCoroutine(this.Aniw5p1());
 					this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + 40;
-					if (walze5scr.valw5p3 == (float)0)
+					if (walze5scr.valw5p3 == 0)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 					}
-					if (walze5scr.valw5p3 == (float)8)
+					if (walze5scr.valw5p3 == 8)
 					{
 						this.symb5.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
 					}
@@ -3744,7 +3743,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				}
 			}
 			// Four wilds, then 8 on reel 5: 100.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)0 && walze5scr.valw5p3 == (float)8)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 0 && walze5scr.valw5p3 == 8)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				StartCoroutine(this.Aniw1p1());
@@ -3764,7 +3763,7 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.symb3.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb4.GetComponent<Renderer>().material = initscript.symbwildspriteMaterial;
 				this.symb5.GetComponent<Renderer>().material = initscript.symb8spriteMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 				initscript.wline1 = 1;
 				SlotMachine5.newwin = SlotMachine5.newwin + 100;
 			}
@@ -3772,7 +3771,7 @@ public partial class WinLineChecker : MonoBehaviour {
 			// wild-led block needs a symbol from 1 to 8 on reel 4 or 5. It pays 2000, the highest
 			// amount on this line. It uses the symb0 materials and sound, and sets linecheck to 2,
 			// not 201.
-			if (walze1scr.valw1p3 == (float)0 && walze2scr.valw2p2 == (float)0 && walze3scr.valw3p1 == (float)0 && walze4scr.valw4p2 == (float)0 && walze5scr.valw5p3 == (float)0)
+			if (walze1scr.valw1p3 == 0 && walze2scr.valw2p2 == 0 && walze3scr.valw3p1 == 0 && walze4scr.valw4p2 == 0 && walze5scr.valw5p3 == 0)
 			{
 				StartCoroutine(this.blinkwl01p1());
 				initscript.linecheck = 2;
@@ -3796,19 +3795,19 @@ public partial class WinLineChecker : MonoBehaviour {
 				this.Line1Part3.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part4.GetComponent<Renderer>().material = this.line1normMaterial;
 				this.Line1Part5.GetComponent<Renderer>().material = this.line1normMaterial;
-				AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+				AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 			}
 			// A value still at 2000 means no block matched. Only then does this coroutine start
 			// the next check; after a win nothing further is started here.
-			if (initscript.linecheck == (float)2000)
+			if (initscript.linecheck == 2000)
 			{
 				// With paysides 1 the next step is the next line or the scatter check. Any other
 				// value runs checkline13rtl first.
-				if (SlotMachine5.paysides == (float)1)
+				if (SlotMachine5.paysides == 1)
 				{
 					// If nrwlines is below 14, checkline14 is skipped. For example, 13 goes
 					// straight to checkscatter, while 14 or more goes to checkline14.
-					if (SlotMachine5.nrwlines < (float)14)
+					if (SlotMachine5.nrwlines < 14)
 					{
 						// This runs on the scatter object's own MonoBehaviour, so that object owns
 						// the coroutine. Stopping or disabling this object does not stop it.
@@ -3840,7 +3839,7 @@ public partial class WinLineChecker : MonoBehaviour {
 		}
 		// newwin is positive only if a block matched in this call. On a miss or on the help path
 		// it is still 0 from the reset at the top.
-		if (SlotMachine5.newwin > (float)0)
+		if (SlotMachine5.newwin > 0)
 		{
 			// This is reached after the chaining step. A miss can start the next check, but then
 			// newwin is 0, so one call never runs both winpres and the next check.

@@ -132,7 +132,7 @@ public partial class WinLineChecker : MonoBehaviour
 
 	private void PlaySymbolSound (int symbol)
 	{
-		AudioSource.PlayClipAtPoint(SymbolSound(symbol), new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+		AudioSource.PlayClipAtPoint(SymbolSound(symbol), new Vector3(250, 0, 220), SlotMachine5.volume);
 	}
 
 	private void FirstReelWin (int symbol, int reel1)

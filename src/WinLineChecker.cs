@@ -342,7 +342,7 @@ public partial class WinLineChecker : MonoBehaviour
 			this.Line1Part1.renderer.material = this.line1normMaterial;
 			this.Line1Part2.renderer.material = this.line1normMaterial;
 			this.Line1Part3.renderer.material = this.line1normMaterial;
-			AudioSource.PlayClipAtPoint(this.initscript.symb0snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+			AudioSource.PlayClipAtPoint(this.initscript.symb0snd, new Vector3(250, 0, 220), SlotMachine5.volume);
 			if (this.walze4scr.valw4p2 == 0)
 			{
 				this.symb4.renderer.material = this.initscript.symb0spriteMaterial;

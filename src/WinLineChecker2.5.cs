@@ -96,7 +96,7 @@ public partial class WinLineChecker2 : MonoBehaviour
 							// sheet.
 							offsetY = 0.8f;
 							offset = new UnityEngine.Vector2(offsetX, offsetY);
-							scale = new UnityEngine.Vector2(1f / (float)gridColumns, 1f / (float)gridRows);
+							scale = new UnityEngine.Vector2(1f / gridColumns, 1f / gridRows);
 							stepX = 0.2f;
 							stepY = 0.2f;
 							owner.symb3.renderer.material.SetTextureOffset("_MainTex", offset);

@@ -61,7 +61,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay3.renderer.material = line1normMaterial;
                 // The win sound plays at a fixed world position with the volume from SlotMachine5.
                 // PlayClipAtPoint creates a temporary audio source for it.
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Reel 2 extends the run only if it shows wild or the same symbol. Reel 1 is
                 // examined only inside this branch, so a match on reel 1 after a break on reel 2
                 // pays nothing.
@@ -126,7 +126,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -181,7 +181,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -236,7 +236,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -292,7 +292,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -347,7 +347,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -403,7 +403,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -465,7 +465,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Example: 0, 0, 0, 1, 1 gives 600 + 400 = 1000.
                 if (walze1scr.valw1p3 == 0 || walze1scr.valw1p3 == 1)
                 {
@@ -508,7 +508,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb1spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 1000;
             }
@@ -530,7 +530,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -587,7 +587,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -642,7 +642,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -697,7 +697,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -752,7 +752,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -807,7 +807,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -862,7 +862,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -921,7 +921,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p3 == 0 || walze1scr.valw1p3 == 2)
                 {
                     StartCoroutine(Aniw1p1());
@@ -962,7 +962,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb2spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 750;
             }
@@ -984,7 +984,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1039,7 +1039,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1094,7 +1094,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1149,7 +1149,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1204,7 +1204,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1259,7 +1259,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1314,7 +1314,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1373,7 +1373,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p3 == 0 || walze1scr.valw1p3 == 3)
                 {
                     StartCoroutine(Aniw1p1());
@@ -1414,7 +1414,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb3spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 500;
             }
@@ -1436,7 +1436,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1491,7 +1491,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1546,7 +1546,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1601,7 +1601,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1656,7 +1656,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1711,7 +1711,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1766,7 +1766,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1825,7 +1825,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p3 == 0 || walze1scr.valw1p3 == 4)
                 {
                     StartCoroutine(Aniw1p1());
@@ -1866,7 +1866,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb4spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 250;
             }
@@ -1888,7 +1888,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1943,7 +1943,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1998,7 +1998,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2053,7 +2053,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2108,7 +2108,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2163,7 +2163,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2218,7 +2218,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2277,7 +2277,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p3 == 0 || walze1scr.valw1p3 == 5)
                 {
                     StartCoroutine(Aniw1p1());
@@ -2318,7 +2318,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb5spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 120;
             }
@@ -2340,7 +2340,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2395,7 +2395,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2450,7 +2450,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2505,7 +2505,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2560,7 +2560,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2615,7 +2615,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2670,7 +2670,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2729,7 +2729,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p3 == 0 || walze1scr.valw1p3 == 6)
                 {
                     StartCoroutine(Aniw1p1());
@@ -2770,7 +2770,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb6spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 100;
             }
@@ -2791,7 +2791,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2846,7 +2846,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2901,7 +2901,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2956,7 +2956,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3011,7 +3011,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3066,7 +3066,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3121,7 +3121,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3180,7 +3180,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p3 == 0 || walze1scr.valw1p3 == 7)
                 {
                     StartCoroutine(Aniw1p1());
@@ -3221,7 +3221,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb7spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 100;
             }
@@ -3242,7 +3242,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3297,7 +3297,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3352,7 +3352,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3407,7 +3407,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3462,7 +3462,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3517,7 +3517,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3572,7 +3572,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay5.renderer.material = line1normMaterial;
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3631,7 +3631,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay4.renderer.material = line1normMaterial;
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze1scr.valw1p3 == 0 || walze1scr.valw1p3 == 8)
                 {
                     StartCoroutine(Aniw1p1());
@@ -3672,7 +3672,7 @@ public partial class WinLineChecker3 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb8spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 100;
             }
@@ -3703,14 +3703,14 @@ public partial class WinLineChecker3 : MonoBehaviour
                 Line1Pay3.renderer.material = line1normMaterial;
                 Line1Pay2.renderer.material = line1normMaterial;
                 Line1Pay1.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(250, 0, 220), SlotMachine5.volume);
             }
         }
         else
         {
             // This is the only yield, so only the help path spans more than one frame.
             // pause_line01rtl checks this line again once help is closed, and hands on from there.
-            yield return new WaitForSeconds((float)0.1f);
+            yield return new WaitForSeconds(0.1f);
             StartCoroutine(pause_line01rtl());
             yield break;
         }

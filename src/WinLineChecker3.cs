@@ -40,10 +40,10 @@ public partial class WinLineChecker3 : MonoBehaviour {
 		SlotMachine5.credit = SlotMachine5.credit + SlotMachine5.newwin;
 		// sidepay is set to 1 by checksymb0l17. A value of 2 only selects the right-to-left text.
 		if(sidepay == 2) {
-			initscript.GuiInfoline.text = (string) RuntimeServices.op_Addition("Line 17 wins from right to left ",  SlotMachine5.newwin.ToString());
+			initscript.GuiInfoline.text = RuntimeServices.op_Addition("Line 17 wins from right to left ",  SlotMachine5.newwin.ToString());
 		}
 		if(sidepay == 1) {
-			initscript.GuiInfoline.text = (string) RuntimeServices.op_Addition("Line 17 wins from left to right ",  SlotMachine5.newwin.ToString());
+			initscript.GuiInfoline.text = RuntimeServices.op_Addition("Line 17 wins from left to right ",  SlotMachine5.newwin.ToString());
 		}
 		initscript.creditstrg =  SlotMachine5.credit.ToString();
 		SlotMachine5.lastwin = SlotMachine5.lastwin + SlotMachine5.newwin;

@@ -54,7 +54,7 @@ public partial class WinLineChecker4 : UnityEngine.MonoBehaviour {
                         Offset = new UnityEngine.Vector2(this.OffsetX, this.OffsetY);
                         // Each tile is 1/5 of the texture on both axes, so one frame of the 5x5
                         // sheet fills the quad.
-                        Scale = new UnityEngine.Vector2(((float) 1 / (float) this.TileCountX), ((float) 1 / (float) this.TileCountY));
+                        Scale = new UnityEngine.Vector2(((float) 1 / this.TileCountX), ((float) 1 / this.TileCountY));
                         StepX = 0.2F;
                         StepY = 0.2F;
                         this.Owner.symb3.renderer.material.SetTextureOffset("_MainTex", Offset);

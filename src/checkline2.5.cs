@@ -485,7 +485,7 @@ public partial class checkline2 : MonoBehaviour
                     this.Owner.Line1Point2.renderer.material = this.Owner.line1normMaterial;
                     this.Owner.Line1Point3.renderer.material = this.Owner.line1normMaterial;
                     // The sound plays at a fixed world position at the global volume.
-                    AudioSource.PlayClipAtPoint(this.Owner.initscript.symb0snd, new Vector3((float) 250, (float) 0, (float) 220), SlotMachine5.volume);
+                    AudioSource.PlayClipAtPoint(this.Owner.initscript.symb0snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                     if (this.Owner.walze4scr.valw4p1 == 0)
                     {
                         this.Owner.symb4.renderer.material = this.Owner.initscript.symb0spriteMaterial;

@@ -8,7 +8,7 @@ public partial class checkline3 : MonoBehaviour
 	/// </summary>
 	public virtual void checksymb0l3rtl ()
 	{
-		sidepay = (int)2;
+		sidepay = 2;
 		SlotMachine5.newwin = 0;
 		// 2000 marks "no match"; a match resets it to 2, which stops the scatter or next-line
 		// check below.
@@ -45,8 +45,8 @@ public partial class checkline3 : MonoBehaviour
 			}
 		}
 		// Scatter runs only when fewer than 4 lines are played; otherwise line 4 is checked next.
-		if ((initscript.linecheck == 2000) && (SlotMachine5.nrwlines < (int)4) ) scatter.StartCoroutine(scatter.checkscatter());
-		if ((initscript.linecheck == 2000) && (SlotMachine5.nrwlines > (int)3) ) checkline4scr.StartCoroutine(checkline4scr.checkline04());
+		if ((initscript.linecheck == 2000) && (SlotMachine5.nrwlines < 4) ) scatter.StartCoroutine(scatter.checkscatter());
+		if ((initscript.linecheck == 2000) && (SlotMachine5.nrwlines > 3) ) checkline4scr.StartCoroutine(checkline4scr.checkline04());
 		if (SlotMachine5.newwin > 0) winpres();
 	}
 }

@@ -78,10 +78,9 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
                 // Plays the symbol 1 clip once through a temporary source at the fixed point (250,
-                // 0, 220), at SlotMachine5.volume. The Convert.ToSingle calls only turn the ints
-                // into floats. The sound starts as soon as three match, so runs of three, four and
-                // five play the same clip.
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                // 0, 220), at SlotMachine5.volume. The sound starts as soon as three match, so runs of
+                // three, four and five play the same clip.
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -139,7 +138,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -182,7 +181,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -228,7 +227,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -273,7 +272,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -318,7 +317,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -363,7 +362,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 1)
                 {
                     StartCoroutine(Aniw2p1());
@@ -417,7 +416,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
                 Line1Cell2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 1 continues the run with 1 or 0 and adds 400, for 1000 in total.
                 // Otherwise the run ends at four, position 1 is marked with line1inMaterial, and
                 // the line pays 600.
@@ -465,7 +464,7 @@ public partial class checkline6 : MonoBehaviour
                 // Positions 5 to 2 show the wild sprite and only position 1 shows symbol 1,
                 // matching what each position holds.
                 symb1.renderer.material = initscript.symb1spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb1snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 // Added last in this block, after the sound. The method does not yield here, so
                 // the order inside the block does not change what the test at the end sees.
@@ -489,7 +488,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -536,7 +535,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -579,7 +578,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -624,7 +623,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -669,7 +668,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -714,7 +713,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -759,7 +758,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 2)
                 {
                     StartCoroutine(Aniw2p1());
@@ -807,7 +806,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
                 Line1Cell2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 1 extends the run with 2 or 0. Otherwise it is marked with
                 // line1inMaterial and the line keeps 450.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 2)
@@ -845,7 +844,7 @@ public partial class checkline6 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb2spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb2snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 750;
             }
@@ -867,7 +866,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 2 extends a symbol 3 run only with 3 or 0. Any other value leaves the
                 // line at 150.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
@@ -916,7 +915,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -959,7 +958,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1004,7 +1003,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1048,7 +1047,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1093,7 +1092,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1138,7 +1137,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 3)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1186,7 +1185,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
                 Line1Cell2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 1 extends the run with 3 or 0. Otherwise it is marked with
                 // line1inMaterial and the line keeps 300.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 3)
@@ -1223,7 +1222,7 @@ public partial class checkline6 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb3spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb3snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 500;
             }
@@ -1245,7 +1244,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 2 extends a symbol 4 run only with 4 or 0. Otherwise the line stays at
                 // 75.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
@@ -1294,7 +1293,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1337,7 +1336,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1382,7 +1381,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1426,7 +1425,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1471,7 +1470,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1515,7 +1514,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 4)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1563,7 +1562,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
                 Line1Cell2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 1 extends the run with 4 or 0. Otherwise it is marked with
                 // line1inMaterial and the line keeps 150.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 4)
@@ -1600,7 +1599,7 @@ public partial class checkline6 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb4spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb4snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 250;
             }
@@ -1622,7 +1621,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 2 extends a symbol 5 run only with 5 or 0. Otherwise the line stays at
                 // 36.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
@@ -1671,7 +1670,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1714,7 +1713,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1759,7 +1758,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1803,7 +1802,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1848,7 +1847,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1892,7 +1891,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 5)
                 {
                     StartCoroutine(Aniw2p1());
@@ -1940,7 +1939,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
                 Line1Cell2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 1 extends the run with 5 or 0. Otherwise it is marked with
                 // line1inMaterial and the line keeps 72.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 5)
@@ -1977,7 +1976,7 @@ public partial class checkline6 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb5spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb5snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 120;
             }
@@ -2000,7 +1999,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 2 extends a symbol 6 run only with 6 or 0. Otherwise the line stays at
                 // 30.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
@@ -2049,7 +2048,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2092,7 +2091,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2137,7 +2136,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2181,7 +2180,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2226,7 +2225,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2270,7 +2269,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 6)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2318,7 +2317,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
                 Line1Cell2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 1 extends the run with 6 or 0. Otherwise it is marked with
                 // line1inMaterial and the line keeps 60.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 6)
@@ -2355,7 +2354,7 @@ public partial class checkline6 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb6spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb6snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 100;
             }
@@ -2377,7 +2376,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 2 extends a symbol 7 run only with 7 or 0. Otherwise the line stays at
                 // 30.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
@@ -2426,7 +2425,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2469,7 +2468,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2514,7 +2513,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2558,7 +2557,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2603,7 +2602,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2647,7 +2646,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 7)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2695,7 +2694,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
                 Line1Cell2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 1 extends the run with 7 or 0. Otherwise it is marked with
                 // line1inMaterial and the line keeps 60.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 7)
@@ -2732,7 +2731,7 @@ public partial class checkline6 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb7spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb7snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 100;
             }
@@ -2754,7 +2753,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 2 extends a symbol 8 run only with 8 or 0. Otherwise the line stays at
                 // 30.
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
@@ -2803,7 +2802,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2846,7 +2845,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2891,7 +2890,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2935,7 +2934,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -2980,7 +2979,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3024,7 +3023,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell5.renderer.material = line1normMaterial;
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 if (walze2scr.valw2p2 == 0 || walze2scr.valw2p2 == 8)
                 {
                     StartCoroutine(Aniw2p1());
@@ -3072,7 +3071,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell4.renderer.material = line1normMaterial;
                 Line1Cell3.renderer.material = line1normMaterial;
                 Line1Cell2.renderer.material = line1normMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 // Position 1 extends the run with 8 or 0. Otherwise it is marked with
                 // line1inMaterial and the line keeps 60.
                 if (walze1scr.valw1p1 == 0 || walze1scr.valw1p1 == 8)
@@ -3110,7 +3109,7 @@ public partial class checkline6 : MonoBehaviour
                 symb3.renderer.material = initscript.symbwildspriteMaterial;
                 symb2.renderer.material = initscript.symbwildspriteMaterial;
                 symb1.renderer.material = initscript.symb8spriteMaterial;
-                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb8snd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 initscript.wline1 = 1;
                 SlotMachine5.newwin += 100;
             }
@@ -3143,7 +3142,7 @@ public partial class checkline6 : MonoBehaviour
                 Line1Cell2.renderer.material = line1normMaterial;
                 Line1Cell1.renderer.material = line1normMaterial;
                 // The all-zero block plays symb0snd, a clip no other block uses.
-                AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(System.Convert.ToSingle(250), System.Convert.ToSingle(0), System.Convert.ToSingle(220)), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.symb0snd, new Vector3(250, 0, 220), SlotMachine5.volume);
             }
         }
         else

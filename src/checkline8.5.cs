@@ -398,8 +398,8 @@ public partial class checkline8 : MonoBehaviour {
                             Owner.Line1Point1.renderer.material = Owner.line1normMaterial;
                             Owner.Line1Point2.renderer.material = Owner.line1normMaterial;
                             Owner.Line1Point3.renderer.material = Owner.line1normMaterial;
-                            AudioSource.PlayClipAtPoint(Owner.initscript.symb0snd, new Vector3((float) 250,
-                                (float) 0, (float) 220), SlotMachine5.volume);
+                            AudioSource.PlayClipAtPoint(Owner.initscript.symb0snd, new Vector3(250,
+                                0, 220), SlotMachine5.volume);
                             // The fourth reel extends the win only after the first three matched;
                             // Line1Point5 gets the in material either way because reel 5 is not
                             // checked here.

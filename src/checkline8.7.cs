@@ -157,7 +157,7 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 
 	private static void PlaySymbolSound(UnityEngine.AudioClip clip)
 	{
-		UnityEngine.AudioSource.PlayClipAtPoint(clip, new UnityEngine.Vector3((float)250, (float)0, (float)220), (SlotMachine5.volume));
+		UnityEngine.AudioSource.PlayClipAtPoint(clip, new UnityEngine.Vector3(250, 0, 220), (SlotMachine5.volume));
 	}
 
 	/// <summary>
@@ -280,7 +280,7 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 			owner.symb1.renderer.material = owner.initscript.symb0spriteMaterial;
 			owner.initscript.wline1 = 1;
 			// Added to newwin, so the win presentation in MoveNext starts whenever this fires.
-			SlotMachine5.newwin += (int)(2000);
+			SlotMachine5.newwin += 2000;
 			owner.StartCoroutine_Auto(owner.Aniw5p1());
 			owner.StartCoroutine_Auto(owner.Aniw4p1());
 			owner.StartCoroutine_Auto(owner.Aniw3p1());

@@ -92,13 +92,13 @@ public partial class checkline8 : MonoBehaviour
 		float posx = 0f;
 		float posy = 0.8f;
 		Vector2 offset = new Vector2(posx, posy);
-		Vector2 size = new Vector2(1f / (float)uvAnimationTileX, 1f / (float)uvAnimationTileY);
+		Vector2 size = new Vector2(1f / uvAnimationTileX, 1f / uvAnimationTileY);
 		float movex = 0.2f;
 		symb1.renderer.material.SetTextureOffset("_MainTex", offset);
 		symb1.renderer.material.SetTextureScale("_MainTex", size);
 		// Steps across a 5x5 sprite sheet: x moves by 0.2 up to 0.8, then wraps to 0 and y drops
 		// one row by 0.2. 24 steps reach the last tile (x 0.8, y 0.0) from the first (0, 0.8).
-		while ((float)steps < 24f)
+		while (steps < 24f)
 		{
 			posx += movex;
 			if (!(posx <= 0.8f))
@@ -124,11 +124,11 @@ public partial class checkline8 : MonoBehaviour
 		float posx = 0f;
 		float posy = 0.8f;
 		Vector2 offset = new Vector2(posx, posy);
-		Vector2 size = new Vector2(1f / (float)uvAnimationTileX, 1f / (float)uvAnimationTileY);
+		Vector2 size = new Vector2(1f / uvAnimationTileX, 1f / uvAnimationTileY);
 		float movex = 0.2f;
 		symb2.renderer.material.SetTextureOffset("_MainTex", offset);
 		symb2.renderer.material.SetTextureScale("_MainTex", size);
-		while ((float)steps < 24f)
+		while (steps < 24f)
 		{
 			posx += movex;
 			if (!(posx <= 0.8f))
@@ -155,11 +155,11 @@ public partial class checkline8 : MonoBehaviour
 		float posx = 0f;
 		float posy = 0.8f;
 		Vector2 offset = new Vector2(posx, posy);
-		Vector2 size = new Vector2(1f / (float)uvAnimationTileX, 1f / (float)uvAnimationTileY);
+		Vector2 size = new Vector2(1f / uvAnimationTileX, 1f / uvAnimationTileY);
 		float movex = 0.2f;
 		symb3.renderer.material.SetTextureOffset("_MainTex", offset);
 		symb3.renderer.material.SetTextureScale("_MainTex", size);
-		while ((float)steps < 24f)
+		while (steps < 24f)
 		{
 			posx += movex;
 			if (!(posx <= 0.8f))
@@ -173,7 +173,7 @@ public partial class checkline8 : MonoBehaviour
 			steps++;
 			// Only the third symbol's animation drives the hand-over, so the next check starts
 			// once, after its 24 frames (about 0.96 s), not once per animated symbol.
-			if ((float)steps == 24f)
+			if (steps == 24f)
 			{
 				aniline = 0;
 				Line1Point5.renderer.material = line1defMaterial;
@@ -243,11 +243,11 @@ public partial class checkline8 : MonoBehaviour
 		float posx = 0f;
 		float posy = 0.8f;
 		Vector2 offset = new Vector2(posx, posy);
-		Vector2 size = new Vector2(1f / (float)uvAnimationTileX, 1f / (float)uvAnimationTileY);
+		Vector2 size = new Vector2(1f / uvAnimationTileX, 1f / uvAnimationTileY);
 		float movex = 0.2f;
 		symb4.renderer.material.SetTextureOffset("_MainTex", offset);
 		symb4.renderer.material.SetTextureScale("_MainTex", size);
-		while ((float)steps < 24f)
+		while (steps < 24f)
 		{
 			posx += movex;
 			if (!(posx <= 0.8f))
@@ -272,11 +272,11 @@ public partial class checkline8 : MonoBehaviour
 		float posx = 0f;
 		float posy = 0.8f;
 		Vector2 offset = new Vector2(posx, posy);
-		Vector2 size = new Vector2(1f / (float)uvAnimationTileX, 1f / (float)uvAnimationTileY);
+		Vector2 size = new Vector2(1f / uvAnimationTileX, 1f / uvAnimationTileY);
 		float movex = 0.2f;
 		symb5.renderer.material.SetTextureOffset("_MainTex", offset);
 		symb5.renderer.material.SetTextureScale("_MainTex", size);
-		while ((float)steps < 24f)
+		while (steps < 24f)
 		{
 			posx += movex;
 			if (!(posx <= 0.8f))

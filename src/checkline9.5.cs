@@ -97,7 +97,7 @@ public partial class checkline9 : MonoBehaviour
 					Offset = new Vector2(OffsetU, OffsetV);
 					// Sprite sheet is a 5x5 grid, so each cell is 0.2 x 0.2 in UV space; the start
 					// offset (0, 0.8) selects the top-left cell.
-					Scale = new Vector2(1f / (float)Columns, 1f / (float)Rows);
+					Scale = new Vector2(1f / Columns, 1f / Rows);
 					ScrollStepU = 0.2f;
 					ScrollStepV = 0.2f;
 					Owner.symb3.renderer.material.SetTextureOffset("_MainTex", Offset);

@@ -22,10 +22,10 @@ public class fxjackpot : UnityEngine.MonoBehaviour
 
 	public fxjackpot()
 	{
-		dummy = (float)50;
-		delay = (int)100;
-		delsec = (int)1;
-		setemitter = (int)1;
+		dummy = 50;
+		delay = 100;
+		delsec = 1;
+		setemitter = 1;
 	}
 
 	public virtual void Update()
@@ -53,7 +53,7 @@ public class fxjackpot : UnityEngine.MonoBehaviour
 			// from -35 to 34.
 			dummy = UnityEngine.Random.Range(15, 30);
 			OffsetX = UnityEngine.Random.Range(-35, 35);
-			fireworkdummy.transform.position = new UnityEngine.Vector3(OffsetX, dummy, (float)(-100));
+			fireworkdummy.transform.position = new UnityEngine.Vector3(OffsetX, dummy, -100);
 			if (setemitter == 1)
 			{
 				// Each branch switches the other two emitters off, so only one colour emits per
@@ -77,7 +77,7 @@ public class fxjackpot : UnityEngine.MonoBehaviour
 				UnityEngine.GameObject.Find("Fireworkswhite").particleEmitter.emit = true;
 				UnityEngine.AudioSource.PlayClipAtPoint(fireworksnd, UnityEngine.Camera.main.transform.position, SlotMachine5.volume);
 			}
-			yield return (object)new UnityEngine.WaitForSeconds((float)delsec);
+			yield return new UnityEngine.WaitForSeconds(delsec);
 		}
 	}
 }

@@ -419,7 +419,7 @@ initscript.transitioncam.enabled = true;
 		int a = 0;
 Color as0;
 as0 = transscript.transinfotxt.renderer.material.color;
-as0.a = (float)a;
+as0.a = a;
 transscript.transinfotxt.renderer.material.color = as0;
 		if(PlayerPrefs.HasKey("savvolume")) { 
 			SlotMachine5.volbuffer = PlayerPrefs.GetInt("savvolume");
@@ -583,7 +583,7 @@ transscript.transinfotxt.renderer.material.color = as0;
 				
 		if(GUI.Button(exitbuttRect,"Exit") &&  SlotMachine5.helpaktiv == 0) { 
 					
-					AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( (float)250 , 0, 220),SlotMachine5.volume);
+					AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( 250 , 0, 220),SlotMachine5.volume);
 					PlayerPrefs.SetString("savplayername",SlotMachine5.playername);
 					PlayerPrefs.SetInt("savdifficultie",SlotMachine5.diff);					
 					SlotMachine5.volbuffer = SlotMachine5.volume*1000;
@@ -726,7 +726,7 @@ transscript.transinfotxt.renderer.material.color = as0;
 				}
 		if(GUI.Button(optionsbuttRect,"Options") &&  SlotMachine5.helpaktiv == 0) {
 			
-			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( (float)250 , 0, 220),SlotMachine5.volume);
+			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( 250 , 0, 220),SlotMachine5.volume);
 			StartCoroutine_Auto(entergo());
 			StartCoroutine_Auto(menuego());
 			optionsscript.StartCoroutine_Auto(optionsscript.optionscome());
@@ -734,14 +734,14 @@ transscript.transinfotxt.renderer.material.color = as0;
 			}
 		if(GUI.Button(highbuttRect,"Highsc.") &&  SlotMachine5.helpaktiv == 0) {
 			
-			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( (float)250 , 0, 220),SlotMachine5.volume);
+			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( 250 , 0, 220),SlotMachine5.volume);
 			StartCoroutine_Auto(entergo());
 			StartCoroutine_Auto(menuego());
 			transscript.StartCoroutine_Auto(transscript.maintowof());
 			SlotMachine5.helpaktiv = 1;
 		}	
 		 if(GUI.Button(helpbuttRect,"Help") &&  SlotMachine5.helpaktiv == 0) { 
-			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( (float)250 , 0, 220),SlotMachine5.volume);
+			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( 250 , 0, 220),SlotMachine5.volume);
 			StartCoroutine_Auto(entergo());
 			StartCoroutine_Auto(menuego());
 			helpscript.StartCoroutine_Auto(helpscript.helpcome());
@@ -758,7 +758,7 @@ transscript.transinfotxt.renderer.material.color = as0;
 			}
 			StartCoroutine_Auto(entergo());
 			StartCoroutine_Auto(menuego());
-			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( (float)250 , 0, 220),SlotMachine5.volume);
+			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( 250 , 0, 220),SlotMachine5.volume);
 			SlotMachine5.level = 2;
 			SlotMachine5.gamemode = 0;
 			SlotMachine5.gamesleft = 15;
@@ -781,7 +781,7 @@ transscript.transinfotxt.renderer.material.color = as0;
 			SlotMachine5.helpaktiv = 1;
 			helpscript.StartCoroutine_Auto(helpscript.logogo());
 			SlotMachine5.gamemode = 1;
-			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( (float)250 , 0, 220),SlotMachine5.volume);
+			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( 250 , 0, 220),SlotMachine5.volume);
 			
 			if(SlotMachine5.cashighscore > 100) {
 				SlotMachine5.casrecall = 1;
@@ -815,7 +815,7 @@ transscript.transinfotxt.renderer.material.color = as0;
 			SlotMachine5.helpaktiv = 1;
 			StartCoroutine_Auto(entergo());
 			StartCoroutine_Auto(menuego());
-			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( (float)250 , 0, 220),SlotMachine5.volume);
+			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( 250 , 0, 220),SlotMachine5.volume);
 			SlotMachine5.gamemode = 2;
 			SlotMachine5.level = 2;
 			SlotMachine5.gamesleft = 15;
@@ -836,7 +836,7 @@ transscript.transinfotxt.renderer.material.color = as0;
 			SlotMachine5.helpaktiv = 1;
 			StartCoroutine_Auto(entergo());
 			StartCoroutine_Auto(menuego());
-			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( (float)250 , 0, 220),SlotMachine5.volume);
+			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( 250 , 0, 220),SlotMachine5.volume);
 			SlotMachine5.gamemode = 4;
 			SlotMachine5.level = 2;
 			SlotMachine5.gamesleft = 15;
@@ -855,7 +855,7 @@ transscript.transinfotxt.renderer.material.color = as0;
 		
 		
 		if(GUI.Button(yesbuttRect,"YES")) { 				
-			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( (float)250 , 0, 220),SlotMachine5.volume);
+			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( 250 , 0, 220),SlotMachine5.volume);
 			StartCoroutine_Auto(againgo());
 			SlotMachine5.caslevel = PlayerPrefs.GetInt("savcaslevel");
 			SlotMachine5.level = SlotMachine5.caslevel;
@@ -882,7 +882,7 @@ transscript.transinfotxt.renderer.material.color = as0;
 		}
 		if(GUI.Button(nobuttRect,"No")) { 
 			StartCoroutine_Auto(againgo());
-			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( (float)250 , 0, 220), SlotMachine5.volume);
+			AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3( 250 , 0, 220), SlotMachine5.volume);
 			SlotMachine5.gamemode = 1;
 			SlotMachine5.casrecall = 0;
 			SlotMachine5.level = 2;

@@ -27,7 +27,7 @@ public class startbutton : MonoBehaviour
             hitInfo = new RaycastHit ();
             Ray r = featurecamera.ScreenPointToRay (Input.mousePosition);
             if (Physics.Raycast (r, out hitInfo)) {
-                if (Input.GetMouseButtonDown (0) && (Object) hitInfo.collider == (Object) ButtonObject.collider && SlotMachine5.helpaktiv == 0) {
+                if (Input.GetMouseButtonDown (0) && hitInfo.collider == ButtonObject.collider && SlotMachine5.helpaktiv == 0) {
                     // Both flags set means a spin is running, so a click here stops the spin and
                     // greys the button until the cycle ends.
                     if (pickscr.playcycle == active && pickscr.playspin == active) {

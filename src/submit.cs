@@ -21,7 +21,7 @@ public class submit : MonoBehaviour
         RaycastHit hitInfo;
         hitInfo = new RaycastHit ();
         Ray r = submitcam.ScreenPointToRay (Input.mousePosition);
-        if (submitted == 0 && Input.GetMouseButtonDown (0) && Physics.Raycast (r, out hitInfo) && (Object) hitInfo.collider == (Object) buttonsub.collider) {
+        if (submitted == 0 && Input.GetMouseButtonDown (0) && Physics.Raycast (r, out hitInfo) && hitInfo.collider == buttonsub.collider) {
             submitted = 1;
             // Greying the button shows the player that another click does nothing.
             buttonsub.renderer.material = submitinakt;

@@ -196,14 +196,14 @@ public class walloffame : MonoBehaviour
 		
 		// The rectangle is anchored 5 pixels from the right edge, and its top sits playbutty
 		// pixels above the bottom edge. With playbutty at 0 it lies fully off screen.
-		mainbuttRect = new Rect((float)(Screen.width - initscript.buttbigx - 5), (float)(Screen.height - playbutty), (float)initscript.buttbigx, (float)initscript.buttbigy);
+		mainbuttRect = new Rect(Screen.width - initscript.buttbigx - 5, Screen.height - playbutty, initscript.buttbigx, initscript.buttbigy);
 		
 		if (GUI.Button((Rect)mainbuttRect, "Leave"))
 		{
             // Presses are ignored while any slide runs.
             if (SlotMachine5.helpaktiv == 0)
             {
-                AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3((float)250, (float)0, (float)220), SlotMachine5.volume);
+                AudioSource.PlayClipAtPoint(initscript.buttpushsnd, new Vector3(250, 0, 220), SlotMachine5.volume);
                 StartCoroutine_Auto(buttgo());
             }
         }
@@ -391,22 +391,22 @@ public class walloffame : MonoBehaviour
 	/// </summary>
 	public virtual void spinleft()
 	{
-		center.transform.Rotate((float)0, -0.5f, (float)0);
+		center.transform.Rotate(0, -0.5f, 0);
 	}
 	
 	public virtual void spinleftfast()
 	{
-		center.transform.Rotate((float)0, (float)- 1, (float)0);
+		center.transform.Rotate(0, -1, 0);
 	}
 	
 	public virtual void spinright()
 	{
-		center.transform.Rotate((float)0, 0.5f, (float)0);
+		center.transform.Rotate(0, 0.5f, 0);
 	}
 	
 	public virtual void spinrightfast()
 	{
-		center.transform.Rotate((float)0, (float)1, (float)0);
+		center.transform.Rotate(0, 1, 0);
 	}
 	
 	public virtual void Main()
