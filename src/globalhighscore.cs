@@ -66,90 +66,74 @@ public class globalhighscore : MonoBehaviour
 		Guiplayerscore.text = SlotMachine5.credit.ToString();
 		Guiservmess.text = "Submit Score!";
 		
-		int alpha1 = 1;
 		Color color3a = hipan.renderer.material.color;
-        color3a.a = alpha1;
+        color3a.a = 1;
         hipan.renderer.material.color = color3a;	
 		
-		int alpha4a = 1;
 		Color color6a = buttsub.renderer.material.color;
-        color6a.a = alpha4a;
+        color6a.a = 1;
         buttsub.renderer.material.color = color6a;	
 		
-		int alpha4 = 1;
 		Color color4a = Guiplayername.renderer.material.color;
-        color4a.a = alpha4;
+        color4a.a = 1;
         Guiplayername.renderer.material.color = color4a;				
 		
-		int alpha5 = 1;
 		Color color5a = Guiplayerscore.renderer.material.color;
-        color5a.a = alpha5;
+        color5a.a = 1;
         Guiplayerscore.renderer.material.color = color5a;			
 		
 		hipan.renderer.material = pansubmit;
 		submitscript.buttonsub.renderer.material = submitscript.submitnorm;						
 		
 		
-		int alpha8 = 1;
 		Color color8b = submitscript.buttonsub.renderer.material.color;
-        color8b.a = alpha8;
+        color8b.a = 1;
         submitscript.buttonsub.renderer.material.color = color8b;			
 		
 		submitscript.submitted = 0;
 		
-		int alpha7 = 1;
 		Color color7a = Guiservmess.renderer.material.color;
-        color7a.a = alpha7;
+        color7a.a = 1;
         Guiservmess.renderer.material.color = color7a;					
 		
-		int alpha6 = 0;
 		Color color6c = rank1name.renderer.material.color;
-        color6c.a = alpha6;
+        color6c.a = 0;
         rank1name.renderer.material.color = color6c;				
 		
-		int alpha7c = 0;
 		Color color7c = rank1score.renderer.material.color;
-        color7c.a = alpha7c;
+        color7c.a = 0;
         rank1score.renderer.material.color = color7c;				
 		
-		int alpha9 = 0;
 		Color color9 = rank2name.renderer.material.color;
-        color9.a = alpha9;
+        color9.a = 0;
         rank2name.renderer.material.color = color9;	
 		
-		int alpha7b = 0;
 		Color color7b = rank2score.renderer.material.color;
-        color7b.a = alpha7b;
+        color7b.a = 0;
         rank2score.renderer.material.color = color7b;	
 		
-		int alpha11 = 0;
 		Color color11 = rank3name.renderer.material.color;
-        color11.a = alpha11;
+        color11.a = 0;
         rank3name.renderer.material.color = color11;	
 		
-		int alpha12 = 0;
 		Color color12 = rank3score.renderer.material.color;
-        color12.a = alpha12;
+        color12.a = 0;
         rank3score.renderer.material.color = color12;	
 		
-		int alpha10 = 0;
 		Color color10 = rank4name.renderer.material.color;
-        color10.a = alpha10;
+        color10.a = 0;
         rank4name.renderer.material.color = color10;	
 		
-		int alpha10b = 0;
 		Color color10b = rank4score.renderer.material.color;
-        color10b.a = alpha10b;
+        color10b.a = 0;
         rank4score.renderer.material.color = color10b;	
 		
-		int alpha8a = 0;
 		Color color8a = rank5name.renderer.material.color;
-        color8a.a = alpha8a;
+        color8a.a = 0;
         rank5name.renderer.material.color = color8a;	
 		
-		int alpha8b = 0;
 		Color color8c = rank5score.renderer.material.color;
-        color8c.a = alpha8b;
+        color8c.a = 0;
         rank5score.renderer.material.color = color8c;	
 		StartCoroutine(buttcome());
 	}
@@ -239,29 +223,24 @@ public class globalhighscore : MonoBehaviour
 	counter = counter - 0.05f;	
 	if (counter < 0) 
 	{
-	int alpha1 = 0;
 	Color color3a = hipan.renderer.material.color;
-    color3a.a = alpha1;
+    color3a.a = 0;
     hipan.renderer.material.color = color3a;	
 		
-	int alpha4a = 0;
 	Color color6a = buttsub.renderer.material.color;
-    color6a.a = alpha4a;
+    color6a.a = 0;
     buttsub.renderer.material.color = color6a;	
 		
-	int alpha4 = 0;
 	Color color4a = Guiplayername.renderer.material.color;
-    color4a.a = alpha4;
+    color4a.a = 0;
     Guiplayername.renderer.material.color = color4a;				
 		
-	int alpha5 = 0;
 	Color color5a = Guiplayerscore.renderer.material.color;
-    color5a.a = alpha5;
+    color5a.a = 0;
     Guiplayerscore.renderer.material.color = color5a;				
 	
-	int alpha7 = 0;
 	Color color7a = Guiservmess.renderer.material.color;
-    color7a.a = alpha7;
+    color7a.a = 0;
     Guiservmess.renderer.material.color = color7a;					
 	
 	counter = 0;
@@ -277,14 +256,12 @@ public class globalhighscore : MonoBehaviour
 	{
 	hipan.renderer.material = panbest5;	
 
-	int alpha3 = 0;
 	Color color2 = hipan.renderer.material.color;
-    color2.a = alpha3;
+    color2.a = 0;
     hipan.renderer.material.color = color2;
 	
-	int alpha6 = 0;
 	Color color3c = Guiservmess.renderer.material.color;
-    color3c.a = alpha6;
+    color3c.a = 0;
     Guiservmess.renderer.material.color = color3c;					
 	
 	
@@ -358,64 +335,52 @@ public class globalhighscore : MonoBehaviour
 	counter = counter + 0.05f;	
 	if (counter > 1) 
 	{
-	int alpha23 = 1;
 	Color color23 = hipan.renderer.material.color;
-    color23.a = alpha23;
+    color23.a = 1;
     hipan.renderer.material.color = color23;
 	
-	int alpha25 = 1;
 	Color color24 = rank1name.renderer.material.color;
-    color24.a = alpha25;
+    color24.a = 1;
     rank1name.renderer.material.color = color24;
 	
-	int alpha24 = 1;
 	Color color26 = rank1score.renderer.material.color;
-    color26.a = alpha24;
+    color26.a = 1;
     rank1score.renderer.material.color = color26;
 	
-	int alpha30 = 1;
 	Color color25 = rank2name.renderer.material.color;
-    color25.a = alpha30;
+    color25.a = 1;
     rank2name.renderer.material.color = color25;
 	
-	int alpha26 = 1;
 	Color color27 = rank2score.renderer.material.color;
-    color27.a = alpha26;
+    color27.a = 1;
     rank2score.renderer.material.color = color27;
 	
-	int alpha27 = 1;
 	Color color28 = rank3name.renderer.material.color;
-    color28.a = alpha27;
+    color28.a = 1;
     rank3name.renderer.material.color = color28;
 	
-	int alpha28 = 1;
 	Color color29 = rank3score.renderer.material.color;
-    color29.a = alpha28;
+    color29.a = 1;
     rank3score.renderer.material.color = color29;
 	
-	int alpha29 = 1;
 	Color color30 = rank4name.renderer.material.color;
-    color30.a = alpha29;
+    color30.a = 1;
     rank4name.renderer.material.color = color30;
 	
-	int alpha31 = 1;
 	Color color31 = rank4score.renderer.material.color;
-    color31.a = alpha31;
+    color31.a = 1;
     rank4score.renderer.material.color = color31;
 	
-	int alpha32 = 1;
 	Color color32 = rank5name.renderer.material.color;
-    color32.a = alpha32;
+    color32.a = 1;
     rank5name.renderer.material.color = color32;
 	
-	int alpha33 = 1;
 	Color color33 = rank5score.renderer.material.color;
-    color33.a = alpha33;
+    color33.a = 1;
     rank5score.renderer.material.color = color33;
 	
-	int alpha34 = 1;
 	Color color34 = Guiservmess.renderer.material.color;
-    color34.a = alpha34;
+    color34.a = 1;
     Guiservmess.renderer.material.color = color34;
 	
 	counter = 1;

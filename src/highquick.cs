@@ -48,17 +48,14 @@ public class highquick : MonoBehaviour
 	public virtual IEnumerator pos1on()
 	{
 		var blinkOn = true;
-		// The int is converted to a float alpha, so 1 means fully opaque and 0 means fully
-		// transparent.
-		int nameAlpha = 1;
+		// Alpha 1 is fully opaque and 0 fully transparent.
 		// Color is a struct, so it is copied, changed and written back. Setting only .a keeps the
 		// label's RGB.
 		var nameColor = this.quickpos1name.renderer.material.color;
-		nameColor.a = nameAlpha;
+		nameColor.a = 1;
 		this.quickpos1name.renderer.material.color = nameColor;
-		int valueAlpha = 1;
 		var valueColor = this.quickpos1val.renderer.material.color;
-		valueColor.a = valueAlpha;
+		valueColor.a = 1;
 		this.quickpos1val.renderer.material.color = valueColor;
 		yield return new WaitForSeconds(0.75f);
 		if (this.scoreblink == blinkOn)
@@ -69,13 +66,11 @@ public class highquick : MonoBehaviour
 	
 	public virtual IEnumerator pos1off()
 	{
-		var nameAlpha = 0;
 		var nameColor = this.quickpos1name.renderer.material.color;
-		nameColor.a = nameAlpha;
+		nameColor.a = 0;
 		this.quickpos1name.renderer.material.color = nameColor;
-		var valueAlpha = 0;
 		var valueColor = this.quickpos1val.renderer.material.color;
-		valueColor.a = valueAlpha;
+		valueColor.a = 0;
 		this.quickpos1val.renderer.material.color = valueColor;
 		yield return new WaitForSeconds(0.25f);
 		this.StartCoroutine_Auto(this.pos1on());
@@ -84,13 +79,11 @@ public class highquick : MonoBehaviour
 	public virtual IEnumerator pos2on()
 	{
 		var blinkOn = true;
-		int nameAlpha = 1;
 		var nameColor = this.quickpos2name.renderer.material.color;
-		nameColor.a = nameAlpha;
+		nameColor.a = 1;
 		this.quickpos2name.renderer.material.color = nameColor;
-		int valueAlpha = 1;
 		var valueColor = this.quickpos2val.renderer.material.color;
-		valueColor.a = valueAlpha;
+		valueColor.a = 1;
 		this.quickpos2val.renderer.material.color = valueColor;
 		yield return new WaitForSeconds(0.75f);
 		if (this.scoreblink == blinkOn)
@@ -101,13 +94,11 @@ public class highquick : MonoBehaviour
 	
 	public virtual IEnumerator pos2off()
 	{
-		var nameAlpha = 0;
 		var nameColor = this.quickpos2name.renderer.material.color;
-		nameColor.a = nameAlpha;
+		nameColor.a = 0;
 		this.quickpos2name.renderer.material.color = nameColor;
-		var valueAlpha = 0;
 		var valueColor = this.quickpos2val.renderer.material.color;
-		valueColor.a = valueAlpha;
+		valueColor.a = 0;
 		this.quickpos2val.renderer.material.color = valueColor;
 		yield return new WaitForSeconds(0.25f);
 		this.StartCoroutine_Auto(pos2on());
@@ -116,13 +107,11 @@ public class highquick : MonoBehaviour
 	public virtual IEnumerator pos3on()
 	{
 		var blinkOn = true;
-		int nameAlpha = 1;
 		var nameColor = this.quickpos3name.renderer.material.color;
-		nameColor.a = nameAlpha;
+		nameColor.a = 1;
 		this.quickpos3name.renderer.material.color = nameColor;
-		int valueAlpha = 1;
 		var valueColor = this.quickpos3val.renderer.material.color;
-		valueColor.a = valueAlpha;
+		valueColor.a = 1;
 		this.quickpos3val.renderer.material.color = valueColor;
 		yield return new WaitForSeconds(0.75f);
 		if (this.scoreblink == blinkOn)
@@ -133,13 +122,11 @@ public class highquick : MonoBehaviour
 	
 	public virtual IEnumerator pos3off()
 	{
-		var nameAlpha = 0;
 		var nameColor = this.quickpos3name.renderer.material.color;
-		nameColor.a = nameAlpha;
+		nameColor.a = 0;
 		this.quickpos3name.renderer.material.color = nameColor;
-		var valueAlpha = 0;
 		var valueColor = this.quickpos3val.renderer.material.color;
-		valueColor.a = valueAlpha;
+		valueColor.a = 0;
 		this.quickpos3val.renderer.material.color = valueColor;
 		yield return new WaitForSeconds(0.25f);
 		this.StartCoroutine_Auto(pos3on());
@@ -148,13 +135,11 @@ public class highquick : MonoBehaviour
 	public virtual IEnumerator pos4on()
 	{
 		var blinkOn = true;
-		int nameAlpha = 1;
 		var nameColor = this.quickpos4name.renderer.material.color;
-		nameColor.a = nameAlpha;
+		nameColor.a = 1;
 		this.quickpos4name.renderer.material.color = nameColor;
-		int valueAlpha = 1;
 		var valueColor = this.quickpos4val.renderer.material.color;
-		valueColor.a = valueAlpha;
+		valueColor.a = 1;
 		this.quickpos4val.renderer.material.color = valueColor;
 		yield return new WaitForSeconds(0.75f);
 		if (this.scoreblink == blinkOn)
@@ -165,13 +150,11 @@ public class highquick : MonoBehaviour
 	
 	public virtual IEnumerator pos4off()
 	{
-		var nameAlpha = 0;
 		var nameColor = this.quickpos4name.renderer.material.color;
-		nameColor.a = nameAlpha;
+		nameColor.a = 0;
 		this.quickpos4name.renderer.material.color = nameColor;
-		var valueAlpha = 0;
 		var valueColor = this.quickpos4val.renderer.material.color;
-		valueColor.a = valueAlpha;
+		valueColor.a = 0;
 		this.quickpos4val.renderer.material.color = valueColor;
 		yield return new WaitForSeconds(0.25f);
 		this.StartCoroutine_Auto(pos4on());
@@ -180,13 +163,11 @@ public class highquick : MonoBehaviour
 	public virtual IEnumerator pos5on()
 	{
 		var blinkOn = true;
-		int nameAlpha = 1;
 		var nameColor = this.quickpos5name.renderer.material.color;
-		nameColor.a = nameAlpha;
+		nameColor.a = 1;
 		this.quickpos5name.renderer.material.color = nameColor;
-		int valueAlpha = 1;
 		var valueColor = this.quickpos5val.renderer.material.color;
-		valueColor.a = valueAlpha;
+		valueColor.a = 1;
 		this.quickpos5val.renderer.material.color = valueColor;
 		yield return new WaitForSeconds(0.75f);
 		if (this.scoreblink == blinkOn)
@@ -197,13 +178,11 @@ public class highquick : MonoBehaviour
 	
 	public virtual IEnumerator pos5off()
 	{
-		var nameAlpha = 0;
 		var nameColor = this.quickpos5name.renderer.material.color;
-		nameColor.a = nameAlpha;
+		nameColor.a = 0;
 		this.quickpos5name.renderer.material.color = nameColor;
-		var valueAlpha = 0;
 		var valueColor = this.quickpos5val.renderer.material.color;
-		valueColor.a = valueAlpha;
+		valueColor.a = 0;
 		this.quickpos5val.renderer.material.color = valueColor;
 		yield return new WaitForSeconds(0.25f);
 		this.StartCoroutine_Auto(pos5on());

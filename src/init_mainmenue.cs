@@ -416,10 +416,9 @@ if (mainmenuey >= Screen.width/20*1.2f +6) { menuedone = true; yield break; }
 initscript.slotcam.enabled = false;
 initscript.pancam.enabled = false; 
 initscript.transitioncam.enabled = true; 
-		int a = 0;
 Color as0;
 as0 = transscript.transinfotxt.renderer.material.color;
-as0.a = a;
+as0.a = 0;
 transscript.transinfotxt.renderer.material.color = as0;
 		if(PlayerPrefs.HasKey("savvolume")) { 
 			SlotMachine5.volbuffer = PlayerPrefs.GetInt("savvolume");

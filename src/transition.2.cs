@@ -49,9 +49,8 @@ public partial class transition : MonoBehaviour {
 		basegamescript.StartCoroutine(basegamescript.setslot ());
 		SlotMachine5.level=4;
 		
-		float a=1;
 		Color posit= transbg.renderer.material.color;
-		posit.a=a;
+		posit.a=1;
 		transbg.renderer.material.color=posit;
 		// The alpha steps down by 0.05 per tick and the finishing block runs only once alpha drops
 		// below zero. From 1 that takes about 20 to 21 steps, roughly one second at 0.05 s per
@@ -137,9 +136,8 @@ public partial class transition : MonoBehaviour {
 		transbg.renderer.material=transcomemat;
 		
 		initscript.transitioncam.enabled=true;
-				float a=0;
 		Color posit= transbg.renderer.material.color;
-		posit.a=a;
+		posit.a=0;
 		transbg.renderer.material.color=posit;
 		while (transbg.renderer.material.color.a<1) {
 		
@@ -152,13 +150,11 @@ public partial class transition : MonoBehaviour {
 		// The main logo and its item are hidden only once the overlay is fully opaque, so the
 		// player never sees them vanish.
 		if (transbg.renderer.material.color.a>1) {
-			int d=0;
 				Color mainpic1= mainlogo.renderer.material.color;
-			mainpic1.a=d;
+			mainpic1.a=0;
 			mainlogo.renderer.material.color=mainpic1;
-			int e=0;
 				Color mainpic2= mainlogoitem.renderer.material.color;
-			mainpic2.a=e;
+			mainpic2.a=0;
 			mainlogoitem.renderer.material.color=mainpic2;
 				basegamescript.StartCoroutine(basegamescript.setslot ());
 				StartCoroutine( transmain2basep3());;
@@ -186,9 +182,8 @@ public partial class transition : MonoBehaviour {
 		initscript.pancam.enabled=true;
 		
 		SlotMachine5.level=2;
-		float a=1;
 		Color posit= transbg.renderer.material.color;
-		posit.a=a;
+		posit.a=1;
 		transbg.renderer.material.color=posit;
 		while (transbg.renderer.material.color.a>0) {
 
@@ -232,9 +227,8 @@ public partial class transition : MonoBehaviour {
 		feature1script.spins=ScatterBonus.nrscatter;
 		feature1script.setfeature1();
 		SlotMachine5.level=3;
-		float a=1;
 		Color posit= transbg.renderer.material.color;
-		posit.a=a;
+		posit.a=1;
 		transbg.renderer.material.color=posit;
 		while (transbg.renderer.material.color.a>0) {
 
@@ -271,9 +265,8 @@ public partial class transition : MonoBehaviour {
 		// Level is set to 3 at the start of the fade-in, so level-dependent code sees the feature
 		// state during the whole transition.
 		SlotMachine5.level=3;
-				float a=0;
 		Color posit= transbg.renderer.material.color;
-		posit.a=a;
+		posit.a=0;
 		transbg.renderer.material.color=posit;
 		while (transbg.renderer.material.color.a<1) {
 			
@@ -323,9 +316,8 @@ public partial class transition : MonoBehaviour {
 		
 		initscript.transitioncam.enabled=true;
 		SlotMachine5.level=3;
-				float a=0;
 		Color posit= transbg.renderer.material.color;
-		posit.a=a;
+		posit.a=0;
 		transbg.renderer.material.color=posit;
 		while (transbg.renderer.material.color.a<1) {
 			
@@ -336,9 +328,8 @@ public partial class transition : MonoBehaviour {
 		if (transbg.renderer.material.color.a>1) {
 		
 		// Alpha is set to exactly 1, because the loop exits at just over 1 (for example 1.05).
-		float d=1;
 		Color ww=transbg.renderer.material.color;	
-		ww.a=d;	
+		ww.a=1;	
 		transbg.renderer.material.color=ww;		
 				StartCoroutine( feature1tofreep2());
 				yield break;
@@ -389,9 +380,8 @@ public partial class transition : MonoBehaviour {
 		SlotMachine5.freegames=feature1script.freegamestart;
 		
 		gameleft.text=SlotMachine5.freegames.ToString();
-		float a=1;
 		Color posit= transbg.renderer.material.color;
-		posit.a=a;
+		posit.a=1;
 		transbg.renderer.material.color=posit;
 		while (transbg.renderer.material.color.a>0) {
 			
@@ -440,44 +430,36 @@ public partial class transition : MonoBehaviour {
 		// The overlay temporarily uses the scatter line material as a backdrop for the win
 		// message.
 		transbg.renderer.material=scatter.linedefMaterial;
-		int a=0;
 				Color mainpic1= mainlogo.renderer.material.color;
-		mainpic1.a=a;
+		mainpic1.a=0;
 		mainlogo.renderer.material.color=mainpic1;
-		int k=0;
 				Color mainpic2= mainlogoitem.renderer.material.color;
-		mainpic2.a=k;
+		mainpic2.a=0;
 		mainlogoitem.renderer.material.color=mainpic2;
 		if (SlotMachine5.winfreegame>0) {
 			transinfotxt.text="You win "+SlotMachine5.winfreegame+"\nCredits at Freegame!!!";
-		int b=1;
 				Color infotxt= infotext.renderer.material.color;
-		infotxt.a=b;
+		infotxt.a=1;
 		infotext.renderer.material.color=infotxt;
 		yield return new WaitForSeconds (0.5f);
-		int c=0;
 		Color infotxt2= infotext.renderer.material.color;
-		infotxt2.a=c;
+		infotxt2.a=0;
 		infotext.renderer.material.color=infotxt2;
 		yield return new WaitForSeconds (0.25f);
-		int d=1;
 		Color infotxt3= infotext.renderer.material.color;
-		infotxt3.a=d;
+		infotxt3.a=1;
 		infotext.renderer.material.color=infotxt3;
 		yield return new WaitForSeconds (0.5f);
-		int e=0;
 		Color infotxt4= infotext.renderer.material.color;
-		infotxt4.a=e;
+		infotxt4.a=0;
 		infotext.renderer.material.color=infotxt4;
 		yield return new WaitForSeconds (0.25f);
-		int f=1;
 		Color infotxt5= infotext.renderer.material.color;
-		infotxt5.a=f;
+		infotxt5.a=1;
 		infotext.renderer.material.color=infotxt5;
 		yield return new WaitForSeconds (0.5f);
-		int g=0;
 		Color infotxt6= infotext.renderer.material.color;
-		infotxt6.a=g;
+		infotxt6.a=0;
 		infotext.renderer.material.color=infotxt6;
 		transinfostrg="Returning to Basegame";
 		transinfotxt.text="Returning to Basegame";
@@ -492,9 +474,8 @@ public partial class transition : MonoBehaviour {
 		initscript.transitioncam.enabled=true;
 		
 		
-				int i=0;
 		Color plainbg= transbg.renderer.material.color;
-		plainbg.a=i;
+		plainbg.a=0;
 		transbg.renderer.material.color=plainbg;
 		while (transbg.renderer.material.color.a<1) {
 			
@@ -554,9 +535,8 @@ public partial class transition : MonoBehaviour {
 		basegamescript.StartCoroutine(basegamescript.setslot ());
 		SlotMachine5.level=2;
 		initscript.GuiGamesleft.text=SlotMachine5.gamesleft.ToString();
-		float a=1;
 		Color posit= transbg.renderer.material.color;
-		posit.a=a;
+		posit.a=1;
 		transbg.renderer.material.color=posit;
 		while (transbg.renderer.material.color.a>0) {
 			
@@ -597,9 +577,8 @@ public partial class transition : MonoBehaviour {
 		
 		
 		
-		float a=1;
 		Color posit= transbg.renderer.material.color;
-		posit.a=a;
+		posit.a=1;
 		transbg.renderer.material.color=posit;
 		while (transbg.renderer.material.color.a>0) {
 			
@@ -634,9 +613,8 @@ public partial class transition : MonoBehaviour {
 		headhiscore.renderer.material=headinvdef;
 		basegamescript.StartCoroutine(basegamescript.layoutgo ());
 		initscript.transitioncam.enabled=true;
-		float a=0;
 		Color posit= transbg.renderer.material.color;
-		posit.a=a;
+		posit.a=0;
 		transbg.renderer.material.color=posit;
 		while (transbg.renderer.material.color.a<1) {
 			
@@ -678,9 +656,8 @@ public partial class transition : MonoBehaviour {
 		
 		
 		
-		float a=1;
 		Color posit= transbg.renderer.material.color;
-		posit.a=a;
+		posit.a=1;
 		transbg.renderer.material.color=posit;
 		while (transbg.renderer.material.color.a>0) {
 			

@@ -17,9 +17,8 @@ public partial class transition : MonoBehaviour {
 		initscript.transitioncam.enabled=true;
 		SlotMachine5.level=3;
 		
-		int start=0;
 		color=transbg.renderer.material.color;
-		color.a=start;
+		color.a=0;
 		transbg.renderer.material.color=color;
 		// Each step adds 0.05, so about 20 steps at 0.04 s, roughly 0.8 s. The next stage starts
 		// only from the branch where alpha goes past 1. If alpha stops at exactly 1, the loop ends
@@ -69,9 +68,8 @@ public partial class transition : MonoBehaviour {
 		initscript.transitioncam.enabled=true;
 		SlotMachine5.level=3;
 		
-		int start=0;
 		color=transbg.renderer.material.color;
-		color.a=start;
+		color.a=0;
 		transbg.renderer.material.color=color;
 		while(transbg.renderer.material.color.a<1){
 			float fade=transbg.renderer.material.color.a+0.05f;
@@ -81,9 +79,8 @@ public partial class transition : MonoBehaviour {
 			// Alpha overshoots slightly past 1 here. It is clamped back to exactly 1 before the
 			// next stage reads the overlay.
 			if(transbg.renderer.material.color.a>1){
-				int alpha=1;
 				color=transbg.renderer.material.color;
-				color.a=alpha;
+				color.a=1;
 				transbg.renderer.material.color=color;
 				
 				StartCoroutine(feature1tofreep2());
@@ -136,9 +133,8 @@ public partial class transition : MonoBehaviour {
 		SlotMachine5.freegames=feature1script.freegamestart;
 		gameleft.text=SlotMachine5.freegames.ToString();
 		
-		int start=1;
 		color=transbg.renderer.material.color;
-		color.a=start;
+		color.a=1;
 		transbg.renderer.material.color=color;
 		while(transbg.renderer.material.color.a>0){
 			float fade=transbg.renderer.material.color.a-0.05f;
@@ -188,15 +184,13 @@ public partial class transition : MonoBehaviour {
 		initscript.transitioncam.enabled=true;
 		transbg.renderer.material=scatter.linedefMaterial;
 		//Transition overlay 2 and 3 (Main-logo blende sich aus)
-		int il=0;
 		color=mainlogo.renderer.material.color;
-	    color.a=il;
+	    color.a=0;
 	    mainlogo.renderer.material.color=color;
 
-		int ii=0;
 
 		color=mainlogoitem.renderer.material.color;
-	    color.a=ii;
+	    color.a=0;
 	    mainlogoitem.renderer.material.color=color;
 	
 		// The message shows for 0.5 s, then blinks twice (0.25 s off, 0.5 s on), about 2 s in
@@ -204,27 +198,23 @@ public partial class transition : MonoBehaviour {
 		if(SlotMachine5.winfreegame>0){
 			transinfotxt.text="You win "+SlotMachine5.winfreegame+"\nCredits at Freegame!!!";
 			
-			int ia=1;
 			color=infotext.renderer.material.color;
-	   			color.a=ia;
+	   			color.a=1;
 	    		infotext.renderer.material.color=color;
 			yield return new WaitForSeconds(0.5f);
 			for(int F=0;F<2;F++){
-				int iaa=0;
 				color=infotext.renderer.material.color;
-	   				color.a=iaa;
+	   				color.a=0;
 	    			infotext.renderer.material.color=color;
 				yield return new WaitForSeconds(0.25f);					
 			
-				int iab=1;
 				color=infotext.renderer.material.color;
-	   				color.a=iab;
+	   				color.a=1;
 	    			infotext.renderer.material.color=color;
 				yield return new WaitForSeconds(0.5f);					
 			}
-			int iaaa=0;
 			color=infotext.renderer.material.color;
-	   			color.a=iaaa;
+	   			color.a=0;
 	    		infotext.renderer.material.color=color;
 			
 			
@@ -244,9 +234,8 @@ public partial class transition : MonoBehaviour {
 		//Transition overlay 1 and 2 (Screen blende sich aus)
 			
 		
-		int ib=0;
 			color=transbg.renderer.material.color;
-	   			color.a=ib;
+	   			color.a=0;
 	    		transbg.renderer.material.color=color;
 		
 		while(transbg.renderer.material.color.a<1){
@@ -316,9 +305,8 @@ public partial class transition : MonoBehaviour {
 		
 		SlotMachine5.level=2;
 		initscript.GuiGamesleft.text=SlotMachine5.gamesleft.ToString();
-		int start=1;
 		color=transbg.renderer.material.color;
-		color.a=start;
+		color.a=1;
 		transbg.renderer.material.color=color;
 		while(transbg.renderer.material.color.a>0){
 			float fade=transbg.renderer.material.color.a-0.05f;
@@ -358,9 +346,8 @@ public partial class transition : MonoBehaviour {
 		initscript.hscam.enabled=true;
 		
 		
-		int start=1;
 		color=transbg.renderer.material.color;
-		color.a=start;
+		color.a=1;
 		transbg.renderer.material.color=color;
 		while(transbg.renderer.material.color.a>0){
 			float fade=transbg.renderer.material.color.a-0.05f;
@@ -401,9 +388,8 @@ public partial class transition : MonoBehaviour {
 		basegamescript.StartCoroutine(basegamescript.layoutgo());
 		
 		initscript.transitioncam.enabled=true;
-		int start=0;
 		color=transbg.renderer.material.color;
-		color.a=start;
+		color.a=0;
 		transbg.renderer.material.color=color;
 		while(transbg.renderer.material.color.a<1){
 			float fade=transbg.renderer.material.color.a+0.05f;
@@ -445,9 +431,8 @@ public partial class transition : MonoBehaviour {
 		
 		initscript.globscorecam.enabled=true;
 		
-		int start=1;
 		color=transbg.renderer.material.color;
-		color.a=start;
+		color.a=1;
 		transbg.renderer.material.color=color;
 		while(transbg.renderer.material.color.a>0){
 			float fade=transbg.renderer.material.color.a-0.05f;

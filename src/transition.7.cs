@@ -20,9 +20,8 @@ public partial class transition : MonoBehaviour {
 		transbg.renderer.material = transcomemat;
 		initscript.transitioncam.enabled = true;
 
-		// The int is widened to a float alpha, so the overlay starts fully transparent.
-		int FadeStartAlpha = 0;
-		Color FadeStartColor = transbg.renderer.material.color; FadeStartColor.a = FadeStartAlpha; transbg.renderer.material.color = FadeStartColor;
+		// The overlay starts fully transparent.
+		Color FadeStartColor = transbg.renderer.material.color; FadeStartColor.a = 0; transbg.renderer.material.color = FadeStartColor;
 		// Adds 0.05 alpha every 0.04 s, so about 20 steps or roughly 0.8 s before alpha passes 1.
 		while (transbg.renderer.material.color.a < 1)
 		  {
@@ -73,8 +72,7 @@ public partial class transition : MonoBehaviour {
 		basegamescript.StartCoroutine(basegamescript.layoutgo());
 		initscript.transitioncam.enabled = true;
 		
-		int BaseFadeStartAlpha = 0;
-		Color BaseFadeStartColor = transbg.renderer.material.color; BaseFadeStartColor.a = BaseFadeStartAlpha; transbg.renderer.material.color = BaseFadeStartColor;
+		Color BaseFadeStartColor = transbg.renderer.material.color; BaseFadeStartColor.a = 0; transbg.renderer.material.color = BaseFadeStartColor;
 		// Steps of 0.05 every 0.05 s give about 20 steps, roughly 1 s.
 		while (transbg.renderer.material.color.a < 1)
 		  {
@@ -164,8 +162,7 @@ public partial class transition : MonoBehaviour {
 		initscript.transitioncam.enabled = true;
 		
 		// Starts fully opaque so the reset board stays hidden until the fade-out begins.
-		int StartGameFadeAlpha = 1;
-		Color StartGameFadeColor = transbg.renderer.material.color; StartGameFadeColor.a = StartGameFadeAlpha; transbg.renderer.material.color = StartGameFadeColor;
+		Color StartGameFadeColor = transbg.renderer.material.color; StartGameFadeColor.a = 1; transbg.renderer.material.color = StartGameFadeColor;
 		while (transbg.renderer.material.color.a > 0)
 		  {
 		  float StartGameStepAlpha = transbg.renderer.material.color.a - 0.05f;
@@ -197,10 +194,8 @@ public partial class transition : MonoBehaviour {
 		
 		// Forces the logo and its item to full opacity, so they are visible once the overlay
 		// clears.
-		int MainLogoStartAlpha = 1;
-		Color MainLogoColor = mainlogo.renderer.material.color; MainLogoColor.a = MainLogoStartAlpha; mainlogo.renderer.material.color = MainLogoColor;
-		int LogoItemAlpha = 1;
-		Color LogoItemColor = mainlogoitem.renderer.material.color; LogoItemColor.a = LogoItemAlpha; mainlogoitem.renderer.material.color = LogoItemColor;
+		Color MainLogoColor = mainlogo.renderer.material.color; MainLogoColor.a = 1; mainlogo.renderer.material.color = MainLogoColor;
+		Color LogoItemColor = mainlogoitem.renderer.material.color; LogoItemColor.a = 1; mainlogoitem.renderer.material.color = LogoItemColor;
 
 		
 		bgslot.renderer.material = bgslotbasegamemat;
@@ -209,8 +204,7 @@ public partial class transition : MonoBehaviour {
 		
 		
 		
-		int TransStartAlpha = 1;
-		Color TransStartColor = transbg.renderer.material.color; TransStartColor.a = TransStartAlpha; transbg.renderer.material.color = TransStartColor;
+		Color TransStartColor = transbg.renderer.material.color; TransStartColor.a = 1; transbg.renderer.material.color = TransStartColor;
 		while (transbg.renderer.material.color.a > 0)
 		  {
 		  float ShowFadeStepAlpha = transbg.renderer.material.color.a - 0.05f;
@@ -238,8 +232,7 @@ public partial class transition : MonoBehaviour {
 		transbg.renderer.material = transcomemat;
 		initscript.transitioncam.enabled = true;
 			
-		int FadeMainStartAlpha = 0;
-		Color FadeMainStartColor = transbg.renderer.material.color; FadeMainStartColor.a = FadeMainStartAlpha; transbg.renderer.material.color = FadeMainStartColor;
+		Color FadeMainStartColor = transbg.renderer.material.color; FadeMainStartColor.a = 0; transbg.renderer.material.color = FadeMainStartColor;
 		while (transbg.renderer.material.color.a < 1)
 		  {
 		  float FadeMainStepAlpha = transbg.renderer.material.color.a + 0.05f;
@@ -261,8 +254,7 @@ public partial class transition : MonoBehaviour {
 	/// "mainmenue". Any other level only resets alpha to 0.
 	/// </summary>
 	public IEnumerator LevelTransition () {
-		int LevelStartAlpha = 0;
-		Color LevelStartColor = transbg.renderer.material.color; LevelStartColor.a = LevelStartAlpha; transbg.renderer.material.color = LevelStartColor;
+		Color LevelStartColor = transbg.renderer.material.color; LevelStartColor.a = 0; transbg.renderer.material.color = LevelStartColor;
 		if (SlotMachine5.level == 1)
 			{
 			// The menu and enter elements get a 0.5 s head start to leave before the slower fade
@@ -282,8 +274,7 @@ public partial class transition : MonoBehaviour {
 			    {
 				// Pins alpha back to exactly 1, so the overlay is fully opaque while the new scene
 				// loads.
-				int LevelLoadFlag = 1;
-				Color LevelLoadColor = transbg.renderer.material.color; LevelLoadColor.a = LevelLoadFlag; transbg.renderer.material.color = LevelLoadColor;
+				Color LevelLoadColor = transbg.renderer.material.color; LevelLoadColor.a = 1; transbg.renderer.material.color = LevelLoadColor;
 			  	Application.LoadLevel("wof");
 			  	}
 			  yield return new WaitForSeconds(0.04f);
@@ -300,8 +291,7 @@ public partial class transition : MonoBehaviour {
 			  transbg.renderer.material.color = LevelStep2Color;
 			  if (transbg.renderer.material.color.a > 1)
 			    {
-				int LevelLoad2Flag = 1;
-				Color LevelLoad2Color = transbg.renderer.material.color; LevelLoad2Color.a = LevelLoad2Flag; transbg.renderer.material.color = LevelLoad2Color;
+				Color LevelLoad2Color = transbg.renderer.material.color; LevelLoad2Color.a = 1; transbg.renderer.material.color = LevelLoad2Color;
 				Application.LoadLevel("mainmenue");
 			  	}
 			  yield return new WaitForSeconds(0.04f);
@@ -318,8 +308,7 @@ public partial class transition : MonoBehaviour {
 			  transbg.renderer.material.color = LevelStep3Color;
 			  if (transbg.renderer.material.color.a > 1)
 			    {
-				int LevelFinalFlag = 1;
-				Color LevelFinalColor = transbg.renderer.material.color; LevelFinalColor.a = LevelFinalFlag; transbg.renderer.material.color = LevelFinalColor;
+				Color LevelFinalColor = transbg.renderer.material.color; LevelFinalColor.a = 1; transbg.renderer.material.color = LevelFinalColor;
 				Application.LoadLevel("mainmenue");
 			  	}
 			  yield return new WaitForSeconds(0.04f);
@@ -341,8 +330,7 @@ public partial class transition : MonoBehaviour {
 		// In gamemode 1, caslevel is set to 3 and stored straight away in PlayerPrefs under
 		// "savcaslevel".
 		if (SlotMachine5.gamemode == 1) {SlotMachine5.caslevel = 3; PlayerPrefs.SetInt("savcaslevel",SlotMachine5.caslevel); }
-		int HelpFadeStartAlpha = 0;
-		Color HelpFadeStartColor = transbg.renderer.material.color; HelpFadeStartColor.a = HelpFadeStartAlpha; transbg.renderer.material.color = HelpFadeStartColor;
+		Color HelpFadeStartColor = transbg.renderer.material.color; HelpFadeStartColor.a = 0; transbg.renderer.material.color = HelpFadeStartColor;
 		while (transbg.renderer.material.color.a < 1)
 		  {
 		  float HelpStepAlpha = transbg.renderer.material.color.a + 0.05f;
@@ -355,8 +343,7 @@ public partial class transition : MonoBehaviour {
 			initscript.featurecam.enabled = false;
 			StartCoroutine(transbase2mainp2());
 			// Pins alpha to exactly 1 after it has overshot.
-			int HelpBetAlpha = 1;
-			Color HelpBetColor = transbg.renderer.material.color; HelpBetColor.a = HelpBetAlpha; transbg.renderer.material.color = HelpBetColor;
+			Color HelpBetColor = transbg.renderer.material.color; HelpBetColor.a = 1; transbg.renderer.material.color = HelpBetColor;
 			yield break;
 		 	}
 		  yield return new WaitForSeconds(0.04f);
@@ -373,8 +360,7 @@ public partial class transition : MonoBehaviour {
 		transbg.renderer.material = transcomemat;
 		initscript.transitioncam.enabled = true;
 		
-		int FadeGlobalStartAlpha = 0;
-		Color FadeGlobalStartColor = transbg.renderer.material.color; FadeGlobalStartColor.a = FadeGlobalStartAlpha; transbg.renderer.material.color = FadeGlobalStartColor;
+		Color FadeGlobalStartColor = transbg.renderer.material.color; FadeGlobalStartColor.a = 0; transbg.renderer.material.color = FadeGlobalStartColor;
 		while (transbg.renderer.material.color.a < 1)
 		  {
 		  float FadeGlobalStepAlpha = transbg.renderer.material.color.a + 0.05f;
