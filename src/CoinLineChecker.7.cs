@@ -1,11 +1,11 @@
 public partial class CoinLineChecker : UnityEngine.MonoBehaviour {
-	internal sealed partial class WaitForSecondsGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
+	internal sealed partial class CheckLine15RtlGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
 		internal CoinLineChecker ownerBehaviour;
-		public WaitForSecondsGenerator(CoinLineChecker self_) { ownerBehaviour = self_; }
-		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() { return new WaitForSecondsEnumerator(ownerBehaviour); }
-		internal sealed partial class WaitForSecondsEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
+		public CheckLine15RtlGenerator(CoinLineChecker self_) { ownerBehaviour = self_; }
+		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() { return new CheckLine15RtlEnumerator(ownerBehaviour); }
+		internal sealed partial class CheckLine15RtlEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
 			internal CoinLineChecker ownerBehaviour;
-			public WaitForSecondsEnumerator(CoinLineChecker self_) { ownerBehaviour = self_; }
+			public CheckLine15RtlEnumerator(CoinLineChecker self_) { ownerBehaviour = self_; }
 			/// <summary>
 			/// Generator state machine. The default case is the first call after a spin, state 2
 			/// resumes after the help-mode wait, and state 1 means it is finished.

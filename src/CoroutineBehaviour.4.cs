@@ -17,19 +17,19 @@ public partial class CoroutineBehaviour : MonoBehaviour {
 	}
 
 	[Serializable()]
-	internal sealed class MainRoutine : GenericGenerator<WaitForSeconds> {
+	internal sealed class SymbolAnimationRoutine : GenericGenerator<WaitForSeconds> {
 		internal CoroutineBehaviour Owner;
 
-		public MainRoutine(CoroutineBehaviour self_) {
+		public SymbolAnimationRoutine(CoroutineBehaviour self_) {
 			Owner = self_;
 		}
 
 		public override IEnumerator<WaitForSeconds> GetEnumerator() {
-			return new CoroutineBehaviour.MainRoutine.MainRoutineEnumerator(Owner);
+			return new CoroutineBehaviour.SymbolAnimationRoutine.SymbolAnimationEnumerator(Owner);
 		}
 
 		[Serializable()]
-		internal sealed class MainRoutineEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator {
+		internal sealed class SymbolAnimationEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator {
 			internal int TilesX;
 			internal int TilesY;
 			internal int Frame;
@@ -41,7 +41,7 @@ public partial class CoroutineBehaviour : MonoBehaviour {
 			internal float StepY;
 			internal CoroutineBehaviour Owner;
 
-			public MainRoutineEnumerator(CoroutineBehaviour self_) {
+			public SymbolAnimationEnumerator(CoroutineBehaviour self_) {
 				Owner = self_;
 			}
 
@@ -264,7 +264,7 @@ public partial class CoroutineBehaviour : MonoBehaviour {
 
 				default: {
 							// It relights only while the line animation runs (aniline 1), so the
-							// blink chain stops once MainRoutine clears aniline.
+							// blink chain stops once SymbolAnimationRoutine clears aniline.
 							if (Owner.aniline == 1) {
 								Wl18Object = GameObject.Find("wl18");
 								Wl18Object.renderer.material = Owner.wl18lightMaterial;
@@ -435,7 +435,7 @@ public partial class CoroutineBehaviour : MonoBehaviour {
 
 							// No line 1 win: with more than one pay side, check line 18 right to
 							// left next. Otherwise go to line 19 or to the scatter, as in
-							// MainRoutine.
+							// SymbolAnimationRoutine.
 							if (Owner.initscript.linecheck == 2000) {
 								if (SlotMachine5.paysides > 1) {
 									Owner.StartCoroutine_Auto(Owner.checkline18rtl());

@@ -508,26 +508,26 @@ public partial class CoroutineHost : MonoBehaviour
 	}
 
 	[Serializable]
-	internal sealed partial class EmptyRoutine : GenericGenerator<WaitForSeconds>
+	internal sealed partial class CheckLine22Routine : GenericGenerator<WaitForSeconds>
 	{
 		internal CoroutineHost Controller;
 
-		public EmptyRoutine(CoroutineHost self_)
+		public CheckLine22Routine(CoroutineHost self_)
 		{
 			Controller = self_;
 		}
 
 		public override IEnumerator<WaitForSeconds> GetEnumerator()
 		{
-			return new WinLineEnumerator(Controller);
+			return new CheckLine22Enumerator(Controller);
 		}
 
 		[Serializable]
-		internal sealed partial class WinLineEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		internal sealed partial class CheckLine22Enumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
 			internal CoroutineHost can;
 
-			public WinLineEnumerator(CoroutineHost self_)
+			public CheckLine22Enumerator(CoroutineHost self_)
 			{
 				can = self_;
 			}

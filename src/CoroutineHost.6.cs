@@ -6,14 +6,14 @@ using System.Collections.Generic;
 public partial class CoroutineHost : MonoBehaviour
 {
 	[System.Serializable]
-	internal sealed partial class WaitForSecondsGenerator : GenericGenerator<WaitForSeconds>
+	internal sealed partial class CheckLine22RtlGenerator : GenericGenerator<WaitForSeconds>
 	{
 		/// <summary>
 		/// Owner is fixed by the constructor and handed to every enumerator produced.
 		/// </summary>
 		internal CoroutineHost Owner;
 
-		public WaitForSecondsGenerator (CoroutineHost self_) {
+		public CheckLine22RtlGenerator (CoroutineHost self_) {
 			Owner = self_;
 		}
 
@@ -22,15 +22,15 @@ public partial class CoroutineHost : MonoBehaviour
 		/// this generator starts its own sequence from the beginning.
 		/// </summary>
 		public override IEnumerator<WaitForSeconds> GetEnumerator () {
-			return new WaitForSecondsEnumerator (Owner);
+			return new CheckLine22RtlEnumerator (Owner);
 		}
 
 		[System.Serializable]
-		internal sealed partial class WaitForSecondsEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		internal sealed partial class CheckLine22RtlEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
 			internal CoroutineHost cap;
 
-			public WaitForSecondsEnumerator (CoroutineHost self_) {
+			public CheckLine22RtlEnumerator (CoroutineHost self_) {
 				cap = self_;
 			}
 		}

@@ -9,9 +9,9 @@ using UnityScript.Lang;
 //Line 01 Right to Left
 public partial class CoroutineHost : UnityEngine.MonoBehaviour
 {
-	internal sealed partial class WaitForSecondsGenerator : GenericGenerator<WaitForSeconds>
+	internal sealed partial class CheckLine22RtlGenerator : GenericGenerator<WaitForSeconds>
 	{
-		internal sealed partial class WaitForSecondsEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		internal sealed partial class CheckLine22RtlEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
 			/// <summary>
 			/// Resumable step of the first-payline check. State 1 means finished, state 2 resumes

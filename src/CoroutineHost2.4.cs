@@ -381,26 +381,26 @@ public partial class CoroutineHost2 : MonoBehaviour
     }
 
     [Serializable]
-    internal sealed partial class IdleGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
+    internal sealed partial class CheckLine25Generator : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
         internal CoroutineHost2 Controller;
 
-        public IdleGenerator(CoroutineHost2 self_)
+        public CheckLine25Generator(CoroutineHost2 self_)
         {
             Controller = self_;
         }
 
         public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new IdleIterator(Controller);
+            return new CheckLine25Iterator(Controller);
         }
 
         [Serializable]
-        internal sealed partial class IdleIterator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class CheckLine25Iterator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
             internal CoroutineHost2 Controller;
 
-            public IdleIterator(CoroutineHost2 self_)
+            public CheckLine25Iterator(CoroutineHost2 self_)
             {
                 Controller = self_;
             }

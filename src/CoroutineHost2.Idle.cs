@@ -3,9 +3,9 @@ using System.Collections;
 
 public partial class CoroutineHost2 : MonoBehaviour {
 
-	internal sealed partial class IdleGenerator : Boo.Lang.GenericGenerator<WaitForSeconds> {
+	internal sealed partial class CheckLine25Generator : Boo.Lang.GenericGenerator<WaitForSeconds> {
 
-		internal sealed partial class IdleIterator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator {
+		internal sealed partial class CheckLine25Iterator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator {
 
 			// Payout for three matching reels, indexed by symbol; a fourth reel adds the same again.
 			private static readonly int[] ThreeReelWin = { 0, 300, 225, 150, 75, 36, 30, 30, 30 };

@@ -2,13 +2,13 @@ using UnityEngine;
 using System.Collections;
 
 public partial class CoroutineHost3 : MonoBehaviour {
-internal sealed partial class EmptySequence : Boo.Lang.GenericGenerator<WaitForSeconds> {
+internal sealed partial class CheckLine10Sequence : Boo.Lang.GenericGenerator<WaitForSeconds> {
 internal CoroutineHost3 Owner;
-public EmptySequence(CoroutineHost3 self_) { Owner = self_; }
-public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() { return new EmptySequenceEnumerator(Owner); }
-internal sealed partial class EmptySequenceEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator {
+public CheckLine10Sequence(CoroutineHost3 self_) { Owner = self_; }
+public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() { return new CheckLine10Enumerator(Owner); }
+internal sealed partial class CheckLine10Enumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator {
 internal CoroutineHost3 Owner;
-public EmptySequenceEnumerator(CoroutineHost3 self_) { Owner = self_; }
+public CheckLine10Enumerator(CoroutineHost3 self_) { Owner = self_; }
 
 /// <summary>
 /// Index i holds symbol i+1, and symbol 0 is the wild. threePay is paid for three on the line and

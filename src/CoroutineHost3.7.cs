@@ -7,14 +7,14 @@ public partial class CoroutineHost3 : MonoBehaviour
 {
 
     [Serializable]
-    internal sealed partial class WaitSequence : GenericGenerator<WaitForSeconds>
+    internal sealed partial class CheckLine10RtlSequence : GenericGenerator<WaitForSeconds>
     {
         /// <summary>
         /// The host whose coroutine consumes this sequence; it is handed on to each enumerator.
         /// </summary>
         internal CoroutineHost3 Owner;
 
-        public WaitSequence(CoroutineHost3 self_)
+        public CheckLine10RtlSequence(CoroutineHost3 self_)
         {
             this.Owner = self_;
         }
@@ -23,18 +23,18 @@ public partial class CoroutineHost3 : MonoBehaviour
         {
             // Each call builds a fresh enumerator, so every enumeration of this sequence starts
             // from the beginning rather than resuming a shared one.
-            return new CoroutineHost3.WaitSequence.WaitSequenceEnumerator(this.Owner);
+            return new CoroutineHost3.CheckLine10RtlSequence.CheckLine10RtlEnumerator(this.Owner);
         }
 
         [Serializable]
-        internal sealed partial class WaitSequenceEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class CheckLine10RtlEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
             /// <summary>
             /// Copied from the sequence when the enumerator is created.
             /// </summary>
             internal CoroutineHost3 Owner;
 
-            public WaitSequenceEnumerator(CoroutineHost3 self_)
+            public CheckLine10RtlEnumerator(CoroutineHost3 self_)
             {
                 this.Owner = self_;
             }

@@ -5,9 +5,9 @@ using UnityScript.Lang;
 
 public partial class CoroutineHost3 : MonoBehaviour
 {
-	internal sealed partial class WaitSequence : GenericGenerator<WaitForSeconds>
+	internal sealed partial class CheckLine10RtlSequence : GenericGenerator<WaitForSeconds>
 	{
-		internal sealed partial class WaitSequenceEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+		internal sealed partial class CheckLine10RtlEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
 			/// <summary>
 			/// Runs one step of the payline check. On first entry it resets the win counters. In

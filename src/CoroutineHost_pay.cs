@@ -1,8 +1,8 @@
 public partial class CoroutineHost : UnityEngine.MonoBehaviour
 {
-    internal sealed partial class EmptyRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed partial class CheckLine22Routine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
-        internal sealed partial class WinLineEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class CheckLine22Enumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
             /// <summary>
             /// Indexed by symbol 1..8; index 0 is never read, because an all-wild line pays a flat

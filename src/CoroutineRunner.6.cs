@@ -5,14 +5,14 @@ using Boo.Lang;
 public partial class CoroutineRunner : MonoBehaviour
 {
     [Serializable]
-    internal sealed partial class WaitForSecondsGenerator : GenericGenerator<WaitForSeconds>
+    internal sealed partial class CheckLine12RtlGenerator : GenericGenerator<WaitForSeconds>
     {
         /// <summary>
         /// Set once at construction and handed to each enumerator.
         /// </summary>
         internal CoroutineRunner Owner;
 
-        public WaitForSecondsGenerator(CoroutineRunner self_)
+        public CheckLine12RtlGenerator(CoroutineRunner self_)
         {
             Owner = self_;
         }
@@ -23,15 +23,15 @@ public partial class CoroutineRunner : MonoBehaviour
         /// </summary>
         public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new WaitForSecondsEnumerator(Owner);
+            return new CheckLine12RtlEnumerator(Owner);
         }
 
         [Serializable]
-        internal sealed partial class WaitForSecondsEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class CheckLine12RtlEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
             internal CoroutineRunner Owner;
 
-            public WaitForSecondsEnumerator(CoroutineRunner self_)
+            public CheckLine12RtlEnumerator(CoroutineRunner self_)
             {
                 Owner = self_;
             }

@@ -410,18 +410,18 @@ public partial class CoroutineRunner2 : MonoBehaviour {
 		}
 	}
 	[System.Serializable]
-	internal sealed partial class PlaceholderRoutine : Boo.Lang.GenericGenerator<WaitForSeconds> {
+	internal sealed partial class CheckLine21RtlRoutine : Boo.Lang.GenericGenerator<WaitForSeconds> {
 		internal CoroutineRunner2 Owner;
-		public PlaceholderRoutine (CoroutineRunner2 self_){
+		public CheckLine21RtlRoutine (CoroutineRunner2 self_){
 			this.Owner = self_;
 		}
 		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator (){
-			return new PlaceholderRoutine.PlaceholderEnumerator(Owner);
+			return new CheckLine21RtlRoutine.CheckLine21RtlEnumerator(Owner);
 		}
 		[System.Serializable]
-		internal sealed partial class PlaceholderEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator {
+		internal sealed partial class CheckLine21RtlEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator {
 			internal CoroutineRunner2 Owner;
-			public PlaceholderEnumerator (CoroutineRunner2 self_){
+			public CheckLine21RtlEnumerator (CoroutineRunner2 self_){
 				this.Owner = self_;
 			}
 		}

@@ -4,9 +4,9 @@ using UnityScript.Lang;
 
 public partial class CoroutineRunner2 : UnityEngine.MonoBehaviour
 {
-    internal sealed partial class PlaceholderRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed partial class CheckLine21RtlRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
-        internal sealed partial class PlaceholderEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class CheckLine21RtlEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
             /// <summary>
             /// Payout per symbol, where index 0 is symbol 1. LinePay3 is paid for the first three

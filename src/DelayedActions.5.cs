@@ -517,24 +517,24 @@ public partial class DelayedActions : UnityEngine.MonoBehaviour
     }
 
     [Serializable]
-    internal sealed partial class IdleSequence : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed partial class CheckLine14Sequence : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
         internal DelayedActions Owner;
-        public IdleSequence(DelayedActions self_) 
+        public CheckLine14Sequence(DelayedActions self_) 
         {
             this.Owner = self_;
         }
 
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new DelayedActions.IdleSequence.IdleEnumerator(this.Owner);
+            return new DelayedActions.CheckLine14Sequence.CheckLine14Enumerator(this.Owner);
         }
 
         [Serializable]
-        internal sealed partial class IdleEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class CheckLine14Enumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
             internal DelayedActions Owner;
-            public IdleEnumerator(DelayedActions self_) 
+            public CheckLine14Enumerator(DelayedActions self_) 
             {
                 this.Owner = self_;
             }

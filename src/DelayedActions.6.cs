@@ -2,9 +2,9 @@ using UnityEngine;
 
 public partial class DelayedActions : UnityEngine.MonoBehaviour
 {
-	internal sealed partial class IdleSequence : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+	internal sealed partial class CheckLine14Sequence : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
-		internal sealed partial class IdleEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+		internal sealed partial class CheckLine14Enumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
 			/// <summary>
 			/// Runs one step of the line-1 check. State 0 evaluates the line, state 2 resumes after

@@ -4,15 +4,15 @@ using UnityEngine;
 
 public partial class DelayedActions : MonoBehaviour
 {
-    internal sealed partial class WaitGenerator : GenericGenerator<WaitForSeconds>
+    internal sealed partial class CheckLine14RtlGenerator : GenericGenerator<WaitForSeconds>
     {
         internal DelayedActions Owner;
-        public WaitGenerator(DelayedActions self_) { Owner = self_; }
-        public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() { return new WaitGeneratorEnumerator(Owner); }
-        internal sealed partial class WaitGeneratorEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        public CheckLine14RtlGenerator(DelayedActions self_) { Owner = self_; }
+        public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() { return new CheckLine14RtlEnumerator(Owner); }
+        internal sealed partial class CheckLine14RtlEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             internal DelayedActions Owner;
-            public WaitGeneratorEnumerator(DelayedActions self_) { Owner = self_; }
+            public CheckLine14RtlEnumerator(DelayedActions self_) { Owner = self_; }
             /// <summary>
             /// Indexed by symbol 1 to 8; index 0 is the wild and is never read here. Four- and
             /// five-reel wins are built from these: 300+300 = 600 for four, +400 = 1000 for five.

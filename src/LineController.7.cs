@@ -7,11 +7,11 @@ using UnityEngine;
 public partial class LineController : MonoBehaviour
 {
     [Serializable]
-    internal sealed partial class SymbolWinGenerator : GenericGenerator<WaitForSeconds>
+    internal sealed partial class CheckLine24RtlGenerator : GenericGenerator<WaitForSeconds>
     {
         internal LineController Owner;
 
-        public SymbolWinGenerator(LineController self_)
+        public CheckLine24RtlGenerator(LineController self_)
         {
             // The routine acts only on the controller stored here.
             Owner = self_;
@@ -21,15 +21,15 @@ public partial class LineController : MonoBehaviour
         {
             // Each enumeration gets a fresh enumerator bound to the same Owner, so the sequence
             // can be replayed from its first step.
-            return new SymbolWinEnumerator(Owner);
+            return new CheckLine24RtlEnumerator(Owner);
         }
 
         [Serializable]
-        internal sealed partial class SymbolWinEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        internal sealed partial class CheckLine24RtlEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             internal LineController Owner;
 
-            public SymbolWinEnumerator(LineController self_)
+            public CheckLine24RtlEnumerator(LineController self_)
             {
                 Owner = self_;
             }

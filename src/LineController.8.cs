@@ -3,9 +3,9 @@ using UnityEngine;
 
 public partial class LineController : MonoBehaviour
 {
-    internal sealed partial class SymbolWinGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
+    internal sealed partial class CheckLine24RtlGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
-        internal sealed partial class SymbolWinEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        internal sealed partial class CheckLine24RtlEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             // Payouts indexed by symbol number (1..8).
             private static readonly int[] ThreeReelPay = { 0, 300, 225, 150, 75, 36, 30, 30, 30 };

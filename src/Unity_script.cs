@@ -1,8 +1,8 @@
 public partial class WinLineChecker2 : UnityEngine.MonoBehaviour
 {
-internal sealed partial class EmptyCoroutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+internal sealed partial class CheckLine16Coroutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 {
-internal sealed partial class EmptyEnumerator2 : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+internal sealed partial class CheckLine16Enumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 {
     public override bool MoveNext()
     {

@@ -525,26 +525,26 @@ public partial class WinLineChecker2 : MonoBehaviour
 	}
 
 	[System.Serializable]
-	internal sealed partial class EmptyCoroutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+	internal sealed partial class CheckLine16Coroutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
 		internal WinLineChecker2 owner;
 
-		public EmptyCoroutine(WinLineChecker2 self_)
+		public CheckLine16Coroutine(WinLineChecker2 self_)
 		{
 			owner = self_;
 		}
 
 		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
 		{
-			return new EmptyEnumerator2(owner);
+			return new CheckLine16Enumerator(owner);
 		}
 
 		[System.Serializable]
-		internal sealed partial class EmptyEnumerator2 : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+		internal sealed partial class CheckLine16Enumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
 			internal WinLineChecker2 owner;
 
-			public EmptyEnumerator2(WinLineChecker2 self_)
+			public CheckLine16Enumerator(WinLineChecker2 self_)
 			{
 				owner = self_;
 			}

@@ -413,22 +413,22 @@ public partial class WinLineChecker3 : MonoBehaviour {
 	}
 
 	[System.Serializable]
-	internal sealed partial class PlaceholderRoutine : Boo.Lang.GenericGenerator<WaitForSeconds> {
+	internal sealed partial class CheckLine17Routine : Boo.Lang.GenericGenerator<WaitForSeconds> {
 		internal WinLineChecker3 Owner;
 
-		public PlaceholderRoutine(WinLineChecker3 self) {
+		public CheckLine17Routine(WinLineChecker3 self) {
 			Owner = self;
 		}
 
 		public override IEnumerator<WaitForSeconds> GetEnumerator() {
-			return new PlaceholderEnumerator(Owner);
+			return new CheckLine17Enumerator(Owner);
 		}
 
 		[System.Serializable]
-		internal sealed partial class PlaceholderEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds> {
+		internal sealed partial class CheckLine17Enumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds> {
 			internal WinLineChecker3 Owner;
 
-			public PlaceholderEnumerator(WinLineChecker3 self) {
+			public CheckLine17Enumerator(WinLineChecker3 self) {
 				Owner = self;
 			}
 		}

@@ -2,8 +2,8 @@ using UnityEngine;
 using System.Collections;
 
 public partial class WinLineChecker3 : UnityEngine.MonoBehaviour {
-    internal sealed partial class PlaceholderRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
-        internal sealed partial class PlaceholderEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
+    internal sealed partial class CheckLine17Routine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
+        internal sealed partial class CheckLine17Enumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
             /// <summary>
             /// Base line pay for symbols 1 to 8, indexed by symbol - 1. A match of three or more
             /// reels adds this once, and a fourth matching reel adds it again. For symbol 1 that is

@@ -1,14 +1,14 @@
 public partial class WinLineChecker3 : UnityEngine.MonoBehaviour
 {
-	internal sealed partial class WaitSequenceGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+	internal sealed partial class CheckLine17RtlGenerator : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
 		internal WinLineChecker3 Owner;
-		public WaitSequenceGenerator(WinLineChecker3 self_) { Owner = self_; }
-		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() { return new WaitSequenceEnumerator(Owner); }
-		internal sealed partial class WaitSequenceEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+		public CheckLine17RtlGenerator(WinLineChecker3 self_) { Owner = self_; }
+		public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() { return new CheckLine17RtlEnumerator(Owner); }
+		internal sealed partial class CheckLine17RtlEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
 			internal WinLineChecker3 Owner;
-			public WaitSequenceEnumerator(WinLineChecker3 self_) { Owner = self_; }
+			public CheckLine17RtlEnumerator(WinLineChecker3 self_) { Owner = self_; }
 			/// <summary>
 			/// Indexed by symbol 1 to 8; index 0 is the wild and is never read. The tables add up
 			/// per reel reached, so symbol 1 on all five reels pays 300 + 300 + 400 = 1000, and

@@ -449,20 +449,20 @@ public partial class WinLineChecker4 : UnityEngine.MonoBehaviour {
 	
    
 	[System.Serializable]
-	internal sealed partial class IdleRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
+	internal sealed partial class CheckLine20Routine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
         internal WinLineChecker4 Owner;
-        public IdleRoutine(WinLineChecker4 self_) {
+        public CheckLine20Routine(WinLineChecker4 self_) {
             this.Owner = self_;
         }
 
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() {
-            return new WinLineChecker4.IdleRoutine.IdleEnumerator(Owner);
+            return new WinLineChecker4.CheckLine20Routine.CheckLine20Enumerator(Owner);
         }
 
         [System.Serializable]
-        internal sealed partial class IdleEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
+        internal sealed partial class CheckLine20Enumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
             internal WinLineChecker4 Owner;
-            public IdleEnumerator(WinLineChecker4 self_) {
+            public CheckLine20Enumerator(WinLineChecker4 self_) {
                 this.Owner = self_;
             }
         }

@@ -3,9 +3,9 @@ using Boo.Lang;
 using UnityEngine;
 
 public partial class WinLineChecker4 : MonoBehaviour {
-    internal sealed partial class IdleRoutine : GenericGenerator<WaitForSeconds>
+    internal sealed partial class CheckLine20Routine : GenericGenerator<WaitForSeconds>
     {
-        internal sealed partial class IdleEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        internal sealed partial class CheckLine20Enumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             /// <summary>
             /// Indexed by symbol 1-8. Slot 0 is never read, because 0 is the wild. A three-reel run

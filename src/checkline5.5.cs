@@ -501,21 +501,21 @@ public partial class checkline5 : MonoBehaviour {
 	}
 
 	[System.Serializable]
-	internal sealed partial class SlotLineGenerator : GenericGenerator<WaitForSeconds>  {
+	internal sealed partial class CheckLine05RtlGenerator : GenericGenerator<WaitForSeconds>  {
 		internal checkline5 lineScript;
-		public SlotLineGenerator(checkline5 self_) 	{
+		public CheckLine05RtlGenerator(checkline5 self_) 	{
 			lineScript = self_;
 		}
 
 		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()  {
-			return new SlotLineEnumerator(lineScript);
+			return new CheckLine05RtlEnumerator(lineScript);
 		}
 
 		[System.Serializable]
-		internal sealed partial class SlotLineEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator	{
+		internal sealed partial class CheckLine05RtlEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator	{
 			internal checkline5 lineScript;
 
-			public SlotLineEnumerator(checkline5 self_)
+			public CheckLine05RtlEnumerator(checkline5 self_)
 			{
 				lineScript = self_;
 			}

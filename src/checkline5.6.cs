@@ -5,9 +5,9 @@ using UnityScript.Lang;
 
 public partial class checkline5 : MonoBehaviour
 {
-    internal sealed partial class SlotLineGenerator : GenericGenerator<WaitForSeconds>
+    internal sealed partial class CheckLine05RtlGenerator : GenericGenerator<WaitForSeconds>
     {
-        internal sealed partial class SlotLineEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class CheckLine05RtlEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
             internal checkline5 Owner { get { return lineScript; } }
             /// <summary>

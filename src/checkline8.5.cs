@@ -16,15 +16,15 @@ public partial class checkline8 : MonoBehaviour {
     }
 
     [Serializable]
-    internal sealed class LineCheckRoutine : GenericGenerator<WaitForSeconds> {
+    internal sealed class SymbolAnimationRoutine : GenericGenerator<WaitForSeconds> {
         internal checkline8 Owner;
 
-        public LineCheckRoutine(checkline8 self_) => Owner = self_;
+        public SymbolAnimationRoutine(checkline8 self_) => Owner = self_;
 
-        public override IEnumerator<WaitForSeconds> GetEnumerator() => new LineCheckEnumerator(Owner);
+        public override IEnumerator<WaitForSeconds> GetEnumerator() => new SymbolAnimationEnumerator(Owner);
 
         [Serializable]
-        internal sealed class LineCheckEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator {
+        internal sealed class SymbolAnimationEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator {
             internal int Columns;
 
             internal int Rows;
@@ -45,7 +45,7 @@ public partial class checkline8 : MonoBehaviour {
 
             internal checkline8 Owner;
 
-            public LineCheckEnumerator(checkline8 self_) => Owner = self_;
+            public SymbolAnimationEnumerator(checkline8 self_) => Owner = self_;
 
             public override bool MoveNext() {
                 // State 1 marks the routine finished; state 7 is the plain per-frame resume that
@@ -384,7 +384,7 @@ public partial class checkline8 : MonoBehaviour {
                             0) {
                             Owner.StartCoroutine_Auto(Owner.blinkwl01p1());
                             // Setting linecheck to 2 lets the end of the symbol animation in
-                            // LineCheckRoutine continue the chain instead of this routine.
+                            // SymbolAnimationRoutine continue the chain instead of this routine.
                             Owner.initscript.linecheck = 2;
                             Owner.symb1.renderer.material = Owner.initscript.symb0spriteMaterial;
                             Owner.symb2.renderer.material = Owner.initscript.symb0spriteMaterial;
@@ -445,18 +445,18 @@ public partial class checkline8 : MonoBehaviour {
     }
 
     [Serializable]
-    internal sealed partial class IdleRoutine : GenericGenerator<WaitForSeconds> {
+    internal sealed partial class CheckLine08Routine : GenericGenerator<WaitForSeconds> {
         internal checkline8 Owner;
 
-        public IdleRoutine(checkline8 self_) => Owner = self_;
+        public CheckLine08Routine(checkline8 self_) => Owner = self_;
 
-        public override IEnumerator<WaitForSeconds> GetEnumerator() => new IdleEnumerator(Owner);
+        public override IEnumerator<WaitForSeconds> GetEnumerator() => new CheckLine08Enumerator(Owner);
 
         [Serializable]
-        internal sealed partial class IdleEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator {
+        internal sealed partial class CheckLine08Enumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator {
             internal checkline8 Owner;
 
-            public IdleEnumerator(checkline8 self_) => Owner = self_;
+            public CheckLine08Enumerator(checkline8 self_) => Owner = self_;
         }
     }
 }

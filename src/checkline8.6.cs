@@ -1,9 +1,9 @@
 using System;
 public partial class checkline8 : UnityEngine.MonoBehaviour
 {
-	internal sealed partial class IdleRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+	internal sealed partial class CheckLine08Routine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
 	{
-		internal sealed partial class IdleEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+		internal sealed partial class CheckLine08Enumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
 			private checkline8 cza { get { return Owner; } }
 			// Payout per symbol 1..8 for the first three reels (also paid again for the fourth) and for the fifth reel.

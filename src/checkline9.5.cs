@@ -18,22 +18,22 @@ public partial class checkline9 : MonoBehaviour
 	}
 
 	[Serializable]
-	internal sealed class LineCheckSequence : GenericGenerator<WaitForSeconds>
+	internal sealed class SymbolAnimationSequence : GenericGenerator<WaitForSeconds>
 	{
 		internal checkline9 Owner;
 
-		public LineCheckSequence(checkline9 self_)
+		public SymbolAnimationSequence(checkline9 self_)
 		{
 			Owner = self_;
 		}
 
 		public override IEnumerator<WaitForSeconds> GetEnumerator()
 		{
-			return new LineCheckSequence.LineCheckEnumerator(Owner);
+			return new SymbolAnimationSequence.SymbolAnimationEnumerator(Owner);
 		}
 
 		[Serializable]
-		internal sealed class LineCheckEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		internal sealed class SymbolAnimationEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
 			internal int Columns;
 
@@ -55,7 +55,7 @@ public partial class checkline9 : MonoBehaviour
 
 			internal checkline9 Owner;
 
-			public LineCheckEnumerator(checkline9 self_)
+			public SymbolAnimationEnumerator(checkline9 self_)
 			{
 				Owner = self_;
 			}

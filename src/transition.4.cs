@@ -5,9 +5,9 @@ using UnityEngine;
 
 public partial class transition : MonoBehaviour
 {
-    internal sealed partial class IdleGenerator : GenericGenerator<WaitForSeconds>
+    internal sealed partial class LogoFadeOutGenerator : GenericGenerator<WaitForSeconds>
     {
-        internal sealed partial class IdleEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class LogoFadeOutEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
             internal float Alpha;
             internal Color BlendColor;

@@ -833,22 +833,22 @@ public partial class transition : MonoBehaviour
 	}
 
 	[System.Serializable]
-	internal sealed partial class IdleGenerator : GenericGenerator<WaitForSeconds>
+	internal sealed partial class LogoFadeOutGenerator : GenericGenerator<WaitForSeconds>
 	{
 		internal transition Owner;
 
-		public IdleGenerator(transition self_)
+		public LogoFadeOutGenerator(transition self_)
 		{
 			Owner = self_;
 		}
 
 		public override IEnumerator<WaitForSeconds> GetEnumerator()
 		{
-			return new IdleEnumerator(Owner);
+			return new LogoFadeOutEnumerator(Owner);
 		}
 
 		[System.Serializable]
-		internal sealed partial class IdleEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+		internal sealed partial class LogoFadeOutEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
 			internal int StartAlpha;
 
@@ -860,7 +860,7 @@ public partial class transition : MonoBehaviour
 
 			internal transition Owner;
 
-			public IdleEnumerator(transition self_)
+			public LogoFadeOutEnumerator(transition self_)
 			{
 				Owner = self_;
 			}
