@@ -1,4 +1,4 @@
-// Jobs 4 and 5 of PLAN.md (base game, inventory), played through the scene the player builds.
+// The base game and the inventory, played through the scene the player builds.
 using System;
 using Player;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// Job 6 of PLAN.md (scatter, pick screen, free games), played through the scene the player builds.
+// The scatter, the pick screen and the free games, played through the scene the player builds.
 using Player;
 using UnityEngine;
 using Xunit;

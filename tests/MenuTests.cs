@@ -1,4 +1,4 @@
-// Jobs 1-3 of PLAN.md (main menu, options, help), run from the player's start as a new user would,
+// The main menu, the options and the help, run from the player's start as a new user would,
 // each with a button pressed while a panel slides (the code ignores it).
 using System.IO;
 using System.Text.RegularExpressions;

@@ -1,4 +1,4 @@
-// Jobs 7-9: the high-score tables, the world high score and the wall of fame, played from the start
+// The high-score tables, the world high score and the wall of fame, played from the start
 // with the score server stand-in on a free loopback port.
 using System.Net.Http;
 using Player;
