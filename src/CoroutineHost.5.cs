@@ -525,11 +525,11 @@ public partial class CoroutineHost : MonoBehaviour
 		[Serializable]
 		internal sealed partial class CheckLine22Enumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal CoroutineHost can;
+			internal CoroutineHost Controller;
 
 			public CheckLine22Enumerator(CoroutineHost self_)
 			{
-				can = self_;
+				Controller = self_;
 			}
 		}
 	}

@@ -28,10 +28,10 @@ public partial class CoroutineHost : MonoBehaviour
 		[System.Serializable]
 		internal sealed partial class CheckLine22RtlEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal CoroutineHost cap;
+			internal CoroutineHost Owner;
 
 			public CheckLine22RtlEnumerator (CoroutineHost self_) {
-				cap = self_;
+				Owner = self_;
 			}
 		}
 	}

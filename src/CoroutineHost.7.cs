@@ -26,51 +26,51 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
 				case 2:
 					// Help mode only reaches this after the 0.1 s wait, so the pause coroutine
 					// starts one frame-independent delay after the reels stop.
-					cap.StartCoroutine_Auto(cap.pause_line01rtl());
+					Owner.StartCoroutine_Auto(Owner.pause_line01rtl());
 					YieldDefault(1);
 					return false;
 				}
-				cap.sidepay = 2;
+				Owner.sidepay = 2;
 				SlotMachine5.newwin = 0;
-				cap.initscript.lineside = 2;
+				Owner.initscript.lineside = 2;
 				// 2000 marks "no win found on this line yet". Every win branch overwrites it, and
 				// FinishLine relies on it to decide whether to run the follow-up check.
-				cap.initscript.linecheck = 2000;
+				Owner.initscript.linecheck = 2000;
 				if (SlotMachine5.helpaktiv == 0)
 				{
-					CheckSymbol(1, cap.initscript.symb1spriteMaterial, cap.initscript.symb1snd, 300, 300, 400);
-					CheckSymbol(2, cap.initscript.symb2spriteMaterial, cap.initscript.symb2snd, 225, 225, 300);
-					CheckSymbol(3, cap.initscript.symb3spriteMaterial, cap.initscript.symb3snd, 150, 150, 200);
-					CheckSymbol(4, cap.initscript.symb4spriteMaterial, cap.initscript.symb4snd, 75, 75, 100);
-					CheckSymbol(5, cap.initscript.symb5spriteMaterial, cap.initscript.symb5snd, 36, 36, 48);
-					CheckSymbol(6, cap.initscript.symb6spriteMaterial, cap.initscript.symb6snd, 30, 30, 40);
-					CheckSymbol(7, cap.initscript.symb7spriteMaterial, cap.initscript.symb7snd, 30, 30, 40);
-					CheckSymbol(8, cap.initscript.symb8spriteMaterial, cap.initscript.symb8snd, 30, 30, 40);
+					CheckSymbol(1, Owner.initscript.symb1spriteMaterial, Owner.initscript.symb1snd, 300, 300, 400);
+					CheckSymbol(2, Owner.initscript.symb2spriteMaterial, Owner.initscript.symb2snd, 225, 225, 300);
+					CheckSymbol(3, Owner.initscript.symb3spriteMaterial, Owner.initscript.symb3snd, 150, 150, 200);
+					CheckSymbol(4, Owner.initscript.symb4spriteMaterial, Owner.initscript.symb4snd, 75, 75, 100);
+					CheckSymbol(5, Owner.initscript.symb5spriteMaterial, Owner.initscript.symb5snd, 36, 36, 48);
+					CheckSymbol(6, Owner.initscript.symb6spriteMaterial, Owner.initscript.symb6snd, 30, 30, 40);
+					CheckSymbol(7, Owner.initscript.symb7spriteMaterial, Owner.initscript.symb7snd, 30, 30, 40);
+					CheckSymbol(8, Owner.initscript.symb8spriteMaterial, Owner.initscript.symb8snd, 30, 30, 40);
 					// All five wild is caught here because every CheckSymbol branch needs at least
 					// one real symbol. This pays a flat 2000.
-					if (cap.walze5scr.valw5p2 == 0 && cap.walze4scr.valw4p1 == 0 && cap.walze3scr.valw3p3 == 0 && cap.walze2scr.valw2p1 == 0 && cap.walze1scr.valw1p2 == 0)
+					if (Owner.walze5scr.valw5p2 == 0 && Owner.walze4scr.valw4p1 == 0 && Owner.walze3scr.valw3p3 == 0 && Owner.walze2scr.valw2p1 == 0 && Owner.walze1scr.valw1p2 == 0)
 					{
-						cap.StartCoroutine_Auto(cap.blinkwl01p1());
-						cap.initscript.linecheck = 2;
-						cap.symb5.renderer.material = cap.initscript.symb0spriteMaterial;
-						cap.symb4.renderer.material = cap.initscript.symb0spriteMaterial;
-						cap.symb3.renderer.material = cap.initscript.symb0spriteMaterial;
-						cap.symb2.renderer.material = cap.initscript.symb0spriteMaterial;
-						cap.symb1.renderer.material = cap.initscript.symb0spriteMaterial;
-						cap.initscript.wline1 = 1;
+						Owner.StartCoroutine_Auto(Owner.blinkwl01p1());
+						Owner.initscript.linecheck = 2;
+						Owner.symb5.renderer.material = Owner.initscript.symb0spriteMaterial;
+						Owner.symb4.renderer.material = Owner.initscript.symb0spriteMaterial;
+						Owner.symb3.renderer.material = Owner.initscript.symb0spriteMaterial;
+						Owner.symb2.renderer.material = Owner.initscript.symb0spriteMaterial;
+						Owner.symb1.renderer.material = Owner.initscript.symb0spriteMaterial;
+						Owner.initscript.wline1 = 1;
 						SlotMachine5.newwin += 2000;
-						cap.StartCoroutine_Auto(cap.Aniw5p1());
-						cap.StartCoroutine_Auto(cap.Aniw4p1());
-						cap.StartCoroutine_Auto(cap.Aniw3p1());
-						cap.StartCoroutine_Auto(cap.Aniw2p1());
-						cap.StartCoroutine_Auto(cap.Aniw1p1());
-						cap.dumminfo.renderer.material = cap.initscript.symb0spriteMaterial;
-						cap.Line1Part5.renderer.material = cap.line1normMaterial;
-						cap.Line1Part4.renderer.material = cap.line1normMaterial;
-						cap.Line1Part3.renderer.material = cap.line1normMaterial;
-						cap.Line1Part2.renderer.material = cap.line1normMaterial;
-						cap.Line1Part1.renderer.material = cap.line1normMaterial;
-						AudioSource.PlayClipAtPoint(cap.initscript.symb0snd, new Vector3(250f, 0f, 220f), SlotMachine5.volume);
+						Owner.StartCoroutine_Auto(Owner.Aniw5p1());
+						Owner.StartCoroutine_Auto(Owner.Aniw4p1());
+						Owner.StartCoroutine_Auto(Owner.Aniw3p1());
+						Owner.StartCoroutine_Auto(Owner.Aniw2p1());
+						Owner.StartCoroutine_Auto(Owner.Aniw1p1());
+						Owner.dumminfo.renderer.material = Owner.initscript.symb0spriteMaterial;
+						Owner.Line1Part5.renderer.material = Owner.line1normMaterial;
+						Owner.Line1Part4.renderer.material = Owner.line1normMaterial;
+						Owner.Line1Part3.renderer.material = Owner.line1normMaterial;
+						Owner.Line1Part2.renderer.material = Owner.line1normMaterial;
+						Owner.Line1Part1.renderer.material = Owner.line1normMaterial;
+						AudioSource.PlayClipAtPoint(Owner.initscript.symb0snd, new Vector3(250f, 0f, 220f), SlotMachine5.volume);
 					}
 					return FinishLine();
 				}
@@ -80,15 +80,15 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
 			private bool FinishLine()
 			{
 				// The follow-up check runs only when no branch above claimed a win.
-				if (cap.initscript.linecheck == 2000)
+				if (Owner.initscript.linecheck == 2000)
 				{
-					cap.checksymb0l22rtl();
+					Owner.checksymb0l22rtl();
 				}
 				// newwin was reset to 0 at the start, so any positive value is this spin's win on
 				// line 1.
 				if (SlotMachine5.newwin > 0)
 				{
-					cap.winpres();
+					Owner.winpres();
 				}
 				// Stores the default value and sets state 1, so a further MoveNext returns false.
 				YieldDefault(1);
@@ -102,27 +102,27 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
 
 			private Material SymbolOrWild(int reelValue, Material symbolMaterial)
 			{
-				return reelValue == 0 ? cap.initscript.symbwildspriteMaterial : symbolMaterial;
+				return reelValue == 0 ? Owner.initscript.symbwildspriteMaterial : symbolMaterial;
 			}
 
 			private void CheckSymbol(int symbol, Material symbolMaterial, AudioClip symbolSound, int threeWin, int fourWin, int fiveWin)
 			{
 				// Reels 5, 4 and 3 must match the symbol or be wild, but not all three wild. The
 				// all-wild case belongs to the two branches below.
-				if (IsOnLine(cap.walze5scr.valw5p2, symbol) && IsOnLine(cap.walze4scr.valw4p1, symbol) && IsOnLine(cap.walze3scr.valw3p3, symbol)
-					&& !(cap.walze5scr.valw5p2 == 0 && cap.walze4scr.valw4p1 == 0 && cap.walze3scr.valw3p3 == 0))
+				if (IsOnLine(Owner.walze5scr.valw5p2, symbol) && IsOnLine(Owner.walze4scr.valw4p1, symbol) && IsOnLine(Owner.walze3scr.valw3p3, symbol)
+					&& !(Owner.walze5scr.valw5p2 == 0 && Owner.walze4scr.valw4p1 == 0 && Owner.walze3scr.valw3p3 == 0))
 				{
 					ShowThreeFromRight(symbol, symbolMaterial, symbolSound, threeWin, fourWin, fiveWin);
 				}
 				// Three wilds followed by the real symbol on reel 2 pay the three- and four-symbol
 				// amounts at once.
-				if (cap.walze5scr.valw5p2 == 0 && cap.walze4scr.valw4p1 == 0 && cap.walze3scr.valw3p3 == 0 && cap.walze2scr.valw2p1 == symbol)
+				if (Owner.walze5scr.valw5p2 == 0 && Owner.walze4scr.valw4p1 == 0 && Owner.walze3scr.valw3p3 == 0 && Owner.walze2scr.valw2p1 == symbol)
 				{
 					ShowFourWithWilds(symbol, symbolMaterial, symbolSound, threeWin + fourWin, fiveWin);
 				}
 				// Four wilds followed by the symbol on reel 1 pay all three amounts together. For
 				// symbol 1 that is 300 + 300 + 400 = 1000.
-				if (cap.walze5scr.valw5p2 == 0 && cap.walze4scr.valw4p1 == 0 && cap.walze3scr.valw3p3 == 0 && cap.walze2scr.valw2p1 == 0 && cap.walze1scr.valw1p2 == symbol)
+				if (Owner.walze5scr.valw5p2 == 0 && Owner.walze4scr.valw4p1 == 0 && Owner.walze3scr.valw3p3 == 0 && Owner.walze2scr.valw2p1 == 0 && Owner.walze1scr.valw1p2 == symbol)
 				{
 					ShowFiveWithWilds(symbolMaterial, symbolSound, threeWin + fourWin + fiveWin);
 				}
@@ -134,61 +134,61 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
 			/// </summary>
 			private void ShowThreeFromRight(int symbol, Material symbolMaterial, AudioClip symbolSound, int threeWin, int fourWin, int fiveWin)
 			{
-				cap.StartCoroutine_Auto(cap.blinkwl01p1());
-				cap.initscript.linecheck = 2;
+				Owner.StartCoroutine_Auto(Owner.blinkwl01p1());
+				Owner.initscript.linecheck = 2;
 				// Each position shows the wild material where the reel held a wild, otherwise the
 				// symbol's material.
-				cap.symb5.renderer.material = SymbolOrWild(cap.walze5scr.valw5p2, symbolMaterial);
-				cap.symb4.renderer.material = SymbolOrWild(cap.walze4scr.valw4p1, symbolMaterial);
-				cap.symb3.renderer.material = SymbolOrWild(cap.walze3scr.valw3p3, symbolMaterial);
-				cap.initscript.wline1 = 1;
+				Owner.symb5.renderer.material = SymbolOrWild(Owner.walze5scr.valw5p2, symbolMaterial);
+				Owner.symb4.renderer.material = SymbolOrWild(Owner.walze4scr.valw4p1, symbolMaterial);
+				Owner.symb3.renderer.material = SymbolOrWild(Owner.walze3scr.valw3p3, symbolMaterial);
+				Owner.initscript.wline1 = 1;
 				SlotMachine5.newwin += threeWin;
-				cap.StartCoroutine_Auto(cap.Aniw5p1());
-				cap.StartCoroutine_Auto(cap.Aniw4p1());
-				cap.StartCoroutine_Auto(cap.Aniw3p1());
-				cap.dumminfo.renderer.material = symbolMaterial;
-				cap.Line1Part5.renderer.material = cap.line1normMaterial;
-				cap.Line1Part4.renderer.material = cap.line1normMaterial;
-				cap.Line1Part3.renderer.material = cap.line1normMaterial;
+				Owner.StartCoroutine_Auto(Owner.Aniw5p1());
+				Owner.StartCoroutine_Auto(Owner.Aniw4p1());
+				Owner.StartCoroutine_Auto(Owner.Aniw3p1());
+				Owner.dumminfo.renderer.material = symbolMaterial;
+				Owner.Line1Part5.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Part4.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Part3.renderer.material = Owner.line1normMaterial;
 				AudioSource.PlayClipAtPoint(symbolSound, new Vector3(250f, 0f, 220f), SlotMachine5.volume);
-				if (IsOnLine(cap.walze2scr.valw2p1, symbol))
+				if (IsOnLine(Owner.walze2scr.valw2p1, symbol))
 				{
-					cap.StartCoroutine_Auto(cap.Aniw2p1());
-					cap.Line1Part2.renderer.material = cap.line1normMaterial;
+					Owner.StartCoroutine_Auto(Owner.Aniw2p1());
+					Owner.Line1Part2.renderer.material = Owner.line1normMaterial;
 					SlotMachine5.newwin += fourWin;
-					cap.symb2.renderer.material = SymbolOrWild(cap.walze2scr.valw2p1, symbolMaterial);
+					Owner.symb2.renderer.material = SymbolOrWild(Owner.walze2scr.valw2p1, symbolMaterial);
 					CheckFirstReel(symbol, symbolMaterial, fiveWin);
 				}
 				else
 				{
 					// The match stopped at reel 2, so both remaining segments get the inactive
 					// line material.
-					cap.Line1Part2.renderer.material = cap.line1inMaterial;
-					cap.Line1Part1.renderer.material = cap.line1inMaterial;
+					Owner.Line1Part2.renderer.material = Owner.line1inMaterial;
+					Owner.Line1Part1.renderer.material = Owner.line1inMaterial;
 				}
 			}
 
 			private void ShowFourWithWilds(int symbol, Material symbolMaterial, AudioClip symbolSound, int fourWin, int fiveWin)
 			{
-				cap.StartCoroutine_Auto(cap.blinkwl01p1());
+				Owner.StartCoroutine_Auto(Owner.blinkwl01p1());
 				// 201 differs from the 2 set by the three-match path, but both values keep
 				// FinishLine's follow-up check from running.
-				cap.initscript.linecheck = 201;
-				cap.symb5.renderer.material = cap.initscript.symbwildspriteMaterial;
-				cap.symb4.renderer.material = cap.initscript.symbwildspriteMaterial;
-				cap.symb3.renderer.material = cap.initscript.symbwildspriteMaterial;
-				cap.symb2.renderer.material = symbolMaterial;
-				cap.initscript.wline1 = 1;
+				Owner.initscript.linecheck = 201;
+				Owner.symb5.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb4.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb3.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb2.renderer.material = symbolMaterial;
+				Owner.initscript.wline1 = 1;
 				SlotMachine5.newwin += fourWin;
-				cap.StartCoroutine_Auto(cap.Aniw5p1());
-				cap.StartCoroutine_Auto(cap.Aniw4p1());
-				cap.StartCoroutine_Auto(cap.Aniw3p1());
-				cap.StartCoroutine_Auto(cap.Aniw2p1());
-				cap.dumminfo.renderer.material = symbolMaterial;
-				cap.Line1Part5.renderer.material = cap.line1normMaterial;
-				cap.Line1Part4.renderer.material = cap.line1normMaterial;
-				cap.Line1Part3.renderer.material = cap.line1normMaterial;
-				cap.Line1Part2.renderer.material = cap.line1normMaterial;
+				Owner.StartCoroutine_Auto(Owner.Aniw5p1());
+				Owner.StartCoroutine_Auto(Owner.Aniw4p1());
+				Owner.StartCoroutine_Auto(Owner.Aniw3p1());
+				Owner.StartCoroutine_Auto(Owner.Aniw2p1());
+				Owner.dumminfo.renderer.material = symbolMaterial;
+				Owner.Line1Part5.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Part4.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Part3.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Part2.renderer.material = Owner.line1normMaterial;
 				AudioSource.PlayClipAtPoint(symbolSound, new Vector3(250f, 0f, 220f), SlotMachine5.volume);
 				// Only fiveWin is left to add here, because the caller already passed threeWin +
 				// fourWin.
@@ -197,26 +197,26 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
 
 			private void ShowFiveWithWilds(Material symbolMaterial, AudioClip symbolSound, int totalWin)
 			{
-				cap.StartCoroutine_Auto(cap.blinkwl01p1());
-				cap.StartCoroutine_Auto(cap.Aniw5p1());
-				cap.StartCoroutine_Auto(cap.Aniw4p1());
-				cap.StartCoroutine_Auto(cap.Aniw3p1());
-				cap.StartCoroutine_Auto(cap.Aniw2p1());
-				cap.StartCoroutine_Auto(cap.Aniw1p1());
-				cap.dumminfo.renderer.material = symbolMaterial;
-				cap.Line1Part5.renderer.material = cap.line1normMaterial;
-				cap.Line1Part4.renderer.material = cap.line1normMaterial;
-				cap.Line1Part3.renderer.material = cap.line1normMaterial;
-				cap.Line1Part2.renderer.material = cap.line1normMaterial;
-				cap.Line1Part1.renderer.material = cap.line1normMaterial;
-				cap.initscript.linecheck = 201;
-				cap.symb5.renderer.material = cap.initscript.symbwildspriteMaterial;
-				cap.symb4.renderer.material = cap.initscript.symbwildspriteMaterial;
-				cap.symb3.renderer.material = cap.initscript.symbwildspriteMaterial;
-				cap.symb2.renderer.material = cap.initscript.symbwildspriteMaterial;
-				cap.symb1.renderer.material = symbolMaterial;
+				Owner.StartCoroutine_Auto(Owner.blinkwl01p1());
+				Owner.StartCoroutine_Auto(Owner.Aniw5p1());
+				Owner.StartCoroutine_Auto(Owner.Aniw4p1());
+				Owner.StartCoroutine_Auto(Owner.Aniw3p1());
+				Owner.StartCoroutine_Auto(Owner.Aniw2p1());
+				Owner.StartCoroutine_Auto(Owner.Aniw1p1());
+				Owner.dumminfo.renderer.material = symbolMaterial;
+				Owner.Line1Part5.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Part4.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Part3.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Part2.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Part1.renderer.material = Owner.line1normMaterial;
+				Owner.initscript.linecheck = 201;
+				Owner.symb5.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb4.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb3.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb2.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb1.renderer.material = symbolMaterial;
 				AudioSource.PlayClipAtPoint(symbolSound, new Vector3(250f, 0f, 220f), SlotMachine5.volume);
-				cap.initscript.wline1 = 1;
+				Owner.initscript.wline1 = 1;
 				SlotMachine5.newwin += totalWin;
 			}
 
@@ -225,16 +225,16 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
 			/// </summary>
 			private void CheckFirstReel(int symbol, Material symbolMaterial, int fiveWin)
 			{
-				if (IsOnLine(cap.walze1scr.valw1p2, symbol))
+				if (IsOnLine(Owner.walze1scr.valw1p2, symbol))
 				{
-					cap.StartCoroutine_Auto(cap.Aniw1p1());
-					cap.Line1Part1.renderer.material = cap.line1normMaterial;
+					Owner.StartCoroutine_Auto(Owner.Aniw1p1());
+					Owner.Line1Part1.renderer.material = Owner.line1normMaterial;
 					SlotMachine5.newwin += fiveWin;
-					cap.symb1.renderer.material = SymbolOrWild(cap.walze1scr.valw1p2, symbolMaterial);
+					Owner.symb1.renderer.material = SymbolOrWild(Owner.walze1scr.valw1p2, symbolMaterial);
 				}
 				else
 				{
-					cap.Line1Part1.renderer.material = cap.line1inMaterial;
+					Owner.Line1Part1.renderer.material = Owner.line1inMaterial;
 				}
 			}
 		}

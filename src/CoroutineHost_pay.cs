@@ -33,19 +33,19 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                     case 2:
                         // In help mode the line is never scored and no hand-over happens; only the
                         // pause routine starts.
-                        can.StartCoroutine_Auto(can.pause_line01());
+                        Controller.StartCoroutine_Auto(Controller.pause_line01());
                         return Finish();
                 }
-                can.sidepay = 1;
+                Controller.sidepay = 1;
                 // Reset before any Pay* call, because every payout adds to it and Finish tests it.
                 SlotMachine5.newwin = 0;
-                can.initscript.lineside = 1;
+                Controller.initscript.lineside = 1;
                 if (SlotMachine5.helpaktiv != 0)
                     return Yield(2, new UnityEngine.WaitForSeconds(0.1f));
 
                 // Sentinel value: every Pay* method overwrites it, so it is still 2000 after the
                 // loops only when line 1 did not win.
-                can.initscript.linecheck = 2000;
+                Controller.initscript.linecheck = 2000;
                 for (int symbol = 1; symbol <= 8; symbol++)
                 {
                     // Patterns run from "all three show the symbol" down to "only reel 3 shows it"; the rest are wilds.
@@ -72,19 +72,19 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                     PayAllWild();
 
                 // Hand-over to the next check happens only when there is no win on this line.
-                if (can.initscript.linecheck == 2000)
+                if (Controller.initscript.linecheck == 2000)
                 {
                     if (SlotMachine5.paysides == 1)
                     {
                         // With fewer than 23 lines the scatter check runs next; otherwise
                         // checkline23 runs. When paysides is not 1, checkline22rtl runs instead.
                         if (SlotMachine5.nrwlines < 23)
-                            can.scatter.StartCoroutine_Auto(can.scatter.checkscatter());
+                            Controller.scatter.StartCoroutine_Auto(Controller.scatter.checkscatter());
                         else
-                            can.checkline23scr.StartCoroutine_Auto(can.checkline23scr.checkline23());
+                            Controller.checkline23scr.StartCoroutine_Auto(Controller.checkline23scr.checkline23());
                     }
                     else
-                        can.StartCoroutine_Auto(can.checkline22rtl());
+                        Controller.StartCoroutine_Auto(Controller.checkline22rtl());
                 }
                 return Finish();
             }
@@ -94,7 +94,7 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 // Win presentation starts only for a positive total. The total was reset at the
                 // start of the step, so it covers this line only.
                 if (SlotMachine5.newwin > 0)
-                    can.winpres();
+                    Controller.winpres();
                 // Moves to state 1, so the next MoveNext returns false.
                 return YieldDefault(1);
             }
@@ -108,15 +108,15 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 switch (reel)
                 {
                     case 1:
-                        return can.walze1scr.valw1p2 == value;
+                        return Controller.walze1scr.valw1p2 == value;
                     case 2:
-                        return can.walze2scr.valw2p1 == value;
+                        return Controller.walze2scr.valw2p1 == value;
                     case 3:
-                        return can.walze3scr.valw3p3 == value;
+                        return Controller.walze3scr.valw3p3 == value;
                     case 4:
-                        return can.walze4scr.valw4p1 == value;
+                        return Controller.walze4scr.valw4p1 == value;
                     default:
-                        return can.walze5scr.valw5p2 == value;
+                        return Controller.walze5scr.valw5p2 == value;
                 }
             }
 
@@ -129,23 +129,23 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 switch (symbol)
                 {
                     case 0:
-                        return can.initscript.symb0spriteMaterial;
+                        return Controller.initscript.symb0spriteMaterial;
                     case 1:
-                        return can.initscript.symb1spriteMaterial;
+                        return Controller.initscript.symb1spriteMaterial;
                     case 2:
-                        return can.initscript.symb2spriteMaterial;
+                        return Controller.initscript.symb2spriteMaterial;
                     case 3:
-                        return can.initscript.symb3spriteMaterial;
+                        return Controller.initscript.symb3spriteMaterial;
                     case 4:
-                        return can.initscript.symb4spriteMaterial;
+                        return Controller.initscript.symb4spriteMaterial;
                     case 5:
-                        return can.initscript.symb5spriteMaterial;
+                        return Controller.initscript.symb5spriteMaterial;
                     case 6:
-                        return can.initscript.symb6spriteMaterial;
+                        return Controller.initscript.symb6spriteMaterial;
                     case 7:
-                        return can.initscript.symb7spriteMaterial;
+                        return Controller.initscript.symb7spriteMaterial;
                     default:
-                        return can.initscript.symb8spriteMaterial;
+                        return Controller.initscript.symb8spriteMaterial;
                 }
             }
 
@@ -154,23 +154,23 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
                 switch (symbol)
                 {
                     case 0:
-                        return can.initscript.symb0snd;
+                        return Controller.initscript.symb0snd;
                     case 1:
-                        return can.initscript.symb1snd;
+                        return Controller.initscript.symb1snd;
                     case 2:
-                        return can.initscript.symb2snd;
+                        return Controller.initscript.symb2snd;
                     case 3:
-                        return can.initscript.symb3snd;
+                        return Controller.initscript.symb3snd;
                     case 4:
-                        return can.initscript.symb4snd;
+                        return Controller.initscript.symb4snd;
                     case 5:
-                        return can.initscript.symb5snd;
+                        return Controller.initscript.symb5snd;
                     case 6:
-                        return can.initscript.symb6snd;
+                        return Controller.initscript.symb6snd;
                     case 7:
-                        return can.initscript.symb7snd;
+                        return Controller.initscript.symb7snd;
                     default:
-                        return can.initscript.symb8snd;
+                        return Controller.initscript.symb8snd;
                 }
             }
 
@@ -183,39 +183,39 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             private void PayThreeReels(int symbol, bool first, bool second, bool third)
             {
                 UnityEngine.Material material = SymbolMaterial(symbol);
-                can.StartCoroutine_Auto(can.blinkwl01p1());
-                can.initscript.linecheck = 2;
+                Controller.StartCoroutine_Auto(Controller.blinkwl01p1());
+                Controller.initscript.linecheck = 2;
                 // Reels whose pattern bit is clear are drawn with the wild sprite rather than the
                 // paid symbol.
-                can.symb1.renderer.material = first ? material : can.initscript.symbwildspriteMaterial;
-                can.symb2.renderer.material = second ? material : can.initscript.symbwildspriteMaterial;
-                can.symb3.renderer.material = third ? material : can.initscript.symbwildspriteMaterial;
-                can.initscript.wline1 = 1;
+                Controller.symb1.renderer.material = first ? material : Controller.initscript.symbwildspriteMaterial;
+                Controller.symb2.renderer.material = second ? material : Controller.initscript.symbwildspriteMaterial;
+                Controller.symb3.renderer.material = third ? material : Controller.initscript.symbwildspriteMaterial;
+                Controller.initscript.wline1 = 1;
                 SlotMachine5.newwin += ThreeReelPay[symbol];
-                can.StartCoroutine_Auto(can.Aniw1p1());
-                can.StartCoroutine_Auto(can.Aniw2p1());
-                can.StartCoroutine_Auto(can.Aniw3p1());
-                can.dumminfo.renderer.material = material;
-                can.Line1Part1.renderer.material = can.line1normMaterial;
-                can.Line1Part2.renderer.material = can.line1normMaterial;
-                can.Line1Part3.renderer.material = can.line1normMaterial;
+                Controller.StartCoroutine_Auto(Controller.Aniw1p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw2p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw3p1());
+                Controller.dumminfo.renderer.material = material;
+                Controller.Line1Part1.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part2.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part3.renderer.material = Controller.line1normMaterial;
                 PlaySymbolSound(symbol);
                 // A wild on reel 4 also continues the line. Reel 5 is checked only when reel 4
                 // continued, so a gap at reel 4 ends the line.
                 if (ReelShows(4, 0) || ReelShows(4, symbol))
                 {
-                    can.StartCoroutine_Auto(can.Aniw4p1());
-                    can.Line1Part4.renderer.material = can.line1normMaterial;
+                    Controller.StartCoroutine_Auto(Controller.Aniw4p1());
+                    Controller.Line1Part4.renderer.material = Controller.line1normMaterial;
                     SlotMachine5.newwin += ThreeReelPay[symbol];
-                    can.symb4.renderer.material = ReelShows(4, 0) ? can.initscript.symbwildspriteMaterial : material;
+                    Controller.symb4.renderer.material = ReelShows(4, 0) ? Controller.initscript.symbwildspriteMaterial : material;
                     ExtendToReel5(symbol);
                 }
                 else
                 {
                     // The unpaid segments get the other line material so that only the winning
                     // stretch looks active.
-                    can.Line1Part4.renderer.material = can.line1inMaterial;
-                    can.Line1Part5.renderer.material = can.line1inMaterial;
+                    Controller.Line1Part4.renderer.material = Controller.line1inMaterial;
+                    Controller.Line1Part5.renderer.material = Controller.line1inMaterial;
                 }
             }
 
@@ -223,87 +223,87 @@ public partial class CoroutineHost : UnityEngine.MonoBehaviour
             {
                 if (ReelShows(5, 0) || ReelShows(5, symbol))
                 {
-                    can.StartCoroutine_Auto(can.Aniw5p1());
-                    can.Line1Part5.renderer.material = can.line1normMaterial;
+                    Controller.StartCoroutine_Auto(Controller.Aniw5p1());
+                    Controller.Line1Part5.renderer.material = Controller.line1normMaterial;
                     SlotMachine5.newwin += FiveReelPay[symbol];
-                    can.symb5.renderer.material = ReelShows(5, 0) ? can.initscript.symbwildspriteMaterial : SymbolMaterial(symbol);
+                    Controller.symb5.renderer.material = ReelShows(5, 0) ? Controller.initscript.symbwildspriteMaterial : SymbolMaterial(symbol);
                 }
                 else
-                    can.Line1Part5.renderer.material = can.line1inMaterial;
+                    Controller.Line1Part5.renderer.material = Controller.line1inMaterial;
             }
 
             private void PayFourWildLead(int symbol)
             {
-                can.StartCoroutine_Auto(can.blinkwl01p1());
+                Controller.StartCoroutine_Auto(Controller.blinkwl01p1());
                 // Any value other than 2000 suppresses the hand-over in MoveNext.
-                can.initscript.linecheck = 201;
-                can.symb1.renderer.material = can.initscript.symbwildspriteMaterial;
-                can.symb2.renderer.material = can.initscript.symbwildspriteMaterial;
-                can.symb3.renderer.material = can.initscript.symbwildspriteMaterial;
-                can.symb4.renderer.material = SymbolMaterial(symbol);
-                can.initscript.wline1 = 1;
+                Controller.initscript.linecheck = 201;
+                Controller.symb1.renderer.material = Controller.initscript.symbwildspriteMaterial;
+                Controller.symb2.renderer.material = Controller.initscript.symbwildspriteMaterial;
+                Controller.symb3.renderer.material = Controller.initscript.symbwildspriteMaterial;
+                Controller.symb4.renderer.material = SymbolMaterial(symbol);
+                Controller.initscript.wline1 = 1;
                 SlotMachine5.newwin += FourWildLeadPay[symbol];
-                can.StartCoroutine_Auto(can.Aniw1p1());
-                can.StartCoroutine_Auto(can.Aniw2p1());
-                can.StartCoroutine_Auto(can.Aniw3p1());
-                can.StartCoroutine_Auto(can.Aniw4p1());
-                can.dumminfo.renderer.material = SymbolMaterial(symbol);
-                can.Line1Part1.renderer.material = can.line1normMaterial;
-                can.Line1Part2.renderer.material = can.line1normMaterial;
-                can.Line1Part3.renderer.material = can.line1normMaterial;
-                can.Line1Part4.renderer.material = can.line1normMaterial;
+                Controller.StartCoroutine_Auto(Controller.Aniw1p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw2p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw3p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw4p1());
+                Controller.dumminfo.renderer.material = SymbolMaterial(symbol);
+                Controller.Line1Part1.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part2.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part3.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part4.renderer.material = Controller.line1normMaterial;
                 PlaySymbolSound(symbol);
                 ExtendToReel5(symbol);
             }
 
             private void PayFiveWildLead(int symbol)
             {
-                can.StartCoroutine_Auto(can.blinkwl01p1());
-                can.StartCoroutine_Auto(can.Aniw1p1());
-                can.StartCoroutine_Auto(can.Aniw2p1());
-                can.StartCoroutine_Auto(can.Aniw3p1());
-                can.StartCoroutine_Auto(can.Aniw4p1());
-                can.StartCoroutine_Auto(can.Aniw5p1());
-                can.dumminfo.renderer.material = SymbolMaterial(symbol);
-                can.Line1Part1.renderer.material = can.line1normMaterial;
-                can.Line1Part2.renderer.material = can.line1normMaterial;
-                can.Line1Part3.renderer.material = can.line1normMaterial;
-                can.Line1Part4.renderer.material = can.line1normMaterial;
-                can.Line1Part5.renderer.material = can.line1normMaterial;
-                can.initscript.linecheck = 201;
-                can.symb1.renderer.material = can.initscript.symbwildspriteMaterial;
-                can.symb2.renderer.material = can.initscript.symbwildspriteMaterial;
-                can.symb3.renderer.material = can.initscript.symbwildspriteMaterial;
-                can.symb4.renderer.material = can.initscript.symbwildspriteMaterial;
-                can.symb5.renderer.material = SymbolMaterial(symbol);
+                Controller.StartCoroutine_Auto(Controller.blinkwl01p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw1p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw2p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw3p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw4p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw5p1());
+                Controller.dumminfo.renderer.material = SymbolMaterial(symbol);
+                Controller.Line1Part1.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part2.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part3.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part4.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part5.renderer.material = Controller.line1normMaterial;
+                Controller.initscript.linecheck = 201;
+                Controller.symb1.renderer.material = Controller.initscript.symbwildspriteMaterial;
+                Controller.symb2.renderer.material = Controller.initscript.symbwildspriteMaterial;
+                Controller.symb3.renderer.material = Controller.initscript.symbwildspriteMaterial;
+                Controller.symb4.renderer.material = Controller.initscript.symbwildspriteMaterial;
+                Controller.symb5.renderer.material = SymbolMaterial(symbol);
                 PlaySymbolSound(symbol);
-                can.initscript.wline1 = 1;
+                Controller.initscript.wline1 = 1;
                 SlotMachine5.newwin += FiveWildLeadPay[symbol];
             }
 
             private void PayAllWild()
             {
-                can.StartCoroutine_Auto(can.blinkwl01p1());
+                Controller.StartCoroutine_Auto(Controller.blinkwl01p1());
                 // Symbol 0 assets are used throughout because every reel shows the wild.
-                can.initscript.linecheck = 2;
-                can.symb1.renderer.material = can.initscript.symb0spriteMaterial;
-                can.symb2.renderer.material = can.initscript.symb0spriteMaterial;
-                can.symb3.renderer.material = can.initscript.symb0spriteMaterial;
-                can.symb4.renderer.material = can.initscript.symb0spriteMaterial;
-                can.symb5.renderer.material = can.initscript.symb0spriteMaterial;
-                can.initscript.wline1 = 1;
+                Controller.initscript.linecheck = 2;
+                Controller.symb1.renderer.material = Controller.initscript.symb0spriteMaterial;
+                Controller.symb2.renderer.material = Controller.initscript.symb0spriteMaterial;
+                Controller.symb3.renderer.material = Controller.initscript.symb0spriteMaterial;
+                Controller.symb4.renderer.material = Controller.initscript.symb0spriteMaterial;
+                Controller.symb5.renderer.material = Controller.initscript.symb0spriteMaterial;
+                Controller.initscript.wline1 = 1;
                 SlotMachine5.newwin += 2000;
-                can.StartCoroutine_Auto(can.Aniw1p1());
-                can.StartCoroutine_Auto(can.Aniw2p1());
-                can.StartCoroutine_Auto(can.Aniw3p1());
-                can.StartCoroutine_Auto(can.Aniw4p1());
-                can.StartCoroutine_Auto(can.Aniw5p1());
-                can.dumminfo.renderer.material = can.initscript.symb0spriteMaterial;
-                can.Line1Part1.renderer.material = can.line1normMaterial;
-                can.Line1Part2.renderer.material = can.line1normMaterial;
-                can.Line1Part3.renderer.material = can.line1normMaterial;
-                can.Line1Part4.renderer.material = can.line1normMaterial;
-                can.Line1Part5.renderer.material = can.line1normMaterial;
+                Controller.StartCoroutine_Auto(Controller.Aniw1p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw2p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw3p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw4p1());
+                Controller.StartCoroutine_Auto(Controller.Aniw5p1());
+                Controller.dumminfo.renderer.material = Controller.initscript.symb0spriteMaterial;
+                Controller.Line1Part1.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part2.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part3.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part4.renderer.material = Controller.line1normMaterial;
+                Controller.Line1Part5.renderer.material = Controller.line1normMaterial;
                 PlaySymbolSound(0);
             }
         }

@@ -14,8 +14,8 @@ public partial class checkline6 : MonoBehaviour
 
 	public virtual IEnumerator blinkwl06()
 	{
-		GameObject gameObject = GameObject.Find("wl06");
-		gameObject.renderer.material = wl06normMaterial;
+		GameObject wl06 = GameObject.Find("wl06");
+		wl06.renderer.material = wl06normMaterial;
 		yield return new WaitForSeconds(0.25f);
 		StartCoroutine(blinkwl01p2());
 	}
@@ -24,8 +24,8 @@ public partial class checkline6 : MonoBehaviour
 	{
 		if (aniline == 1)
 		{
-			GameObject gameObject = GameObject.Find("wl06");
-			gameObject.renderer.material = wl06lightMaterial;
+			GameObject wl06 = GameObject.Find("wl06");
+			wl06.renderer.material = wl06lightMaterial;
 			yield return new WaitForSeconds(0.25f);
 			StartCoroutine(blinkwl01p1());
 		}

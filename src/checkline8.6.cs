@@ -5,7 +5,6 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 	{
 		internal sealed partial class CheckLine08Enumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
 		{
-			private checkline8 cza { get { return Owner; } }
 			// Payout per symbol 1..8 for the first three reels (also paid again for the fourth) and for the fifth reel.
 			private static readonly int[] pay3 = { 300, 225, 150, 75, 36, 30, 30, 30 };
 			private static readonly int[] pay5 = { 400, 300, 200, 100, 48, 40, 40, 40 };
@@ -21,16 +20,16 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 				case 0:  break;
 				case 1:  return false;
 				case 2:
-					cza.StartCoroutine_Auto( cza.pause_line01() );
+					Owner.StartCoroutine_Auto( Owner.pause_line01() );
 					if ( SlotMachine5.newwin > 0 )
-						cza.winpres();
+						Owner.winpres();
 					YieldDefault( 1 );
 					return false;
 				}
-				cza.sidepay = 1;
+				Owner.sidepay = 1;
 				// Cleared before scoring so winpres only sees this line's win.
 				SlotMachine5.newwin = 0;
-				cza.initscript.lineside = 1;
+				Owner.initscript.lineside = 1;
 				// While help is active, scoring is skipped. The routine resumes in state 2 after
 				// 0.1 s and only starts pause_line01 and presents any existing win.
 				if ( SlotMachine5.helpaktiv != 0 )
@@ -38,17 +37,17 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 
 				// Reset before the loop so a win from an earlier spin cannot block the hand-over
 				// below.
-				cza.initscript.linecheck = 2000;
+				Owner.initscript.linecheck = 2000;
 				for ( int symbol = 1; symbol <= 8; symbol++ )
 					CheckSymbol( symbol );
 				// Five wilds pay a flat 2000 on top of any symbol wins. CheckSymbol never pays
 				// this line, since reels four and five are 0, not a symbol.
-				if ( cza.walze1scr.valw1p2 == 0 && cza.walze2scr.valw2p2 == 0 && cza.walze3scr.valw3p1 == 0 && cza.walze4scr.valw4p2 == 0 && cza.walze5scr.valw5p2 == 0 )
+				if ( Owner.walze1scr.valw1p2 == 0 && Owner.walze2scr.valw2p2 == 0 && Owner.walze3scr.valw3p1 == 0 && Owner.walze4scr.valw4p2 == 0 && Owner.walze5scr.valw5p2 == 0 )
 					AllWilds();
 
 				// 2000 is the "no win yet" marker set above. Any match overwrites it with 2 or
 				// 201, so the hand-over to the next check runs only when this line lost.
-				if ( cza.initscript.linecheck == 2000 )
+				if ( Owner.initscript.linecheck == 2000 )
 				{
 					// With one pay side, the next step is the scatter check when fewer than 9
 					// lines are played, otherwise line 9. With any other value, the right-to-left
@@ -56,19 +55,19 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 					if ( SlotMachine5.paysides == 1 )
 					{
 						if ( SlotMachine5.nrwlines < 9 )
-							cza.scatter.StartCoroutine_Auto( cza.scatter.checkscatter() );
+							Owner.scatter.StartCoroutine_Auto( Owner.scatter.checkscatter() );
 						else
-							cza.checkline9scr.StartCoroutine_Auto( cza.checkline9scr.checkline09() );
+							Owner.checkline9scr.StartCoroutine_Auto( Owner.checkline9scr.checkline09() );
 					}
 					else
 					{
-						cza.StartCoroutine_Auto( cza.checkline08rtl() );
+						Owner.StartCoroutine_Auto( Owner.checkline08rtl() );
 					}
 				}
 				// Runs after the hand-over is started, so the win is presented even when the next
 				// check is already running.
 				if ( SlotMachine5.newwin > 0 )
-					cza.winpres();
+					Owner.winpres();
 				YieldDefault( 1 );
 				return false;
 			}
@@ -81,11 +80,11 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 			/// </summary>
 			private void CheckSymbol( int symbol )
 			{
-				int w1 = cza.walze1scr.valw1p2;
-				int w2 = cza.walze2scr.valw2p2;
-				int w3 = cza.walze3scr.valw3p1;
-				int w4 = cza.walze4scr.valw4p2;
-				int w5 = cza.walze5scr.valw5p2;
+				int w1 = Owner.walze1scr.valw1p2;
+				int w2 = Owner.walze2scr.valw2p2;
+				int w3 = Owner.walze3scr.valw3p1;
+				int w4 = Owner.walze4scr.valw4p2;
+				int w5 = Owner.walze5scr.valw5p2;
 				if ( !( ( w1 == 0 || w1 == symbol ) && ( w2 == 0 || w2 == symbol ) && ( w3 == 0 || w3 == symbol ) ) )
 					return;
 				if ( w1 != 0 || w2 != 0 || w3 != 0 )
@@ -99,64 +98,64 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 			private void ThreeInLine( int symbol, int w1, int w2, int w3, int w4, int w5 )
 			{
 				UnityEngine.Material material = SymbolMaterial( symbol );
-				cza.StartCoroutine_Auto( cza.blinkwl01p1() );
-				cza.initscript.linecheck = 2;
-				cza.symb1.renderer.material = ReelMaterial( w1, material );
-				cza.symb2.renderer.material = ReelMaterial( w2, material );
-				cza.symb3.renderer.material = ReelMaterial( w3, material );
-				cza.initscript.wline1 = 1;
+				Owner.StartCoroutine_Auto( Owner.blinkwl01p1() );
+				Owner.initscript.linecheck = 2;
+				Owner.symb1.renderer.material = ReelMaterial( w1, material );
+				Owner.symb2.renderer.material = ReelMaterial( w2, material );
+				Owner.symb3.renderer.material = ReelMaterial( w3, material );
+				Owner.initscript.wline1 = 1;
 				// Three in a line pays pay3; reel four adds pay3 again and reel five adds pay5.
 				// For symbol 4 a full line gives 75 + 75 + 100 = 250.
 				SlotMachine5.newwin = SlotMachine5.newwin + pay3[symbol - 1];
-				cza.StartCoroutine_Auto( cza.Aniw1p1() );
-				cza.StartCoroutine_Auto( cza.Aniw2p1() );
-				cza.StartCoroutine_Auto( cza.Aniw3p1() );
-				cza.dumminfo.renderer.material = material;
-				cza.Line1Point1.renderer.material = cza.line1normMaterial;
-				cza.Line1Point2.renderer.material = cza.line1normMaterial;
-				cza.Line1Point3.renderer.material = cza.line1normMaterial;
+				Owner.StartCoroutine_Auto( Owner.Aniw1p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw2p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw3p1() );
+				Owner.dumminfo.renderer.material = material;
+				Owner.Line1Point1.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point2.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point3.renderer.material = Owner.line1normMaterial;
 				UnityEngine.AudioSource.PlayClipAtPoint( SymbolSound( symbol ), soundPosition, SlotMachine5.volume );
 				if ( w4 == 0 || w4 == symbol )
 				{
-					cza.StartCoroutine_Auto( cza.Aniw4p1() );
-					cza.Line1Point4.renderer.material = cza.line1normMaterial;
+					Owner.StartCoroutine_Auto( Owner.Aniw4p1() );
+					Owner.Line1Point4.renderer.material = Owner.line1normMaterial;
 					// Reel four's amount is added only if it matches, so reel five is never
 					// checked past a mismatch on reel four.
 					SlotMachine5.newwin = SlotMachine5.newwin + pay3[symbol - 1];
-					cza.symb4.renderer.material = ReelMaterial( w4, material );
+					Owner.symb4.renderer.material = ReelMaterial( w4, material );
 					FifthReel( symbol, w5, material );
 				}
 				else
 				{
 					// On a mismatch at reel four, both remaining line points take the "in"
 					// material, since reel five cannot count.
-					cza.Line1Point4.renderer.material = cza.line1inMaterial;
-					cza.Line1Point5.renderer.material = cza.line1inMaterial;
+					Owner.Line1Point4.renderer.material = Owner.line1inMaterial;
+					Owner.Line1Point5.renderer.material = Owner.line1inMaterial;
 				}
 			}
 
 			private void FourInLine( int symbol, int w5 )
 			{
 				UnityEngine.Material material = SymbolMaterial( symbol );
-				cza.StartCoroutine_Auto( cza.blinkwl01p1() );
-				cza.initscript.linecheck = 201;
-				cza.symb1.renderer.material = cza.initscript.symbwildspriteMaterial;
-				cza.symb2.renderer.material = cza.initscript.symbwildspriteMaterial;
-				cza.symb3.renderer.material = cza.initscript.symbwildspriteMaterial;
-				cza.symb4.renderer.material = material;
-				cza.initscript.wline1 = 1;
+				Owner.StartCoroutine_Auto( Owner.blinkwl01p1() );
+				Owner.initscript.linecheck = 201;
+				Owner.symb1.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb2.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb3.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb4.renderer.material = material;
+				Owner.initscript.wline1 = 1;
 				// Three wilds plus the symbol on reel four pay the three-reel and four-reel
 				// amounts together, e.g. 2 * 225 = 450 for symbol 2.
 				SlotMachine5.newwin = SlotMachine5.newwin + 2 * pay3[symbol - 1];
-				cza.StartCoroutine_Auto( cza.Aniw1p1() );
-				cza.StartCoroutine_Auto( cza.Aniw2p1() );
-				cza.StartCoroutine_Auto( cza.Aniw3p1() );
-				cza.StartCoroutine_Auto( cza.Aniw4p1() );
-				cza.dumminfo.renderer.material = material;
-				cza.Line1Point1.renderer.material = cza.line1normMaterial;
-				cza.Line1Point2.renderer.material = cza.line1normMaterial;
-				cza.Line1Point3.renderer.material = cza.line1normMaterial;
-				cza.Line1Point4.renderer.material = cza.line1normMaterial;
+				Owner.StartCoroutine_Auto( Owner.Aniw1p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw2p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw3p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw4p1() );
+				Owner.dumminfo.renderer.material = material;
+				Owner.Line1Point1.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point2.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point3.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point4.renderer.material = Owner.line1normMaterial;
 				UnityEngine.AudioSource.PlayClipAtPoint( SymbolSound( symbol ), soundPosition, SlotMachine5.volume );
 				FifthReel( symbol, w5, material );
 			}
@@ -165,40 +164,40 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 			{
 				if ( w5 == 0 || w5 == symbol )
 				{
-					cza.StartCoroutine_Auto( cza.Aniw5p1() );
-					cza.Line1Point5.renderer.material = cza.line1normMaterial;
+					Owner.StartCoroutine_Auto( Owner.Aniw5p1() );
+					Owner.Line1Point5.renderer.material = Owner.line1normMaterial;
 					SlotMachine5.newwin = SlotMachine5.newwin + pay5[symbol - 1];
-					cza.symb5.renderer.material = ReelMaterial( w5, material );
+					Owner.symb5.renderer.material = ReelMaterial( w5, material );
 				}
 				else
 				{
-					cza.Line1Point5.renderer.material = cza.line1inMaterial;
+					Owner.Line1Point5.renderer.material = Owner.line1inMaterial;
 				}
 			}
 
 			private void FiveInLine( int symbol )
 			{
 				UnityEngine.Material material = SymbolMaterial( symbol );
-				cza.StartCoroutine_Auto( cza.blinkwl01p1() );
-				cza.StartCoroutine_Auto( cza.Aniw1p1() );
-				cza.StartCoroutine_Auto( cza.Aniw2p1() );
-				cza.StartCoroutine_Auto( cza.Aniw3p1() );
-				cza.StartCoroutine_Auto( cza.Aniw4p1() );
-				cza.StartCoroutine_Auto( cza.Aniw5p1() );
-				cza.dumminfo.renderer.material = material;
-				cza.Line1Point1.renderer.material = cza.line1normMaterial;
-				cza.Line1Point2.renderer.material = cza.line1normMaterial;
-				cza.Line1Point3.renderer.material = cza.line1normMaterial;
-				cza.Line1Point4.renderer.material = cza.line1normMaterial;
-				cza.Line1Point5.renderer.material = cza.line1normMaterial;
-				cza.initscript.linecheck = 201;
-				cza.symb1.renderer.material = cza.initscript.symbwildspriteMaterial;
-				cza.symb2.renderer.material = cza.initscript.symbwildspriteMaterial;
-				cza.symb3.renderer.material = cza.initscript.symbwildspriteMaterial;
-				cza.symb4.renderer.material = cza.initscript.symbwildspriteMaterial;
-				cza.symb5.renderer.material = material;
+				Owner.StartCoroutine_Auto( Owner.blinkwl01p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw1p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw2p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw3p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw4p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw5p1() );
+				Owner.dumminfo.renderer.material = material;
+				Owner.Line1Point1.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point2.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point3.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point4.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point5.renderer.material = Owner.line1normMaterial;
+				Owner.initscript.linecheck = 201;
+				Owner.symb1.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb2.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb3.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb4.renderer.material = Owner.initscript.symbwildspriteMaterial;
+				Owner.symb5.renderer.material = material;
 				UnityEngine.AudioSource.PlayClipAtPoint( SymbolSound( symbol ), soundPosition, SlotMachine5.volume );
-				cza.initscript.wline1 = 1;
+				Owner.initscript.wline1 = 1;
 				// Equals the sum of three, four and five in a line: for symbol 1, 2 * 300 + 400 =
 				// 1000.
 				SlotMachine5.newwin = SlotMachine5.newwin + 2 * pay3[symbol - 1] + pay5[symbol - 1];
@@ -206,27 +205,27 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 
 			private void AllWilds()
 			{
-				cza.StartCoroutine_Auto( cza.blinkwl01p1() );
-				cza.initscript.linecheck = 2;
-				cza.symb1.renderer.material = cza.initscript.symb0spriteMaterial;
-				cza.symb2.renderer.material = cza.initscript.symb0spriteMaterial;
-				cza.symb3.renderer.material = cza.initscript.symb0spriteMaterial;
-				cza.symb4.renderer.material = cza.initscript.symb0spriteMaterial;
-				cza.symb5.renderer.material = cza.initscript.symb0spriteMaterial;
-				cza.initscript.wline1 = 1;
+				Owner.StartCoroutine_Auto( Owner.blinkwl01p1() );
+				Owner.initscript.linecheck = 2;
+				Owner.symb1.renderer.material = Owner.initscript.symb0spriteMaterial;
+				Owner.symb2.renderer.material = Owner.initscript.symb0spriteMaterial;
+				Owner.symb3.renderer.material = Owner.initscript.symb0spriteMaterial;
+				Owner.symb4.renderer.material = Owner.initscript.symb0spriteMaterial;
+				Owner.symb5.renderer.material = Owner.initscript.symb0spriteMaterial;
+				Owner.initscript.wline1 = 1;
 				SlotMachine5.newwin = SlotMachine5.newwin + 2000;
-				cza.StartCoroutine_Auto( cza.Aniw1p1() );
-				cza.StartCoroutine_Auto( cza.Aniw2p1() );
-				cza.StartCoroutine_Auto( cza.Aniw3p1() );
-				cza.StartCoroutine_Auto( cza.Aniw4p1() );
-				cza.StartCoroutine_Auto( cza.Aniw5p1() );
-				cza.dumminfo.renderer.material = cza.initscript.symb0spriteMaterial;
-				cza.Line1Point1.renderer.material = cza.line1normMaterial;
-				cza.Line1Point2.renderer.material = cza.line1normMaterial;
-				cza.Line1Point3.renderer.material = cza.line1normMaterial;
-				cza.Line1Point4.renderer.material = cza.line1normMaterial;
-				cza.Line1Point5.renderer.material = cza.line1normMaterial;
-				UnityEngine.AudioSource.PlayClipAtPoint( cza.initscript.symb0snd, soundPosition, SlotMachine5.volume );
+				Owner.StartCoroutine_Auto( Owner.Aniw1p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw2p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw3p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw4p1() );
+				Owner.StartCoroutine_Auto( Owner.Aniw5p1() );
+				Owner.dumminfo.renderer.material = Owner.initscript.symb0spriteMaterial;
+				Owner.Line1Point1.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point2.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point3.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point4.renderer.material = Owner.line1normMaterial;
+				Owner.Line1Point5.renderer.material = Owner.line1normMaterial;
+				UnityEngine.AudioSource.PlayClipAtPoint( Owner.initscript.symb0snd, soundPosition, SlotMachine5.volume );
 			}
 
 			/// <summary>
@@ -234,7 +233,7 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 			/// </summary>
 			private UnityEngine.Material ReelMaterial( int value, UnityEngine.Material symbolMaterial )
 			{
-				return value == 0 ? cza.initscript.symbwildspriteMaterial : symbolMaterial;
+				return value == 0 ? Owner.initscript.symbwildspriteMaterial : symbolMaterial;
 			}
 
 			/// <summary>
@@ -245,14 +244,14 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 			{
 				switch ( symbol )
 				{
-				case 1:  return cza.initscript.symb1spriteMaterial;
-				case 2:  return cza.initscript.symb2spriteMaterial;
-				case 3:  return cza.initscript.symb3spriteMaterial;
-				case 4:  return cza.initscript.symb4spriteMaterial;
-				case 5:  return cza.initscript.symb5spriteMaterial;
-				case 6:  return cza.initscript.symb6spriteMaterial;
-				case 7:  return cza.initscript.symb7spriteMaterial;
-				default: return cza.initscript.symb8spriteMaterial;
+				case 1:  return Owner.initscript.symb1spriteMaterial;
+				case 2:  return Owner.initscript.symb2spriteMaterial;
+				case 3:  return Owner.initscript.symb3spriteMaterial;
+				case 4:  return Owner.initscript.symb4spriteMaterial;
+				case 5:  return Owner.initscript.symb5spriteMaterial;
+				case 6:  return Owner.initscript.symb6spriteMaterial;
+				case 7:  return Owner.initscript.symb7spriteMaterial;
+				default: return Owner.initscript.symb8spriteMaterial;
 				}
 			}
 
@@ -260,14 +259,14 @@ public partial class checkline8 : UnityEngine.MonoBehaviour
 			{
 				switch ( symbol )
 				{
-				case 1:  return cza.initscript.symb1snd;
-				case 2:  return cza.initscript.symb2snd;
-				case 3:  return cza.initscript.symb3snd;
-				case 4:  return cza.initscript.symb4snd;
-				case 5:  return cza.initscript.symb5snd;
-				case 6:  return cza.initscript.symb6snd;
-				case 7:  return cza.initscript.symb7snd;
-				default: return cza.initscript.symb8snd;
+				case 1:  return Owner.initscript.symb1snd;
+				case 2:  return Owner.initscript.symb2snd;
+				case 3:  return Owner.initscript.symb3snd;
+				case 4:  return Owner.initscript.symb4snd;
+				case 5:  return Owner.initscript.symb5snd;
+				case 6:  return Owner.initscript.symb6snd;
+				case 7:  return Owner.initscript.symb7snd;
+				default: return Owner.initscript.symb8snd;
 				}
 			}
 		}
