@@ -103,10 +103,6 @@ public class inventory : MonoBehaviour
 		public	string			item11valstrg		= "XX";
 
 
- public inventory ()
-{
-}
-
  private void Awake ()
 {
    invRect			= new Rect(Screen.width-Screen.width/2-320,invpos,invxwide,invywide);
